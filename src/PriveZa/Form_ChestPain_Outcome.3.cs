@@ -1,0 +1,23 @@
+using DevExpress.XtraEditors;
+using PriveZa.UCSubs;
+using PriveZa_Interface_CCPC;
+using DalneTro_Print;
+using DalneTro_Public;
+using DalneTro_RealTimeVideo.SystemVideoFrom;
+using System.Windows.Forms;
+
+namespace PriveZa
+{
+    public partial class Form_ChestPain_Outcome : XtraForm
+    {
+        /// <summary>
+        /// Static fields read the configuration once, when the class is first used; later
+        /// configuration changes are not picked up. A null setting becomes an empty string.
+        /// </summary>
+        public static string ctni = PublicClassForDataBase.Config10018 != null ? PublicClassForDataBase.Config10018 : "";
+        /// <summary>
+        /// Same null fallback as above, so callers never receive null.
+        /// </summary>
+        public static string ctnt = PublicClassForDataBase.Config10019 != null ? PublicClassForDataBase.Config10019 : "";
+    }
+}
