@@ -28,7 +28,6 @@ namespace DevExpress.XtraEditors
         }
 
         public BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; OnBorderStyleChanged(); } }
-        public string ToolTip { get; set; }
         protected bool IsInitializing => initCount > 0;
 
         public virtual void BeginInit() => initCount++;
@@ -85,7 +84,6 @@ namespace DevExpress.XtraEditors
         public abstract object EditValue { get; set; }
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
         public bool IsModified { get; set; }
-        public virtual string EditorTypeName => GetType().Name;
 
         /// <summary>Moves the focus into the hosted control.</summary>
         public new bool Focus() => inner != null && inner.CanFocus ? inner.Focus() : base.Focus();

@@ -245,7 +245,7 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxControl()
         {
             SetStyle(ControlStyles.Selectable, false);
-            List = new CheckedListBox { Dock = DockStyle.Fill, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Name = "CheckedList" };
+            List = new CheckedListBox { Dock = DockStyle.Fill, BackColor = SystemColors.Window, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Name = "CheckedList" };
             List.ItemCheck += ListItemCheck;
             List.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             List.KeyDown += (s, e) => OnKeyDown(e);

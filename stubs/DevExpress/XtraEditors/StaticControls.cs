@@ -40,12 +40,15 @@ namespace DevExpress.XtraEditors
         bool SizesWidth => Dock == DockStyle.None && (autoSizeMode == LabelAutoSizeMode.Default || autoSizeMode == LabelAutoSizeMode.Horizontal);
         bool SizesHeight => Dock == DockStyle.None && autoSizeMode != LabelAutoSizeMode.None;
 
-        public override Size GetPreferredSize(Size proposedSize)
+        public override Size GetPreferredSize(Size proposedSize) => Measure(proposedSize.Width > 0 ? proposedSize.Width : Width);
+
+        /// <summary>The size the text needs: on one line, or wrapped within the given width.</summary>
+        Size Measure(int width)
         {
             var flags = Flags;
             Size text = SizesWidth
                 ? TextRenderer.MeasureText(Text ?? "", Font, new Size(int.MaxValue, int.MaxValue), flags & ~TextFormatFlags.WordBreak)
-                : TextRenderer.MeasureText(Text ?? "", Font, new Size(Math.Max(1, Width - Padding.Horizontal), int.MaxValue), flags);
+                : TextRenderer.MeasureText(Text ?? "", Font, new Size(Math.Max(1, width - Padding.Horizontal), int.MaxValue), flags);
             if (string.IsNullOrEmpty(Text)) text = new Size(0, Font.Height);
             return new Size(text.Width + Padding.Horizontal, Math.Max(text.Height, Font.Height) + Padding.Vertical);
         }
@@ -54,7 +57,7 @@ namespace DevExpress.XtraEditors
         {
             if (SizesWidth || SizesHeight)
             {
-                var pref = GetPreferredSize(Size.Empty);
+                var pref = Measure(width);
                 if (SizesWidth) width = pref.Width;
                 if (SizesHeight) height = pref.Height;
             }
