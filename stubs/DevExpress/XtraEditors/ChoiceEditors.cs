@@ -108,7 +108,12 @@ namespace DevExpress.XtraEditors
         public override object EditValue
         {
             get => editValue;
-            set => Select(Properties.Items.GetItemIndexByValue(value), value);
+            set
+            {
+                // A value that matches an item (also "1" for 1) stands as that item's own value.
+                int idx = Properties.Items.GetItemIndexByValue(value);
+                Select(idx, idx >= 0 ? Properties.Items[idx].Value : value);
+            }
         }
 
         /// <summary>Focuses the chosen button, or the first one.</summary>
@@ -176,6 +181,7 @@ namespace DevExpress.XtraEditors
             }
             // The chosen item follows the EditValue when the items change.
             selectedIndex = items.GetItemIndexByValue(editValue);
+            if (selectedIndex >= 0) editValue = items[selectedIndex].Value;
             ShowSelection();
             ResumeLayout(true);
         }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
     {
         internal readonly ComboBox Combo;
         object editValue;
-        bool syncing;
+        bool syncing, rebuilding;
 
         public ComboBoxEdit() : this(new RepositoryItemComboBox()) { }
 
@@ -52,6 +52,8 @@ namespace DevExpress.XtraEditors
 
         void SetEditValue(object value)
         {
+            int idx = IndexOf(value);
+            if (idx >= 0) value = Properties.Items[idx];
             bool changed = !Equals(editValue, value);
             editValue = value;
             Sync();
@@ -93,7 +95,7 @@ namespace DevExpress.XtraEditors
                     if (changed) { OnEditValueChanged(); SelectedValueChanged?.Invoke(this, EventArgs.Empty); }
                 }
             }
-            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            if (!rebuilding) SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
         }
 
         void ComboTextChanged(object sender, EventArgs e)
@@ -117,7 +119,7 @@ namespace DevExpress.XtraEditors
         internal override void OnPropertiesChanged()
         {
             var style = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            syncing = true;
+            syncing = rebuilding = true;
             try
             {
                 if (Combo.DropDownStyle != style) Combo.DropDownStyle = style;
@@ -132,9 +134,12 @@ namespace DevExpress.XtraEditors
                     Combo.EndUpdate();
                 }
                 Combo.MaxDropDownItems = Math.Max(1, Properties.DropDownRows);
+                // The EditValue set before the items came stands as the matching item.
+                int idx = IndexOf(editValue);
+                if (idx >= 0) editValue = items[idx];
+                Sync();
             }
-            finally { syncing = false; }
-            Sync();
+            finally { syncing = rebuilding = false; }
             base.OnPropertiesChanged();
         }
     }
@@ -187,6 +192,7 @@ namespace DevExpress.XtraEditors
 
         void SetEditValue(object value)
         {
+            foreach (var entry in Properties.Entries) if (Values.Same(entry.Value, value)) { value = entry.Value; break; }
             bool changed = !Equals(editValue, value);
             editValue = value;
             Sync();

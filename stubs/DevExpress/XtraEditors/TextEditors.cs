@@ -105,6 +105,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
+            base.OnLayout(levent);
             int pad = BorderStyle == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? 0 : 2;
             Box.SetBounds(pad, pad, Math.Max(1, Width - 2 * pad), Math.Max(1, Height - 2 * pad));
         }
