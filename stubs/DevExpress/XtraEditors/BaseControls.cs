@@ -75,6 +75,8 @@ namespace DevExpress.XtraEditors
         {
             this.properties = properties;
             properties.OwnerEdit = this;
+            // The hosted control takes the focus; tabbing passes straight into it.
+            SetStyle(ControlStyles.Selectable, false);
             properties.PropertiesChanged += (s, e) => { properties.Appearance.ApplyTo(this); OnPropertiesChanged(); };
         }
 
@@ -93,6 +95,12 @@ namespace DevExpress.XtraEditors
         {
             base.EndInit();
             if (!IsInitializing) OnPropertiesChanged();
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (inner != null && inner.CanFocus) inner.Focus();
         }
 
         protected virtual void OnEditValueChanged()
