@@ -222,7 +222,14 @@ namespace DevExpress.XtraEditors
                 }
                 return;
             }
-            int cols = layout == RadioGroupItemsLayout.Column ? 1 : Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : n;
+            int cols = layout == RadioGroupItemsLayout.Column ? 1 : Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : 0;
+            if (cols == 0)
+            {
+                // No column count: as many even columns as the widest item allows.
+                int widest = 1;
+                foreach (var b in buttons) widest = Math.Max(widest, TextRenderer.MeasureText(b.Text, Font).Width + 24);
+                cols = Math.Max(1, Math.Min(n, area.Width / widest));
+            }
             int rowsCount = (n + cols - 1) / cols;
             int cellW = area.Width / cols, cellH = Math.Max(lineHeight, area.Height / rowsCount);
             for (int i = 0; i < n; i++)
