@@ -80,7 +80,8 @@ namespace DevExpress.XtraEditors
             var r = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical);
             var color = Enabled ? ForeColor : SystemColors.GrayText;
             TextRenderer.DrawText(e.Graphics, Text, Font, r, color, Flags);
-            DrawFrame(e.Graphics, Color.FromArgb(0xA0, 0xA0, 0xA0));
+            // A label's default style has no frame.
+            if (BorderStyle != BorderStyles.Default) DrawFrame(e.Graphics, Color.FromArgb(0xA0, 0xA0, 0xA0));
         }
     }
 
