@@ -172,6 +172,8 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl()
         {
             AutoScroll = true;
+            SetStyle(ControlStyles.Selectable, false);
+            TabStop = false;
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
 
