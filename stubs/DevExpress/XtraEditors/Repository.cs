@@ -79,10 +79,18 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         TextEditStyles textEditStyle;
+        EditorButton defaultButton;
 
         public RepositoryItemButtonEdit()
         {
-            Buttons.Changed += (s, e) => OnPropertiesChanged();
+            // A new editor holds one plain button (callers set up Buttons[0]); buttons that designer
+            // code adds while the editor is loading replace it.
+            Buttons.Add(defaultButton = new EditorButton());
+            Buttons.Changed += (s, e) =>
+            {
+                if (IsLoading && defaultButton != null && Buttons.Count > 1) { var d = defaultButton; defaultButton = null; Buttons.Remove(d); }
+                OnPropertiesChanged();
+            };
         }
 
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
