@@ -111,7 +111,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private static readonly AppearanceObject DefaultAppearance = new AppearanceObject();
         private IList list;
         private PropertyDescriptorCollection props;
-        private bool building, rebuildPosted;
+        private bool building, rebuildPosted, newData;
 
         public GridView() { Columns = new GridColumnCollection(this); }
 
@@ -196,9 +196,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var g = GridControl;
             if (g == null) return;
-            foreach (DataGridViewColumn dc in g.Columns)
+            foreach (var col in g.Columns.Cast<DataGridViewColumn>().Select(c => c.Tag).OfType<GridColumn>().ToList())
             {
-                var col = (GridColumn)dc.Tag;
                 int w = TextRenderer.MeasureText(col.Caption, g.ColumnHeadersDefaultCellStyle.Font ?? g.Font).Width;
                 for (int r = 0; r < DataRowCount; r++)
                     w = Math.Max(w, TextRenderer.MeasureText(DisplayText(r, col), g.DefaultCellStyle.Font ?? g.Font).Width);
@@ -220,6 +219,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             list = ds == null ? null : ListBindingHelper.GetList(ds) as IList;
             props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             if (list is IBindingList bl) bl.ListChanged += List_ListChanged;
+            newData = true;
             OnColumnsChanged();
         }
 
@@ -265,7 +265,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Columns.Count == 0 && props != null)
                 foreach (PropertyDescriptor p in props)
                     Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.Name, Name = p.Name, VisibleIndex = Columns.Count });
-            int focused = g.CurrentCell?.RowIndex ?? 0;
+            // New data starts on its first row; a rebuild of the same data keeps the focused row.
+            int focused = newData ? 0 : g.CurrentCell?.RowIndex ?? 0;
+            newData = false;
             g.Rows.Clear();
             g.Columns.Clear();
             g.MultiSelect = OptionsSelection.MultiSelect;
@@ -278,7 +280,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
             ApplyStyle(g.DefaultCellStyle, Appearance.Row);
             ApplyStyle(g.ColumnHeadersDefaultCellStyle, Appearance.HeaderPanel);
-            bool frozen = true;
             foreach (var col in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
                 var dc = new DataGridViewTextBoxColumn
@@ -299,9 +300,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ApplyStyle(dc.DefaultCellStyle, col.AppearanceCell);
                 ApplyStyle(dc.HeaderCell.Style, col.AppearanceHeader);
                 g.Columns.Add(dc);
-                frozen &= col.Fixed == FixedStyle.Left;
-                if (frozen) dc.Frozen = true;
             }
+            // Mono scrolls whole columns, so without room after the last column its end could not
+            // be scrolled into view; a blank column as wide as the widest one gives that room.
+            if (!OptionsView.ColumnAutoWidth && g.ColumnCount > 0)
+                g.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "", ReadOnly = true, SortMode = DataGridViewColumnSortMode.NotSortable, Width = g.Columns.Cast<DataGridViewColumn>().Max(c => c.Width) });
             if (g.ColumnCount > 0 && DataRowCount > 0)
             {
                 g.RowCount = DataRowCount;
