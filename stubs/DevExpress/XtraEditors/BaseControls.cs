@@ -28,7 +28,6 @@ namespace DevExpress.XtraEditors
         }
 
         public BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; OnBorderStyleChanged(); } }
-        public string ToolTip { get; set; }
         protected bool IsInitializing => initCount > 0;
 
         public virtual void BeginInit() => initCount++;
@@ -76,6 +75,8 @@ namespace DevExpress.XtraEditors
         {
             this.properties = properties;
             properties.OwnerEdit = this;
+            // The hosted control takes the focus; tabbing passes straight into it.
+            SetStyle(ControlStyles.Selectable, false);
             properties.PropertiesChanged += (s, e) => { properties.Appearance.ApplyTo(this); OnPropertiesChanged(); };
         }
 
@@ -85,7 +86,6 @@ namespace DevExpress.XtraEditors
         public abstract object EditValue { get; set; }
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
         public bool IsModified { get; set; }
-        public virtual string EditorTypeName => GetType().Name;
 
         /// <summary>Moves the focus into the hosted control.</summary>
         public new bool Focus() => inner != null && inner.CanFocus ? inner.Focus() : base.Focus();
@@ -95,6 +95,12 @@ namespace DevExpress.XtraEditors
         {
             base.EndInit();
             if (!IsInitializing) OnPropertiesChanged();
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (inner != null && inner.CanFocus) inner.Focus();
         }
 
         protected virtual void OnEditValueChanged()
@@ -166,6 +172,8 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl()
         {
             AutoScroll = true;
+            SetStyle(ControlStyles.Selectable, false);
+            TabStop = false;
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
 

@@ -108,7 +108,12 @@ namespace DevExpress.XtraEditors
         public override object EditValue
         {
             get => editValue;
-            set => Select(Properties.Items.GetItemIndexByValue(value), value);
+            set
+            {
+                // A value that matches an item (also "1" for 1) stands as that item's own value.
+                int idx = Properties.Items.GetItemIndexByValue(value);
+                Select(idx, idx >= 0 ? Properties.Items[idx].Value : value);
+            }
         }
 
         /// <summary>Focuses the chosen button, or the first one.</summary>
@@ -176,6 +181,7 @@ namespace DevExpress.XtraEditors
             }
             // The chosen item follows the EditValue when the items change.
             selectedIndex = items.GetItemIndexByValue(editValue);
+            if (selectedIndex >= 0) editValue = items[selectedIndex].Value;
             ShowSelection();
             ResumeLayout(true);
         }
@@ -216,7 +222,14 @@ namespace DevExpress.XtraEditors
                 }
                 return;
             }
-            int cols = layout == RadioGroupItemsLayout.Column ? 1 : Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : n;
+            int cols = layout == RadioGroupItemsLayout.Column ? 1 : Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : 0;
+            if (cols == 0)
+            {
+                // No column count: as many even columns as the widest item allows.
+                int widest = 1;
+                foreach (var b in buttons) widest = Math.Max(widest, TextRenderer.MeasureText(b.Text, Font).Width + 24);
+                cols = Math.Max(1, Math.Min(n, area.Width / widest));
+            }
             int rowsCount = (n + cols - 1) / cols;
             int cellW = area.Width / cols, cellH = Math.Max(lineHeight, area.Height / rowsCount);
             for (int i = 0; i < n; i++)
@@ -245,7 +258,7 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxControl()
         {
             SetStyle(ControlStyles.Selectable, false);
-            List = new CheckedListBox { Dock = DockStyle.Fill, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Name = "CheckedList" };
+            List = new CheckedListBox { Dock = DockStyle.Fill, BackColor = SystemColors.Window, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Name = "CheckedList" };
             List.ItemCheck += ListItemCheck;
             List.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             List.KeyDown += (s, e) => OnKeyDown(e);
