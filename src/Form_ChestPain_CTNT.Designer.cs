@@ -97,7 +97,7 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CTNT_Blood_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_CTNT_Blood_Time.Font = new System.Drawing.Font("Tahoma", 11F);
             this.time_CTNT_Blood_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_CTNT_Blood_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.time_CTNT_Blood_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CTNT_Blood_Time.Location = new System.Drawing.Point(157, 75);
             this.time_CTNT_Blood_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_CTNT_Blood_Time.Name = "time_CTNT_Blood_Time";
@@ -162,7 +162,7 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CTNT_Report_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_CTNT_Report_Time.Font = new System.Drawing.Font("Tahoma", 11F);
             this.time_CTNT_Report_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_CTNT_Report_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.time_CTNT_Report_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CTNT_Report_Time.Location = new System.Drawing.Point(499, 72);
             this.time_CTNT_Report_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_CTNT_Report_Time.Name = "time_CTNT_Report_Time";

@@ -326,7 +326,7 @@ namespace HL_FristAidPlatform_ChestPain
                         //接口
                         ClientFactory<T_Service_ChestPain_CTNTDTO> _client = new HttpClientFactory<T_Service_ChestPain_CTNTDTO>();
                         Client<T_Service_ChestPain_CTNTDTO> _obj = _client.VisitFactory();
-                        HttpResponseMessage _result = _obj.Post(uri, _list);
+                        ListEntity<T_Service_ChestPain_CTNTDTO> _result = _obj.Post(uri, _list);
                         if (_result.Success)
                         {
                             XtraMessageBox.Show("删除报告记录成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -512,7 +512,7 @@ namespace HL_FristAidPlatform_ChestPain
                 Client<T_Service_ChestPain_CTNTDTO> _obj = _client.VisitFactory();
                 // Success reflects only the response's Success flag. Exceptions are logged and
                 // reported to the caller as false, which shows the save-failed message.
-                HttpResponseMessage _result = _obj.Post(uri, _list);
+                ListEntity<T_Service_ChestPain_CTNTDTO> _result = _obj.Post(uri, _list);
                 return _result.Success;
             }
             catch (Exception _ex)

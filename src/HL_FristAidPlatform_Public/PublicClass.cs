@@ -393,18 +393,6 @@ namespace HL_FristAidPlatform_Public
         }
 
         /// <summary>
-        /// 由出生日期计算年龄
-        /// </summary>
-        /// <param name="birthday">出生日期</param>
-        /// <param name="now">当前时间</param>
-        /// <param name="unit">年龄单位：0 岁、1 月、2 天</param>
-        /// <returns>年龄</returns>
-        public static int GetAge(DateTime birthday, DateTime now, ref int unit)
-        {
-            return GetAge(birthday, now, out unit);
-        }
-
-        /// <summary>
         /// 由年龄推算出生日期
         /// </summary>
         /// <param name="age">年龄</param>
