@@ -561,20 +561,29 @@ namespace HL_FristAidPlatform_Public
         /// </summary>
         /// <param name="groupControl">分组框</param>
         /// <param name="isDisabled">true 禁用，false 启用</param>
-        /// <param name="isClear">是否清空编辑控件的值</param>
+        /// <param name="isClear">是否清空编辑控件的值（含面板内的编辑控件）</param>
         public static void EnabledControl(GroupControl groupControl, bool isDisabled, bool isClear)
         {
             foreach (Control control in groupControl.Controls)
             {
-                if (control is Label || control is LabelControl)
+                if (!(control is Label || control is LabelControl))
                 {
-                    continue;
+                    control.Enabled = !isDisabled;
                 }
-                control.Enabled = !isDisabled;
-                if (!isClear)
-                {
-                    continue;
-                }
+            }
+            if (isClear)
+            {
+                ClearValue(groupControl);
+            }
+        }
+
+        /// <summary>
+        /// 清空容器内各编辑控件的值
+        /// </summary>
+        private static void ClearValue(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
                 if (control is TimeControl)
                 {
                     ((TimeControl)control).TimeValue = "";
@@ -606,6 +615,10 @@ namespace HL_FristAidPlatform_Public
                 else if (control is TextBox)
                 {
                     control.Text = "";
+                }
+                else
+                {
+                    ClearValue(control);
                 }
             }
         }

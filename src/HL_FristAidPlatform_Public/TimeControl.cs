@@ -274,7 +274,7 @@ namespace HL_FristAidPlatform_Public
         /// </summary>
         private static bool TryParseTime(string text, out TimeSpan time)
         {
-            string[] formats = { "H:m", "H:m:s", "HHmm", "HHmmss", "H", "H点m分" };
+            string[] formats = { "H:m", "H:m:s", "HHmm", "HHmmss", "%H", "H点m分" };
             DateTime parsed;
             if (DateTime.TryParseExact(text.Replace(" ", "").Replace("：", ":"), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed))
             {
