@@ -48,7 +48,7 @@ namespace HL_FristAidPlatform_Public
             /// <summary>
             /// HHmm
             /// </summary>
-            hhmm = 2,
+            HHmm = 2,
             /// <summary>
             /// HHmmss
             /// </summary>
@@ -201,7 +201,7 @@ namespace HL_FristAidPlatform_Public
                 switch (timeFormat)
                 {
                     case TimeFormat.HH_mm_ss: return "HH:mm:ss";
-                    case TimeFormat.hhmm: return "HHmm";
+                    case TimeFormat.HHmm: return "HHmm";
                     case TimeFormat.hhmmss: return "HHmmss";
                     default: return "HH:mm";
                 }
