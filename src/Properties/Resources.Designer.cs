@@ -6,7 +6,6 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
     ///   一个强类型的资源类，用于查找 Properties/Resources.resx 中的图片。
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     internal class Resources {
 
         private static global::System.Resources.ResourceManager resourceMan;
