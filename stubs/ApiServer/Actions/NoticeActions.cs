@@ -36,11 +36,19 @@ namespace ApiServer
             return GenericActions.Page(c, rows);
         }
 
-        /// <summary>某消息的接收行：NoticeID、UserID、ReadState、TotalReading、FirstReadingTime</summary>
+        /// <summary>某消息的接收行：NoticeID、UserID、ReadState、TotalReading、FirstReadingTime（未写过的列为 null）</summary>
         [Action("GET", Table, "getReadStateByNoticeID")]
         public static Answer GetReadStateByNoticeID(ActionContext c)
         {
-            var rows = Receivings(c.Store).Where(r => Row.Str(r, "NoticeID") == c.Q("NoticeID")).ToList();
+            var rows = new List<JsonObject>();
+            foreach (var receiving in Receivings(c.Store).Where(r => Row.Str(r, "NoticeID") == c.Q("NoticeID")))
+            {
+                var row = Row.Copy(receiving, false);
+                row["ID"] = receiving["ID"]?.DeepClone();
+                foreach (string column in new[] { "ReadState", "TotalReading", "FirstReadingTime" })
+                    row[column] = receiving[column]?.DeepClone();
+                rows.Add(row);
+            }
             return Answer.List(rows, rows.Count);
         }
 
