@@ -1,4 +1,3 @@
-using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
@@ -29,6 +28,8 @@ namespace HL_FristAidPlatform_ChestPain
 
         private void Form_Index_Load(object sender, EventArgs e)
         {
+            t.Elapsed += Execute;
+            t.Start();
             // Any exception aborts the remaining load steps silently, so a failure in an early
             // chart leaves the later panels empty.
             try
@@ -98,6 +99,24 @@ namespace HL_FristAidPlatform_ChestPain
                 simpleLabelItem_Month.Text = patientNumDTO.MonthCount.ToString() ?? "";
                 simpleLabelItem_Total.Text = patientNumDTO.SixMonthCount.ToString() ?? "";
                 lbl_TotalCount.Text = patientNumDTO.TotalCount.ToString() ?? "";
+            }
+        }
+        /// <summary>
+        /// 近6个月胸痛病种分布图(本月及前五个月登记的患者按诊断分布)
+        /// </summary>
+        private void GetChestPainPatientTrendChart()
+        {
+            try
+            {
+                DateTime now = DateTime.Now;
+                string startTime = new DateTime(now.Year, now.Month, 1).AddMonths(-5).ToString("yyyy-MM-dd");
+                string url = string.Format("api/service/T_Service_ChestPain_Statistics/GetPatientDiagnosis?systemModuleID={0}&startTime={1}&endTime={2}&hospitalGuid={3}"
+                , PublicClassForDataBase.Config10001, startTime, now.ToString("yyyy-MM-dd") + " 23:59:59", Information.Hospital.GUID);
+                DrawPieChart(DBHelpClass.GetJsonText(url));
+            }
+            catch (Exception ex)
+            {
+                PublicClass.WriteErrorLog(this.Text, "获取病种分布：\r\n" + ex);
             }
         }
         private void GetChestPainPatientHistogram()
@@ -810,8 +829,6 @@ namespace HL_FristAidPlatform_ChestPain
             {
                 if (dto.monthvalue != null && dto.monthvalue.Count() > 0)
                 {
-                    for (int j = 0; j < dto.monthvalue.Count(); j++)
-                    {
                         for (int m = 0; m < dto.monthvalue.Count; m++)
                         {
                             // The axis peak tracks the largest value among all five severity
@@ -847,7 +864,6 @@ namespace HL_FristAidPlatform_ChestPain
                             series5.Points.Add(new DevExpress.XtraCharts.SeriesPoint(
                                 dto.monthvalue[m].Month, new double[] { dto.monthvalue[m].Dead }));
                         }
-                    }
                 }
             }
             ((DevExpress.XtraCharts.BarSeriesView)series1.View).BarWidth = 0.2;

@@ -16,17 +16,20 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         static Ui()
         {
             var ready = new ManualResetEvent(false);
+            Form form = null;
+            // the UI thread must not touch Ui's static fields while this constructor waits for it (class-init deadlock)
             var thread = new Thread(() =>
             {
                 Program.Start();
-                host = new Form { ShowInTaskbar = false, Opacity = 0 };
-                host.Load += (s, e) => ready.Set();
-                Application.Run(host);
+                form = new Form { ShowInTaskbar = false, Opacity = 0 };
+                form.Load += (s, e) => ready.Set();
+                Application.Run(form);
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
+            host = form;
         }
 
         /// <summary>Runs an action on the UI thread and waits for it; its exception reaches the test.</summary>
