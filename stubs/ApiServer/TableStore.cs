@@ -10,6 +10,8 @@ namespace ApiServer
     {
         private readonly Dictionary<string, List<JsonObject>> tables = new(StringComparer.OrdinalIgnoreCase);
         private readonly string dataFile;
+        /// <summary>各表的全部列（schema.json，与客户端 DTO 一致）：新行缺少的列为 null，如同数据库的表</summary>
+        private readonly Dictionary<string, string[]> schema = new(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>行被添加、修改或删除后触发（表名，行）</summary>
         public event Action<string, IReadOnlyList<JsonObject>> Changed;
@@ -17,6 +19,9 @@ namespace ApiServer
         public TableStore(string dataFile, string seedFile)
         {
             this.dataFile = dataFile;
+            string schemaFile = Path.Combine(Path.GetDirectoryName(seedFile), "schema.json");
+            if (File.Exists(schemaFile))
+                schema = new(JsonSerializer.Deserialize<Dictionary<string, string[]>>(File.ReadAllText(schemaFile)), StringComparer.OrdinalIgnoreCase);
             string path = File.Exists(dataFile) ? dataFile : seedFile;
             var root = JsonNode.Parse(File.ReadAllText(path), Row.Options)?.AsObject() ?? new JsonObject();
             foreach (var (name, rows) in root)
@@ -44,6 +49,9 @@ namespace ApiServer
                 row["GUID"] = Guid.NewGuid().ToString();
             if (Row.Str(row, "DeleteFlag") == "")
                 row["DeleteFlag"] = 0;
+            if (schema.TryGetValue(table, out var columns))
+                foreach (string column in columns.Where(c => !row.ContainsKey(c)))
+                    row[column] = null;
             rows.Add(row);
             return row;
         }

@@ -30,6 +30,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             thread.Start();
             ready.WaitOne();
             host = form;
+            // the runner unloads the test domain at the end: the UI thread ends its message loop first
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => { host.BeginInvoke(new Action(Application.ExitThread)); thread.Join(5000); };
         }
 
         /// <summary>Runs an action on the UI thread and waits for it; its exception reaches the test.</summary>
