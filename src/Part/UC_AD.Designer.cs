@@ -136,7 +136,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_Diagnosis_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_Diagnosis_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_Diagnosis_Time.Location = new System.Drawing.Point(700, 5);
             this.AD_Diagnosis_Time.Name = "AD_Diagnosis_Time";
             this.AD_Diagnosis_Time.Size = new System.Drawing.Size(142, 23);
@@ -186,7 +186,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_CT_Notice_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_CT_Notice_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_CT_Notice_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_CT_Notice_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_CT_Notice_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_CT_Notice_Time.Location = new System.Drawing.Point(700, 38);
             this.AD_CT_Notice_Time.Name = "AD_CT_Notice_Time";
             this.AD_CT_Notice_Time.Size = new System.Drawing.Size(142, 23);
@@ -206,7 +206,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_CT_Finish_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_CT_Finish_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_CT_Finish_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_CT_Finish_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_CT_Finish_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_CT_Finish_Time.Location = new System.Drawing.Point(1123, 38);
             this.AD_CT_Finish_Time.Name = "AD_CT_Finish_Time";
             this.AD_CT_Finish_Time.Size = new System.Drawing.Size(142, 23);
@@ -226,7 +226,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_CT_Scan_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_CT_Scan_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_CT_Scan_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_CT_Scan_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_CT_Scan_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_CT_Scan_Time.Location = new System.Drawing.Point(138, 74);
             this.AD_CT_Scan_Time.Name = "AD_CT_Scan_Time";
             this.AD_CT_Scan_Time.Size = new System.Drawing.Size(142, 23);
@@ -246,7 +246,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_CT_Report_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_CT_Report_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_CT_Report_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_CT_Report_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_CT_Report_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_CT_Report_Time.Location = new System.Drawing.Point(700, 74);
             this.AD_CT_Report_Time.Name = "AD_CT_Report_Time";
             this.AD_CT_Report_Time.Size = new System.Drawing.Size(142, 23);
@@ -266,7 +266,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_Notice_CDU_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_Notice_CDU_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_Notice_CDU_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_Notice_CDU_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_Notice_CDU_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_Notice_CDU_Time.Location = new System.Drawing.Point(138, 107);
             this.AD_Notice_CDU_Time.Name = "AD_Notice_CDU_Time";
             this.AD_Notice_CDU_Time.Size = new System.Drawing.Size(142, 23);
@@ -286,7 +286,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_CDU_Check_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_CDU_Check_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_CDU_Check_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_CDU_Check_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_CDU_Check_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_CDU_Check_Time.Location = new System.Drawing.Point(700, 107);
             this.AD_CDU_Check_Time.Name = "AD_CDU_Check_Time";
             this.AD_CDU_Check_Time.Size = new System.Drawing.Size(142, 23);
@@ -306,7 +306,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_Check_Result_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_Check_Result_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_Check_Result_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_Check_Result_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_Check_Result_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_Check_Result_Time.Location = new System.Drawing.Point(1123, 107);
             this.AD_Check_Result_Time.Name = "AD_Check_Result_Time";
             this.AD_Check_Result_Time.Size = new System.Drawing.Size(142, 23);
@@ -326,7 +326,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_IMCD_Notice_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_IMCD_Notice_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_IMCD_Notice_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_IMCD_Notice_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_IMCD_Notice_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_IMCD_Notice_Time.Location = new System.Drawing.Point(138, 143);
             this.AD_IMCD_Notice_Time.Name = "AD_IMCD_Notice_Time";
             this.AD_IMCD_Notice_Time.Size = new System.Drawing.Size(142, 23);
@@ -346,7 +346,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.AD_ECC_Consultation_Time.BackColor = System.Drawing.Color.Transparent;
             this.AD_ECC_Consultation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.AD_ECC_Consultation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.AD_ECC_Consultation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmmss;
+            this.AD_ECC_Consultation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
             this.AD_ECC_Consultation_Time.Location = new System.Drawing.Point(700, 143);
             this.AD_ECC_Consultation_Time.Name = "AD_ECC_Consultation_Time";
             this.AD_ECC_Consultation_Time.Size = new System.Drawing.Size(142, 23);

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using HL_FristAidPlatform_Public;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_MultiSystemPublic;

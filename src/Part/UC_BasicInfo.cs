@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_Public.Enumerate;
+using static HL_FristAidPlatform_Public.Enumerate;
 using HL_FristAidPlatform_DTO;
 
 namespace HL_FristAidPlatform_ChestPain.Part
@@ -670,12 +670,12 @@ namespace HL_FristAidPlatform_ChestPain.Part
                 lbl_Attack_Zone.Visible = true;
                 lookUp_Attack_Zone.Visible = true;
                 lookUp_Attack_Zone.EditValue = "0";
-                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.年月;
+                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.UnicodeFormat;
             }
             else
             {
                 lbl_Attack_Time.Text = "发病时间：";
-                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.年月日;
+                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.UnicodeFormat;
                 lbl_Attack_Zone.Visible = false;
                 lookUp_Attack_Zone.Visible = false;
             }
@@ -1439,8 +1439,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Attack_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Attack_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Attack_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.年月日;
-            this.time_Attack_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.时分;
+            this.time_Attack_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
+            this.time_Attack_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Attack_Time.Location = new System.Drawing.Point(75, 5);
             this.time_Attack_Time.Name = "time_Attack_Time";
             this.time_Attack_Time.Size = new System.Drawing.Size(140, 22);

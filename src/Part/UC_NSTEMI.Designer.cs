@@ -209,7 +209,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Diagnosis_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Diagnosis_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Diagnosis_Time.Location = new System.Drawing.Point(390, 4);
             this.NSTEMI_Diagnosis_Time.Name = "NSTEMI_Diagnosis_Time";
             this.NSTEMI_Diagnosis_Time.Size = new System.Drawing.Size(142, 23);
@@ -312,7 +312,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Aspirin_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Aspirin_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Aspirin_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Aspirin_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Aspirin_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Aspirin_Time.Location = new System.Drawing.Point(619, 102);
             this.NSTEMI_Aspirin_Time.Name = "NSTEMI_Aspirin_Time";
             this.NSTEMI_Aspirin_Time.Size = new System.Drawing.Size(142, 20);
@@ -386,7 +386,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Ticagrelor_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Ticagrelor_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Ticagrelor_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Ticagrelor_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Ticagrelor_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Ticagrelor_Time.Location = new System.Drawing.Point(390, 130);
             this.NSTEMI_Ticagrelor_Time.Name = "NSTEMI_Ticagrelor_Time";
             this.NSTEMI_Ticagrelor_Time.Size = new System.Drawing.Size(142, 20);
@@ -398,7 +398,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Clopidogrel_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Clopidogrel_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Clopidogrel_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Clopidogrel_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Clopidogrel_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Clopidogrel_Time.Location = new System.Drawing.Point(1128, 99);
             this.NSTEMI_Clopidogrel_Time.Name = "NSTEMI_Clopidogrel_Time";
             this.NSTEMI_Clopidogrel_Time.Size = new System.Drawing.Size(142, 20);
@@ -500,7 +500,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Anticoagulation_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Anticoagulation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Anticoagulation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Anticoagulation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Anticoagulation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Anticoagulation_Time.Location = new System.Drawing.Point(877, 157);
             this.NSTEMI_Anticoagulation_Time.Name = "NSTEMI_Anticoagulation_Time";
             this.NSTEMI_Anticoagulation_Time.Size = new System.Drawing.Size(142, 23);
@@ -631,7 +631,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Risk_Lamination_AG_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Risk_Lamination_AG_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Risk_Lamination_AG_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Risk_Lamination_AG_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Risk_Lamination_AG_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Risk_Lamination_AG_Time.Location = new System.Drawing.Point(139, 354);
             this.NSTEMI_Risk_Lamination_AG_Time.Name = "NSTEMI_Risk_Lamination_AG_Time";
             this.NSTEMI_Risk_Lamination_AG_Time.Size = new System.Drawing.Size(142, 23);
@@ -708,7 +708,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Decision_Operation_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Decision_Operation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Decision_Operation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Decision_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Decision_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Decision_Operation_Time.Location = new System.Drawing.Point(390, 425);
             this.NSTEMI_Decision_Operation_Time.Name = "NSTEMI_Decision_Operation_Time";
             this.NSTEMI_Decision_Operation_Time.Size = new System.Drawing.Size(142, 23);
@@ -728,7 +728,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Start_Conduit_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Start_Conduit_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Start_Conduit_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Start_Conduit_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Start_Conduit_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Start_Conduit_Time.Location = new System.Drawing.Point(649, 425);
             this.NSTEMI_Start_Conduit_Time.Name = "NSTEMI_Start_Conduit_Time";
             this.NSTEMI_Start_Conduit_Time.Size = new System.Drawing.Size(142, 23);
@@ -748,7 +748,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Start_Agree_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Start_Agree_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Start_Agree_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Start_Agree_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Start_Agree_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Start_Agree_Time.Location = new System.Drawing.Point(925, 423);
             this.NSTEMI_Start_Agree_Time.Name = "NSTEMI_Start_Agree_Time";
             this.NSTEMI_Start_Agree_Time.Size = new System.Drawing.Size(142, 23);
@@ -768,7 +768,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Sign_Agree_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Sign_Agree_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Sign_Agree_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Sign_Agree_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Sign_Agree_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Sign_Agree_Time.Location = new System.Drawing.Point(139, 460);
             this.NSTEMI_Sign_Agree_Time.Name = "NSTEMI_Sign_Agree_Time";
             this.NSTEMI_Sign_Agree_Time.Size = new System.Drawing.Size(142, 23);
@@ -788,7 +788,7 @@ namespace HL_FristAidPlatform_ChestPain.Part {
             this.NSTEMI_Actual_Intervent_Time.BackColor = System.Drawing.Color.Transparent;
             this.NSTEMI_Actual_Intervent_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.NSTEMI_Actual_Intervent_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
-            this.NSTEMI_Actual_Intervent_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.ShortFormat;
+            this.NSTEMI_Actual_Intervent_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.NSTEMI_Actual_Intervent_Time.Location = new System.Drawing.Point(390, 460);
             this.NSTEMI_Actual_Intervent_Time.Name = "NSTEMI_Actual_Intervent_Time";
             this.NSTEMI_Actual_Intervent_Time.Size = new System.Drawing.Size(142, 23);

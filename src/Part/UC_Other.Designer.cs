@@ -73,8 +73,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.OTHER_Diagnosis_Time.BackColor = System.Drawing.Color.Transparent;
             this.OTHER_Diagnosis_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.OTHER_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.Date_Type2;
-            this.OTHER_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Time_Typ1;
+            this.OTHER_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.OTHER_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.OTHER_Diagnosis_Time.Location = new System.Drawing.Point(428, 12);
             this.OTHER_Diagnosis_Time.Name = "OTHER_Diagnosis_Time";
             this.OTHER_Diagnosis_Time.Size = new System.Drawing.Size(142, 23);

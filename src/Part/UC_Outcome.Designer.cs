@@ -855,8 +855,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Trans_ECG_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Trans_ECG_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Trans_ECG_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDate;
-            this.time_Trans_ECG_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HM;
+            this.time_Trans_ECG_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Trans_ECG_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Trans_ECG_Time.Location = new System.Drawing.Point(584, 4);
             this.time_Trans_ECG_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Trans_ECG_Time.Name = "time_Trans_ECG_Time";
@@ -911,8 +911,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Decision_Operation_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Decision_Operation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Decision_Operation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDate;
-            this.time_Decision_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HM;
+            this.time_Decision_Operation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Decision_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Decision_Operation_Time.Location = new System.Drawing.Point(584, 3);
             this.time_Decision_Operation_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Decision_Operation_Time.Name = "time_Decision_Operation_Time";
@@ -2007,8 +2007,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Diagnosis_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Diagnosis_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDate;
-            this.time_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HM;
+            this.time_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Diagnosis_Time.Location = new System.Drawing.Point(887, 4);
             this.time_Diagnosis_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Diagnosis_Time.Name = "time_Diagnosis_Time";
@@ -2122,8 +2122,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Leave_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Leave_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Leave_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDate;
-            this.time_Leave_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HM;
+            this.time_Leave_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Leave_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Leave_Time.Location = new System.Drawing.Point(83, 3);
             this.time_Leave_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Leave_Time.Name = "time_Leave_Time";

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_Public.Enumerate;
+using static HL_FristAidPlatform_Public.Enumerate;
 
 namespace HL_FristAidPlatform_ChestPain.Part
 {

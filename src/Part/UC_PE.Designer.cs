@@ -94,8 +94,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.PE_Diagnosis_Time.BackColor = System.Drawing.Color.Transparent;
             this.PE_Diagnosis_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.PE_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDateType03;
-            this.PE_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.PE_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.PE_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.PE_Diagnosis_Time.Location = new System.Drawing.Point(653, 6);
             this.PE_Diagnosis_Time.Name = "PE_Diagnosis_Time";
             this.PE_Diagnosis_Time.Size = new System.Drawing.Size(142, 23);
@@ -168,8 +168,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.PE_CT_Notice_Time.BackColor = System.Drawing.Color.Transparent;
             this.PE_CT_Notice_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.PE_CT_Notice_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDateType03;
-            this.PE_CT_Notice_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.PE_CT_Notice_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.PE_CT_Notice_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.PE_CT_Notice_Time.Location = new System.Drawing.Point(653, 38);
             this.PE_CT_Notice_Time.Name = "PE_CT_Notice_Time";
             this.PE_CT_Notice_Time.Size = new System.Drawing.Size(142, 23);
@@ -188,8 +188,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.PE_CT_Finish_Time.BackColor = System.Drawing.Color.Transparent;
             this.PE_CT_Finish_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.PE_CT_Finish_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDateType03;
-            this.PE_CT_Finish_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.PE_CT_Finish_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.PE_CT_Finish_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.PE_CT_Finish_Time.Location = new System.Drawing.Point(1116, 38);
             this.PE_CT_Finish_Time.Name = "PE_CT_Finish_Time";
             this.PE_CT_Finish_Time.Size = new System.Drawing.Size(144, 23);
@@ -208,8 +208,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.PE_CT_Scan_Time.BackColor = System.Drawing.Color.Transparent;
             this.PE_CT_Scan_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.PE_CT_Scan_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDateType03;
-            this.PE_CT_Scan_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.PE_CT_Scan_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.PE_CT_Scan_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.PE_CT_Scan_Time.Location = new System.Drawing.Point(139, 74);
             this.PE_CT_Scan_Time.Name = "PE_CT_Scan_Time";
             this.PE_CT_Scan_Time.Size = new System.Drawing.Size(142, 23);
@@ -228,8 +228,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.PE_CT_Report_Time.BackColor = System.Drawing.Color.Transparent;
             this.PE_CT_Report_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.PE_CT_Report_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDateType03;
-            this.PE_CT_Report_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.PE_CT_Report_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.PE_CT_Report_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.PE_CT_Report_Time.Location = new System.Drawing.Point(653, 68);
             this.PE_CT_Report_Time.Name = "PE_CT_Report_Time";
             this.PE_CT_Report_Time.Size = new System.Drawing.Size(142, 23);

@@ -1,14 +1,11 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 
-using HL_FristAidPlatform_ChestPain.Models;
 using HL_FristAidPlatform_Public;
 using Newtonsoft.Json;
 using System;
 using System.Windows.Forms;
 using System.Linq;
-using HL_FristAidPlatform_DTO.POST.ChestPain;
-using HL_FristAidPlatform_DTO.Entity;
 
 namespace HL_FristAidPlatform_ChestPain.Part
 {

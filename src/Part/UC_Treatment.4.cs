@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_ChestPain.PublicInterface;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_Public;
 using System;

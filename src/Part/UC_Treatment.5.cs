@@ -9,8 +9,6 @@ using HL_FristAidPlatform_DTO;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Linq;
-using Microsoft.AspNetCore.SignalR.Client;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
 
 namespace HL_FristAidPlatform_ChestPain.Part
 {

@@ -2,26 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using HL_FristAidPlatform_Public.TimeControl;
-using HL_FristAidPlatform_Public.UITool;
 using DevExpress.XtraEditors.Controls;
-using HL_FristAidPlatform_ChestPain.Code;
-using HL_FristAidPlatform_Public.Tool;
-using HL_FristAidPlatform_Public.SocketTool;
 using HL_FristAidPlatform_DTO;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Columns;
 using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC.Code;
 using System.Net.Sockets;
-using HL_FristAidPlatform_ChestPain.SignalR.ApplyConsultation;
-using HL_FristAidPlatform_MultiSystemPublic.ChestPain;
 
-using HL_FristAidPlatform_ChestPain.Public.UI;
-using HL_FristAidPlatform_MultiSystemPublic.Update.Result.Data_Post;
-using HL_FristAidPlatform_DTO.ChestPain;
-using HL_FristAidPlatform_MultiSystemPublic.MySave;
-using HL_FristAidPlatform_ChestPain.Public;
 
 namespace HL_FristAidPlatform_ChestPain.Part
 {
@@ -114,8 +101,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Throm_END_Time_DT.BackColor = System.Drawing.Color.Transparent;
             this.time_Throm_END_Time_DT.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Throm_END_Time_DT.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Throm_END_Time_DT.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Throm_END_Time_DT.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Throm_END_Time_DT.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Throm_END_Time_DT.Location = new System.Drawing.Point(1030, 47);
             this.time_Throm_END_Time_DT.Margin = new System.Windows.Forms.Padding(4);
             this.time_Throm_END_Time_DT.Name = "time_Throm_END_Time_DT";
@@ -127,8 +114,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Throm_Start_Time_DT.BackColor = System.Drawing.Color.Transparent;
             this.time_Throm_Start_Time_DT.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Throm_Start_Time_DT.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Throm_Start_Time_DT.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Throm_Start_Time_DT.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Throm_Start_Time_DT.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Throm_Start_Time_DT.Location = new System.Drawing.Point(721, 47);
             this.time_Throm_Start_Time_DT.Margin = new System.Windows.Forms.Padding(4);
             this.time_Throm_Start_Time_DT.Name = "time_Throm_Start_Time_DT";
@@ -140,8 +127,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Throm_Sign_Agree_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Throm_Sign_Agree_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Throm_Sign_Agree_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Throm_Sign_Agree_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Throm_Sign_Agree_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Throm_Sign_Agree_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Throm_Sign_Agree_Time.Location = new System.Drawing.Point(407, 47);
             this.time_Throm_Sign_Agree_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Throm_Sign_Agree_Time.Name = "time_Throm_Sign_Agree_Time";
@@ -153,8 +140,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Throm_Start_Agree_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Throm_Start_Agree_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Throm_Start_Agree_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Throm_Start_Agree_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Throm_Start_Agree_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Throm_Start_Agree_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Throm_Start_Agree_Time.Location = new System.Drawing.Point(98, 47);
             this.time_Throm_Start_Agree_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Throm_Start_Agree_Time.Name = "time_Throm_Start_Agree_Time";
@@ -286,8 +273,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Start_Conduit_Time_ZGZCS.BackColor = System.Drawing.Color.Transparent;
             this.time_Start_Conduit_Time_ZGZCS.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Start_Conduit_Time_ZGZCS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Start_Conduit_Time_ZGZCS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Start_Conduit_Time_ZGZCS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Start_Conduit_Time_ZGZCS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Start_Conduit_Time_ZGZCS.Location = new System.Drawing.Point(734, 33);
             this.time_Start_Conduit_Time_ZGZCS.Margin = new System.Windows.Forms.Padding(4);
             this.time_Start_Conduit_Time_ZGZCS.Name = "time_Start_Conduit_Time_ZGZCS";
@@ -308,8 +295,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Sign_Agree_Time_ZGZCS.BackColor = System.Drawing.Color.Transparent;
             this.time_Sign_Agree_Time_ZGZCS.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Sign_Agree_Time_ZGZCS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Sign_Agree_Time_ZGZCS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Sign_Agree_Time_ZGZCS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Sign_Agree_Time_ZGZCS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Sign_Agree_Time_ZGZCS.Location = new System.Drawing.Point(431, 60);
             this.time_Sign_Agree_Time_ZGZCS.Margin = new System.Windows.Forms.Padding(4);
             this.time_Sign_Agree_Time_ZGZCS.Name = "time_Sign_Agree_Time_ZGZCS";
@@ -330,8 +317,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Start_Agree_Time_ZGZCS.BackColor = System.Drawing.Color.Transparent;
             this.time_Start_Agree_Time_ZGZCS.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Start_Agree_Time_ZGZCS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Start_Agree_Time_ZGZCS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Start_Agree_Time_ZGZCS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Start_Agree_Time_ZGZCS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Start_Agree_Time_ZGZCS.Location = new System.Drawing.Point(112, 60);
             this.time_Start_Agree_Time_ZGZCS.Margin = new System.Windows.Forms.Padding(4);
             this.time_Start_Agree_Time_ZGZCS.Name = "time_Start_Agree_Time_ZGZCS";
@@ -352,8 +339,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Decision_Operation_Time_ZGZCS.BackColor = System.Drawing.Color.Transparent;
             this.time_Decision_Operation_Time_ZGZCS.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Decision_Operation_Time_ZGZCS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Decision_Operation_Time_ZGZCS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Decision_Operation_Time_ZGZCS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Decision_Operation_Time_ZGZCS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Decision_Operation_Time_ZGZCS.Location = new System.Drawing.Point(431, 33);
             this.time_Decision_Operation_Time_ZGZCS.Margin = new System.Windows.Forms.Padding(4);
             this.time_Decision_Operation_Time_ZGZCS.Name = "time_Decision_Operation_Time_ZGZCS";
@@ -516,8 +503,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Ticagrelor_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Ticagrelor_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Ticagrelor_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Ticagrelor_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Ticagrelor_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Ticagrelor_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Ticagrelor_Time.Location = new System.Drawing.Point(272, 34);
             this.time_Ticagrelor_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Ticagrelor_Time.Name = "time_Ticagrelor_Time";
@@ -538,8 +525,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Clopidogrel_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Clopidogrel_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Clopidogrel_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Clopidogrel_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Clopidogrel_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Clopidogrel_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Clopidogrel_Time.Location = new System.Drawing.Point(1042, 5);
             this.time_Clopidogrel_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Clopidogrel_Time.Name = "time_Clopidogrel_Time";
@@ -610,8 +597,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Anticoagulation_Time_YW.BackColor = System.Drawing.Color.Transparent;
             this.time_Anticoagulation_Time_YW.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Anticoagulation_Time_YW.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Anticoagulation_Time_YW.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Anticoagulation_Time_YW.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Anticoagulation_Time_YW.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Anticoagulation_Time_YW.Location = new System.Drawing.Point(661, 61);
             this.time_Anticoagulation_Time_YW.Margin = new System.Windows.Forms.Padding(4);
             this.time_Anticoagulation_Time_YW.Name = "time_Anticoagulation_Time_YW";
@@ -713,8 +700,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Aspirin_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Aspirin_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Aspirin_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd_space;
-            this.time_Aspirin_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.YYYY_MM_DD_HH_MM;
+            this.time_Aspirin_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Aspirin_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Aspirin_Time.Location = new System.Drawing.Point(471, 5);
             this.time_Aspirin_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Aspirin_Time.Name = "time_Aspirin_Time";

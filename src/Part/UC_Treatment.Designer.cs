@@ -533,8 +533,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_CTNT_Blood_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CTNT_Blood_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_CTNT_Blood_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.DateMinute;
-            this.time_CTNT_Blood_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.OneHM;
+            this.time_CTNT_Blood_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CTNT_Blood_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CTNT_Blood_Time.Location = new System.Drawing.Point(503, 7);
             this.time_CTNT_Blood_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_CTNT_Blood_Time.Name = "time_CTNT_Blood_Time";
@@ -562,8 +562,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_CTNT_Report_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CTNT_Report_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_CTNT_Report_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.DateMinute;
-            this.time_CTNT_Report_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.OneHM;
+            this.time_CTNT_Report_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CTNT_Report_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CTNT_Report_Time.Location = new System.Drawing.Point(755, 7);
             this.time_CTNT_Report_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_CTNT_Report_Time.Name = "time_CTNT_Report_Time";
@@ -674,8 +674,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Consultation_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Consultation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Consultation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.DateMinute;
-            this.time_Consultation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.OneHM;
+            this.time_Consultation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Consultation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Consultation_Time.Location = new System.Drawing.Point(732, 3);
             this.time_Consultation_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Consultation_Time.Name = "time_Consultation_Time";
@@ -687,8 +687,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_AD_Check_Result_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_AD_Check_Result_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_AD_Check_Result_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.DateMinute;
-            this.time_AD_Check_Result_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.OneHM;
+            this.time_AD_Check_Result_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_AD_Check_Result_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_AD_Check_Result_Time.Location = new System.Drawing.Point(175, 5);
             this.time_AD_Check_Result_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_AD_Check_Result_Time.Name = "time_AD_Check_Result_Time";
@@ -700,8 +700,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_CT_Notice_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CT_Notice_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_CT_Notice_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.DateMinute;
-            this.time_CT_Notice_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.OneHM;
+            this.time_CT_Notice_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CT_Notice_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CT_Notice_Time.Location = new System.Drawing.Point(453, 5);
             this.time_CT_Notice_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_CT_Notice_Time.Name = "time_CT_Notice_Time";
@@ -713,8 +713,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Notice_IMCD_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Notice_IMCD_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Notice_IMCD_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.DateMinute;
-            this.time_Notice_IMCD_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.OneHM;
+            this.time_Notice_IMCD_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Notice_IMCD_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Notice_IMCD_Time.Location = new System.Drawing.Point(453, 3);
             this.time_Notice_IMCD_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Notice_IMCD_Time.Name = "time_Notice_IMCD_Time";
@@ -726,8 +726,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_CT_Scan_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CT_Scan_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_CT_Scan_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.DateMinute;
-            this.time_CT_Scan_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.OneHM;
+            this.time_CT_Scan_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CT_Scan_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CT_Scan_Time.Location = new System.Drawing.Point(769, 5);
             this.time_CT_Scan_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_CT_Scan_Time.Name = "time_CT_Scan_Time";
@@ -775,8 +775,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_ANTI_Treatment_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_ANTI_Treatment_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ANTI_Treatment_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.DateMinute;
-            this.time_ANTI_Treatment_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.OneHM;
+            this.time_ANTI_Treatment_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ANTI_Treatment_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_ANTI_Treatment_Time.Location = new System.Drawing.Point(1048, 5);
             this.time_ANTI_Treatment_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_ANTI_Treatment_Time.Name = "time_ANTI_Treatment_Time";

@@ -1,12 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using HL_FristAidPlatform_DTO.ChestPain.Part.DTO;
-using HL_FristAidPlatform_Public.Class;
-using HL_FristAidPlatform_Public.Common;
-using HL_FristAidPlatform_Public.Common.PublicEnum;
-using HL_FristAidPlatform_Public.DTO;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -215,8 +209,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // time_Diagnosis_Time
             time_Diagnosis_Time.BackColor = System.Drawing.Color.Transparent;
             time_Diagnosis_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            time_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.DATE_STRING;
-            time_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HOUR_MINUTE;
+            time_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            time_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             time_Diagnosis_Time.Location = new System.Drawing.Point(769, 53);
             time_Diagnosis_Time.Margin = new System.Windows.Forms.Padding(4);
             time_Diagnosis_Time.Name = "time_Diagnosis_Time";
@@ -463,189 +457,5 @@ namespace HL_FristAidPlatform_ChestPain.Part
         #endregion
 
 
-        /// <summary>
-        /// 主动脉夹层-夹层分型
-        /// </summary>
-        private DevExpress.XtraEditors.LabelControl lbl_Interlayer_Type;
-        /// <summary>
-        /// 主动脉夹层-夹层分型
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Interlayer_Type;
-        /// <summary>
-        /// 主动脉夹层-夹层分型
-        /// </summary>
-        private DevExpress.XtraEditors.CheckedListBoxControl checkedListBox_Interlayer_Type;
-        /// <summary>
-        /// 主动脉夹层子界面
-        /// </summary>
-        private System.Windows.Forms.Panel pan_Interlayer_Type;
-
-
-
-        /// <summary>
-        /// 是否静脉溶栓
-        /// </summary>
-        private DevExpress.XtraEditors.LabelControl lbl_Is_Thrombolysis;
-        /// <summary>
-        /// 是否静脉溶栓
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Is_Thrombolysis;
-        /// <summary>
-        /// 是否静脉溶栓子界面
-        /// </summary>
-        private System.Windows.Forms.Panel pan_Is_Thrombolysis;
-
-        /// <summary>
-        /// 静脉溶栓类型
-        /// </summary>
-        private DevExpress.XtraEditors.LabelControl lbl_DT_Type;
-        /// <summary>
-        /// 静脉溶栓类型
-        /// </summary>
-        private DevExpress.XtraEditors.CheckedListBoxControl checkedListBox_DT_Type;
-
-        /// <summary>
-        /// 静脉溶栓诊断单位
-        /// </summary>
-        private DevExpress.XtraEditors.LabelControl lbl_Diagnosis_Unit_Code_DT;
-        /// <summary>
-        /// 静脉溶栓诊断单位
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Diagnosis_Unit_Code_DT;
-        /// <summary>
-        /// 静脉溶栓诊断单位
-        /// </summary>
-        private DevExpress.XtraEditors.TextEdit txt_Diagnosis_Unit_Name_DT;
-        /// <summary>
-        /// 静脉溶栓诊断单位子界面
-        /// </summary>
-        private System.Windows.Forms.Panel pan_Diagnosis_Unit_Code_DT;
-
-        /// <summary>
-        /// 静脉溶栓开始时间
-        /// </summary>
-        private HL_FristAidPlatform_Public.TimeControl.TimeControl time_Thrombolysis_Time;
-        private DevExpress.XtraEditors.LabelControl lbl_Thrombolysis_Time;
-
-
-        /// <summary>
-        /// 静脉溶栓血管通畅情况
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Is_Repatency_DT;
-
-        /// <summary>
-        /// 静脉溶栓药品有无
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Throm_Drug_Code_DT;
-        /// <summary>
-        /// 静脉溶栓药品类型
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Throm_Drug_Type_DT;
-
-        /// <summary>
-        /// 是否直转
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Is_Direct;
-
-        /// <summary>
-        /// 静脉溶栓的心电图记录
-        /// </summary>
-        private HL_FristAidPlatform_ChestPain.UC_Chest_ECG uC_Chest_ECG1;
-        private System.Windows.Forms.Panel pan_Chest_ECG;
-
-
-
-        /// <summary>
-        /// 介入处置
-        /// </summary>
-        private DevExpress.XtraEditors.LabelControl lbl_Treatment_Strategy_Code;
-        /// <summary>
-        /// 介入处置
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Treatment_Strategy_Code;
-        /// <summary>
-        /// 介入处置子界面
-        /// </summary>
-        private System.Windows.Forms.Panel pan_Treatment_Strategy_Code;
-
-
-
-
-        private System.Windows.Forms.Panel panel12;
-        /// <summary>
-        /// Item values are codes, not positions: "8" is skipped and "其他原因" is "9", so saved
-        /// selections must be matched by value, not index.
-        /// </summary>
-        private DevExpress.XtraEditors.CheckedListBoxControl checkedListBox_No_Reperfusion_Reason;
-        private DevExpress.XtraEditors.LabelControl lbl_No_Reperfusion_Reason;
-
-
-        private System.Windows.Forms.Panel pan_Killip_Level;
-        /// <summary>
-        /// Mouse wheel is off on these groups so scrolling the long form cannot change a selection;
-        /// values are the strings "1" to "4", in label order.
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Killip_Level;
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Is_Bypass_Emergency;
-        private DevExpress.XtraEditors.LabelControl lbl_Killip_Level;
-        private DevExpress.XtraEditors.LabelControl lbl_Is_Bypass_Emergency;
-
-        /// <summary>
-        /// Two lines in one 90 px row: the diagnosis group at y=10 and the treatment, time and
-        /// doctor fields at y=53. The next row starts at 154+90+1 = 245.
-        /// </summary>
-        private System.Windows.Forms.Panel pan_CP_Diagnosis_Code;
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Give_UP_Treatment;
-        private DevExpress.XtraEditors.LabelControl lbl_Give_UP_Treatment;
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Treatment_Type;
-        private DevExpress.XtraEditors.LabelControl lbl_Treatment_Type;
-        private DevExpress.XtraEditors.TextEdit txt_Doctor_Name;
-        private DevExpress.XtraEditors.LabelControl lbl_Doctor_Name;
-        private HL_FristAidPlatform_Public.TimeControl.TimeControl time_Diagnosis_Time;
-        private DevExpress.XtraEditors.LabelControl lbl_Diagnosis_Time;
-        /// <summary>
-        /// Flow layout in 681x37 lets the eight items wrap onto a second line. The handler is
-        /// attached after Items are filled, so filling the list does not raise it.
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_CP_Diagnosis_Code;
-        private DevExpress.XtraEditors.LabelControl lbl_CP_Diagnosis_Code;
-
-        /// <summary>
-        /// Row at y=123, between the auxiliary-check row (92) and the diagnosis row (154), with a 1
-        /// px gap each side.
-        /// </summary>
-        private System.Windows.Forms.Panel pan_IMCD_Type;
-        private DevExpress.XtraEditors.TextEdit txt_Consultation_Doctor_Name;
-        private DevExpress.XtraEditors.LabelControl lbl_Consultation_Doctor_Name;
-        private DevExpress.XtraEditors.RadioGroup radioGroup_IMCD_Type;
-        private DevExpress.XtraEditors.LabelControl lbl_IMCD_Type;
-        private HL_FristAidPlatform_Public.TimeControl.TimeControl time_Consultation_Time;
-        private HL_FristAidPlatform_Public.TimeControl.TimeControl time_Notice_IMCD_Time;
-        private DevExpress.XtraEditors.LabelControl lbl_Consultation_Time;
-        private DevExpress.XtraEditors.LabelControl lbl_Notice_IMCD_Time;
-
-        /// <summary>
-        /// The label at x=5 also carries the "辅助检查：" section title, hence its 168 px width.
-        /// </summary>
-        private System.Windows.Forms.Panel pan_FZJC;
-
-
-        private HL_FristAidPlatform_Public.TimeControl.TimeControl time_AD_Check_Result_Time;
-        private DevExpress.XtraEditors.LabelControl lbl_AD_Check_Result_Time;
-
-        private HL_FristAidPlatform_Public.TimeControl.TimeControl time_CT_Notice_Time;
-        private DevExpress.XtraEditors.LabelControl lbl_CT_Notice_Time;
-        private HL_FristAidPlatform_Public.TimeControl.TimeControl time_CT_Scan_Time;
-        private DevExpress.XtraEditors.LabelControl lbl_CT_Scan_Time;
-
-        /// <summary>
-        /// （FMC-入院）是否绕行CCU
-        /// </summary>
-        private DevExpress.XtraEditors.LabelControl lbl_Is_Bypass_CCU;
-        /// <summary>
-        /// Shares pan_Killip_Level with the emergency-bypass group; its Properties EndInit is in
-        /// the first block of InitializeComponentPart4.
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup radioGroup_Is_Bypass_CCU;
     }
 }
