@@ -1,9 +1,8 @@
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_MultiSystemPublic;
-using HL_FristAidPlatform_MultiSystemPublic.DTO;
 using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_Public.Enumerate;
+using static HL_FristAidPlatform_Public.Enumerate;
 using HL_FristAidPlatform_DynamicElectrocardiogram;
 using HL_FristAidPlatform_RealTimeVideo;
 using System;
@@ -124,7 +123,7 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         private void btn_SubmitForReview_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (UpdateStatus(Cur_PatientGuid, PatientStatus.SubmitAudit))
+            if (UpdateStatus(Cur_PatientGuid, PatientStatus.提交审核))
             {
                 XtraMessageBox.Show("档案状态更新为【提交审核】！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -149,7 +148,7 @@ namespace HL_FristAidPlatform_ChestPain
 
             // Reject moves the record to RefusalToAudit. The message tells the user this means the
             // record is being filled in again.
-            if (UpdateStatus(Cur_PatientGuid, PatientStatus.RefusalToAudit))
+            if (UpdateStatus(Cur_PatientGuid, PatientStatus.未提交))
             {
                 XtraMessageBox.Show("拒绝审核成功！档案状态更新为【填报中】！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -164,7 +163,7 @@ namespace HL_FristAidPlatform_ChestPain
         private void btn_ApprovedBy_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
-            if (UpdateStatus(Cur_PatientGuid, PatientStatus.AuditApproved))
+            if (UpdateStatus(Cur_PatientGuid, PatientStatus.已审核))
             {
                 XtraMessageBox.Show("档案状态更新为【已审核】！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -186,7 +185,7 @@ namespace HL_FristAidPlatform_ChestPain
             barEditItem_Note.EditValue = _Audit_Refuse_Note;
             // Reject-archive posts AuditApproved, which sets the record back to the audited state
             // and records the entered reason.
-            if (UpdateStatus(Cur_PatientGuid, PatientStatus.AuditApproved))
+            if (UpdateStatus(Cur_PatientGuid, PatientStatus.已审核))
             {
                 XtraMessageBox.Show("拒绝存档成功！档案状态更新为【已审核】！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -200,7 +199,7 @@ namespace HL_FristAidPlatform_ChestPain
         #region   存档
         private void btn_ArchivingSuccess_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (UpdateStatus(Cur_PatientGuid, PatientStatus.ArchivingSuccess))
+            if (UpdateStatus(Cur_PatientGuid, PatientStatus.已存档))
             {
                 XtraMessageBox.Show("档案状态更新为【已存档】！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -259,20 +258,20 @@ namespace HL_FristAidPlatform_ChestPain
                 // no case keep the copied values and add no log line.
                 switch (patientStatus)
                 {
-                    case PatientStatus.RefusalToAudit:
+                    case PatientStatus.未提交:
                         // Reads _Audit_Refuse_Note, so the reject handler must set that field
                         // before it calls UpdateStatus.
                         PatientDTO.Operation_Log = Cur_PatientDT.Rows[0]["Operation_Log"].ToString() + string.Format("{0} 审核由 {1} 拒绝，拒绝原因{2}。填报状态更新为填报中\r\n", DateTime.Now.ToString(PublicClass.TimeToString), Information.User.FullName, _Audit_Refuse_Note);
                         PatientDTO.Audit_Refuse_Note = _Audit_Refuse_Note;
                         break;
-                    case PatientStatus.SubmitAudit:
+                    case PatientStatus.提交审核:
                         PatientDTO.Operation_Log = Cur_PatientDT.Rows[0]["Operation_Log"].ToString() + string.Format("{0} 由 {1} 将填报状态更新为提交审核\r\n", DateTime.Now.ToString(PublicClass.TimeToString), Information.User.FullName);
                         PatientDTO.Submit_Audit_Time = HL_FristAidPlatform_Public.PublicClass.DateTimeNow();
                         PatientDTO.Submit_Audit_Person_ID = Information.User.ID;
                         PatientDTO.Submit_Audit_Person = Information.User.FullName;
 
                         break;
-                    case PatientStatus.AuditApproved:
+                    case PatientStatus.已审核:
                         PatientDTO.Operation_Log = Cur_PatientDT.Rows[0]["Operation_Log"].ToString() + string.Format("{0} 由 {1} 将填报状态更新为已审核\r\n", DateTime.Now.ToString(PublicClass.TimeToString), HL_FristAidPlatform_Public.Information.User.FullName);
 
                         PatientDTO.Auditor_Time = HL_FristAidPlatform_Public.PublicClass.DateTimeNow();
@@ -282,7 +281,7 @@ namespace HL_FristAidPlatform_ChestPain
                         // reason typed in the reject-archive dialog reaches the record.
                         PatientDTO.Audit_Refuse_Note = _Audit_Refuse_Note;
                         break;
-                    case PatientStatus.ArchivingSuccess:
+                    case PatientStatus.已存档:
                         PatientDTO.Operation_Log = Cur_PatientDT.Rows[0]["Operation_Log"].ToString() + string.Format("{0} 由 {1} 将填报状态更新为已存档\r\n", DateTime.Now.ToString(PublicClass.TimeToString), Information.User.FullName);
 
                         PatientDTO.Archiving_Person_Time = HL_FristAidPlatform_Public.PublicClass.DateTimeNow();

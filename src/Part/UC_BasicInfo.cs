@@ -228,9 +228,9 @@ namespace HL_FristAidPlatform_ChestPain.Part
                         // Order matters: each EditValueChanged handler reloads the child list and
                         // applies a configured default. The stored city must follow the province,
                         // and the area must follow the city, or the defaults replace them.
-                        lookUp_Province.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Province"], "-1");
-                        lookUp_City.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["City"], "-1");
-                        lookUp_Area.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Area"], "-1");
+                        lookUp_Province.Text = Cur_FirstAIDInfoDT.Rows[0]["Province"].ToString();
+                        lookUp_City.Text = Cur_FirstAIDInfoDT.Rows[0]["City"].ToString();
+                        lookUp_Area.Text = Cur_FirstAIDInfoDT.Rows[0]["Area"].ToString();
                         txt_Attack_Address.Text = Cur_FirstAIDInfoDT.Rows[0]["Attack_Address"].ToString();
                         radioGroup_Medical_Insurance_Type.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Medical_Insurance_Type"], "0");
                         txt_Medical_Insurance_No.Text = Cur_FirstAIDInfoDT.Rows[0]["Medical_Insurance_No"].ToString();
@@ -950,6 +950,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.lookUp_Province.Properties.NullText = "请选择";
             this.lookUp_Province.Size = new System.Drawing.Size(90, 20);
             this.lookUp_Province.TabIndex = 0;
+            this.lookUp_Province.EditValueChanged += new System.EventHandler(this.lookUp_Province_EditValueChanged);
             // 
             // lookUp_Area
             // 
@@ -970,6 +971,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.lookUp_City.Properties.NullText = "请选择";
             this.lookUp_City.Size = new System.Drawing.Size(90, 20);
             this.lookUp_City.TabIndex = 1;
+            this.lookUp_City.EditValueChanged += new System.EventHandler(this.lookUp_City_EditValueChanged);
             // 
             // pan_IdentityCard
             // 

@@ -70,7 +70,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
 
                     string complicationText = string.Empty;
                     string complicationValues = string.Empty;
-                    PublicClass.GetCheckedListBoxItemValues(checkedListBox_Complication, "|", ref complicationText, ref complicationValues);
+                    PublicClass.GetCheckedListBoxItemValues(checkedListBox_Complication, "|", ref complicationValues, ref complicationText);
                     model.Complication = complicationValues;
 
                     model.Feritin = PublicClass.ToString(radioGroup_Feritin.EditValue, "");
@@ -204,7 +204,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
 
                     string educationText = string.Empty;
                     string educationValues = string.Empty;
-                    PublicClass.GetCheckedListBoxItemValues(checkedListBox_Mission_Education, "|", ref educationText, ref educationValues);
+                    PublicClass.GetCheckedListBoxItemValues(checkedListBox_Mission_Education, "|", ref educationValues, ref educationText);
                     model.Mission_Education = educationValues;
 
                     // Each medicine type is posted as its own request, before the outcome record
@@ -231,7 +231,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
                 {
                     string educationText = string.Empty;
                     string educationValues = string.Empty;
-                    PublicClass.GetCheckedListBoxItemValues(checkedListBox_Mission_Education, "|", ref educationText, ref educationValues);
+                    PublicClass.GetCheckedListBoxItemValues(checkedListBox_Mission_Education, "|", ref educationValues, ref educationText);
                     model.Mission_Education = educationValues;
 
                     string isTransPCI = PublicClass.ToString(radioGroup_Is_Trans_PCI.EditValue, "");
@@ -257,7 +257,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
                 {
                     string educationText = string.Empty;
                     string educationValues = string.Empty;
-                    PublicClass.GetCheckedListBoxItemValues(checkedListBox_Mission_Education, "|", ref educationText, ref educationValues);
+                    PublicClass.GetCheckedListBoxItemValues(checkedListBox_Mission_Education, "|", ref educationValues, ref educationText);
                     model.Mission_Education = educationValues;
                 }
                 else if (outComeCode == "4")
@@ -505,6 +505,32 @@ namespace HL_FristAidPlatform_ChestPain.Part
 
                 return false;
             }
+        }
+
+        /// <summary>
+        /// 保存出院带药记录：选了药物的类别各保存一条，再重新绑定
+        /// </summary>
+        private void btn_Save_OutDrug_Click(object sender, EventArgs e)
+        {
+            DevExpress.XtraEditors.LookUpEdit[] drugs = { lookUp_Out_Drug_DAPT, lookUp_Out_Drug_AceiOrArb, lookUp_Out_Drug_Statins, lookUp_Out_Drug_Retardant };
+            for (int type = 1; type <= drugs.Length; type++)
+            {
+                if (PublicClass.ToString(drugs[type - 1].EditValue, "-1") != "-1")
+                {
+                    Save_OutDrugInfo(type);
+                }
+            }
+            BindOutDrugInfo();
+        }
+
+        /// <summary>
+        /// 新增更多出院带药记录：打开出院带药窗体，关闭后重新绑定
+        /// </summary>
+        private void btn_Out_Drug_DAPT_Dose_Click(object sender, EventArgs e)
+        {
+            Form_ChestPain_OutDrug form = new Form_ChestPain_OutDrug(Cur_PatientGuid);
+            form.ShowDialog();
+            BindOutDrugInfo();
         }
 
         /// <summary>

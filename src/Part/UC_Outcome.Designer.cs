@@ -372,6 +372,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.btn_Save_OutDrug.Size = new System.Drawing.Size(117, 20);
             this.btn_Save_OutDrug.TabIndex = 153;
             this.btn_Save_OutDrug.Text = "保存出院带药记录";
+            this.btn_Save_OutDrug.Click += new System.EventHandler(this.btn_Save_OutDrug_Click);
             // 
             // btn_Out_Drug_DAPT_Dose
             // 
@@ -383,6 +384,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.btn_Out_Drug_DAPT_Dose.Size = new System.Drawing.Size(146, 20);
             this.btn_Out_Drug_DAPT_Dose.TabIndex = 154;
             this.btn_Out_Drug_DAPT_Dose.Text = "新增更多出院带药记录";
+            this.btn_Out_Drug_DAPT_Dose.Click += new System.EventHandler(this.btn_Out_Drug_DAPT_Dose_Click);
             // 
             // lbl_CYDY
             // 
@@ -2031,13 +2033,13 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.radioGroup_CP_Diagnosis_Code.Name = "radioGroup_CP_Diagnosis_Code";
             this.radioGroup_CP_Diagnosis_Code.Properties.AllowMouseWheel = false;
             this.radioGroup_CP_Diagnosis_Code.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("2", "STEMI"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("3", "NSTEMI"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("4", "UA"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("5", "主动脉夹层"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("6", "肺动脉栓塞"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("7", "非ACS心源性胸痛"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("8", "其它非心源性胸痛")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("1", "STEMI"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("2", "NSTEMI"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("3", "UA"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("4", "主动脉夹层"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("5", "肺动脉栓塞"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("6", "非ACS心源性胸痛"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("7", "其它非心源性胸痛")});
             this.radioGroup_CP_Diagnosis_Code.Properties.ItemsLayout = DevExpress.XtraEditors.RadioGroupItemsLayout.Flow;
             this.radioGroup_CP_Diagnosis_Code.Size = new System.Drawing.Size(603, 24);
             this.radioGroup_CP_Diagnosis_Code.TabIndex = 0;

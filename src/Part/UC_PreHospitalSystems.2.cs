@@ -52,8 +52,9 @@ namespace HL_FristAidPlatform_ChestPain.Part
 
                 // The arrival way is derived from which radio group has a value. The transfer
                 // check runs second, so if both groups are set the code becomes "2". If neither is
-                // set it stays "0", and no arrival, screening or thrombolysis fields are filled.
-                string CW_Coming_Way_Code = "0";
+                // set it stays unset (the stored way is kept), and no arrival, screening or
+                // thrombolysis fields are filled.
+                string CW_Coming_Way_Code = null;
                 if (PublicClass.ToString(radioGroup_CW_120_Ambulance_Department.EditValue, "") != "")
                     CW_Coming_Way_Code = "1";
                 if (PublicClass.ToString(radioGroup_CW_ZY_Trans_Type.EditValue, "") != "")
@@ -468,6 +469,10 @@ namespace HL_FristAidPlatform_ChestPain.Part
                             loading.HideMessage();
                             XtraMessageBox.Show("上传首份心电图成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             Bind_ECGList(type);
+                        }
+                        else
+                        {
+                            loading.HideMessage();
                         }
                     }
                     else

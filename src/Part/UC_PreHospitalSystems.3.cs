@@ -36,7 +36,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
                     if (Cur_ECGDT != null && Cur_ECGDT.Rows.Count > 0)
                     {  //更改
                         Geturl = "api/service/T_Service_ChestPain_ECG/UpdateNotNullColumns";
-                        model.ID = PublicClass.ToInt64(lbl_ECGNumber_120.Tag, -1);
+                        model.ID = PublicClass.ToInt64(type == 2 ? lbl_ECGNumber_ZZ.Tag : lbl_ECGNumber_120.Tag, -1);
                         // When type is neither 1 nor 2, the GUID is left unset on update, and
                         // ECG_Type and both times are never filled.
                         if (type == 1)
@@ -90,7 +90,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
                         model.ECG_Diagnose_Time = time_ECG_Diagnose_Time_ZZ.TimeValue;
                         PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_ECG_Diagnose_Time_ZZ.TimeValue, PublicClassForDataBase.Config1006);
                     }
-                        model.ECGImageType = FristECG_FileType;
+                    model.ECGImageFiles = imageStr;
+                    model.ECGImageType = FristECG_FileType;
                     tempModelList.Add(model);
                     var Factory = new HttpClientFactory<T_Service_ChestPain_ECGDTO>();
                     var Client = Factory.VisitFactory();

@@ -331,9 +331,7 @@ System.Reflection.BindingFlags.Instance).SetValue(table_YQXT, true, null);
                             }
                             else if (screenWhether == "2")
                             {
-                                // Screening "2" fills the contraindication radio group from the
-                                // Start_Radiography_Time column.
-                                radioGroup_Throm_Contraindication.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Start_Radiography_Time"], "");
+                                radioGroup_Throm_Contraindication.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Throm_Contraindication"], "");
 
                             }
                         }

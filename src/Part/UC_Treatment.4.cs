@@ -757,9 +757,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
                         }
                         _DTO.PE_CT_Finish_Time = time_CT_Finish_Time.TimeValue;
                         PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_CT_Finish_Time.TimeValue, PublicClassForDataBase.Config1045);
-                        // The arrival time is stored in the AD_-prefixed field in this case as
-                        // well.
-                        _DTO.AD_CT_Arrive_time = time_CT_Arrive_time.TimeValue;
+                        _DTO.PE_CT_Arrive_time = time_CT_Arrive_time.TimeValue;
                         PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_CT_Arrive_time.TimeValue, PublicClassForDataBase.Config1036);
                         _DTO.PE_CT_Scan_Time = time_CT_Scan_Time.TimeValue;
                         _DTO.PE_CT_Report_Time = time_CT_Report_Time.TimeValue;
