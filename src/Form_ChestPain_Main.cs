@@ -93,7 +93,8 @@ namespace HL_FristAidPlatform_ChestPain
                 else
                 {
                     XtraMessageBox.Show("未获取到有效的病人信息！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    this.Close();
+                    // 加载（Load）中关闭的窗体随即被释放，显示时会出错：加载完成后再关闭
+                    this.BeginInvoke(new Action(this.Close));
                 }
             }
             catch (Exception ex)
