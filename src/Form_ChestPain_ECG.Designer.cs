@@ -192,8 +192,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_ECG_Diagnose_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_ECG_Diagnose_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_ECG_Diagnose_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_ECG_Diagnose_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.YMDHMS;
-            this.time_ECG_Diagnose_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HMS;
+            this.time_ECG_Diagnose_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ECG_Diagnose_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_ECG_Diagnose_Time.Location = new System.Drawing.Point(161, 91);
             this.time_ECG_Diagnose_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_ECG_Diagnose_Time.Name = "time_ECG_Diagnose_Time";
@@ -206,8 +206,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_ECG_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_ECG_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_ECG_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_ECG_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.YMDHMS;
-            this.time_ECG_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HMS;
+            this.time_ECG_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ECG_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_ECG_Time.Location = new System.Drawing.Point(161, 48);
             this.time_ECG_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_ECG_Time.Name = "time_ECG_Time";

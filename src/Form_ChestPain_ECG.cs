@@ -1,5 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -641,10 +640,8 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         private void Form_ChestPain_ECG_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The owner is expected to be Form_ChestPain_Treatment; it reloads its ECG list when
-            // this form closes.
-            Form_ChestPain_Treatment frm = (Form_ChestPain_Treatment)this.Owner;
-            frm.Bind_ECGList();
+            // 由接诊界面（Form_ChestPain_Treatment）打开时刷新其心电图列表；没有Owner时（患者主界面、院前系统打开）不做处理
+            this.Owner?.GetType().GetMethod("Bind_ECGList", Type.EmptyTypes)?.Invoke(this.Owner, null);
             this.Close();
         }
         #endregion
