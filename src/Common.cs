@@ -358,8 +358,9 @@ namespace HL_FristAidPlatform_ChestPain
                 // exception and nothing is posted.
                 System.Data.DataTable dtPatient1 = DBHelpClass.Get(uriPatient1);
                 string Vc_Name = dtPatient1.Rows[0]["Name"].ToString();        //姓名
-                // Any gender name other than "男" becomes "W", including an empty one.
-                string Dc_Sex = dtPatient1.Rows[0]["GenderName"].ToString() == "男" ? "M" : "W"; //性别
+                // PostMedicalForm takes the gender code ("1" for 男) and turns it into "M"/"W"; any
+                // other gender name, including an empty one, is passed as "2".
+                string Dc_Sex = dtPatient1.Rows[0]["GenderName"].ToString() == "男" ? "1" : "2"; //性别
                 string Li_Age = dtPatient1.Rows[0]["Age"].ToString();          //年龄
                 string Vc_Certificate = dtPatient1.Rows[0]["WardshipId"].ToString();//联系方式
                 string Vc_Device_no = dtPatient1.Rows[0]["EqmtNo"].ToString();//设备编号

@@ -224,8 +224,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_Balloon_expansion_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Balloon_expansion_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Balloon_expansion_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatString_1;
-            this.time_Balloon_expansion_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.FormatString_2;
+            this.time_Balloon_expansion_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Balloon_expansion_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Balloon_expansion_Time.Location = new System.Drawing.Point(106, 32);
             this.time_Balloon_expansion_Time.Name = "time_Balloon_expansion_Time";
             this.time_Balloon_expansion_Time.Size = new System.Drawing.Size(150, 21);

@@ -1,4 +1,3 @@
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_DTO;
@@ -297,11 +296,11 @@ namespace HL_FristAidPlatform_ChestPain
                 int Bracket_Thrombus = PublicClass.ToInt32(e.Value, -1);
                 switch (Bracket_Thrombus)
                 {
-                    case 1:
-                        e.DisplayText = "阳性";
+                    case 0:
+                        e.DisplayText = "否";
                         break;
-                    case 2:
-                        e.DisplayText = "阴性";
+                    case 1:
+                        e.DisplayText = "是";
                         break;
                     default:
                         e.DisplayText = "";

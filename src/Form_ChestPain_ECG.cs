@@ -144,12 +144,11 @@ namespace HL_FristAidPlatform_ChestPain
                 {
                     loading.HideMessage();
                     XtraMessageBox.Show("保存心电图成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    // Whether the report just saved is the first: an edit keeps the flag of the
+                    // loaded report, and an add is the first when the list was empty before it.
+                    var firstECG = Cur_DetailDT != null && Cur_DetailDT.Rows.Count > 0 ? PublicClass.ToString(Cur_DetailDT.Rows[0]["FirstECG"], "")
+                        : (Cur_BindDT == null || Cur_BindDT.Rows.Count <= 0 ? "1" : "");
                     Bind_List();
-                    // Bind_List has just replaced the grid's data source, so this reads the first
-                    // selected row of the refreshed list, not the row that was edited; the
-                    // first-report check depends on what is selected after the rebind.
-                    int selectRow = grv_ECG.GetSelectedRows()[0];
-                    var firstECG = PublicClass.ToString(grv_ECG.GetRowCellValue(selectRow, "FirstECG"), "");
                     // Only the report flagged as first (FirstECG "1") feeds the patient's key
                     // timeline; later reports leave those timeline entries alone.
                     if (firstECG == "1")
@@ -344,7 +343,6 @@ namespace HL_FristAidPlatform_ChestPain
                                 MemoryStream ms = new MemoryStream(Convert.FromBase64String(Cur_PicData));
                                 Image image = Image.FromStream(ms);
                                 pictureEdit_Image.Image = image;
-                                Cur_PicType = Cur_DetailDT.Rows[0]["ECGImageType"].ToString();
                             }
                         }
                         else
@@ -356,7 +354,6 @@ namespace HL_FristAidPlatform_ChestPain
                                 MemoryStream ms = new MemoryStream(Convert.FromBase64String(Cur_PicData));
                                 Image image = Image.FromStream(ms);
                                 pictureEdit_Image.Image = image;
-                                Cur_PicType = Cur_DetailDT.Rows[0]["ECGImageType"].ToString();
                             }
                         }
                     }
@@ -525,7 +522,7 @@ namespace HL_FristAidPlatform_ChestPain
                 ClientFactory<T_Service_ChestPain_ECGDTO> cf = new HttpClientFactory<T_Service_ChestPain_ECGDTO>();
                 Client<T_Service_ChestPain_ECGDTO> c = cf.VisitFactory();
                 ListEntity<T_Service_ChestPain_ECGDTO> result = c.Post(postName, ecgList);
-                return true;
+                return result.Success;
             }
             catch (Exception ex)
             {
@@ -629,6 +626,7 @@ namespace HL_FristAidPlatform_ChestPain
                     tList.Add(t);
                     ClientFactory<T_Service_ChestPain_TreatmentInfoDTO> cf = new HttpClientFactory<T_Service_ChestPain_TreatmentInfoDTO>();
                     Client<T_Service_ChestPain_TreatmentInfoDTO> c = cf.VisitFactory();
+                    c.Post(url, tList);
                 }
             }
         }
@@ -640,7 +638,8 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         private void Form_ChestPain_ECG_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // 由接诊界面（Form_ChestPain_Treatment）打开时刷新其心电图列表；没有Owner时（患者主界面、院前系统打开）不做处理
+            // Opened from the treatment page (Form_ChestPain_Treatment, Owner set), its ECG list is
+            // reloaded; opened without an owner (patient window, pre-hospital page) nothing is done.
             this.Owner?.GetType().GetMethod("Bind_ECGList", Type.EmptyTypes)?.Invoke(this.Owner, null);
             this.Close();
         }

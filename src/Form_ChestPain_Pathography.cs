@@ -1,5 +1,3 @@
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_Public;
