@@ -431,6 +431,10 @@ namespace HL_FristAidPlatform_ChestPain
             lbl_Title.Text = "导管室";
 
             Part.UC_TreatmentPCI _TreatmentPCI = new Part.UC_TreatmentPCI(Cur_HospitalGuid, Cur_PatientGuid);
+            // 导管室页是窗体：作为子控件放入前须取消顶级窗体并显示
+            _TreatmentPCI.TopLevel = false;
+            _TreatmentPCI.FormBorderStyle = FormBorderStyle.None;
+            _TreatmentPCI.Visible = true;
             Save_Main = _TreatmentPCI;
             Xsc_Control.Controls.Add(_TreatmentPCI);
         }

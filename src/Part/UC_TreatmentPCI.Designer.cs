@@ -1,6 +1,6 @@
-namespace HL_FristAidPlatform_ChestPain
+namespace HL_FristAidPlatform_ChestPain.Part
 {
-    partial class Form_PCI
+    partial class UC_TreatmentPCI
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -734,8 +734,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_Balloon_Expansion_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Balloon_Expansion_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Balloon_Expansion_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.TimeIsNotNull;
-            this.time_Balloon_Expansion_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat._24;
+            this.time_Balloon_Expansion_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Balloon_Expansion_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Balloon_Expansion_Time.Location = new System.Drawing.Point(122, 32);
             this.time_Balloon_Expansion_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Balloon_Expansion_Time.Name = "time_Balloon_Expansion_Time";
@@ -1347,8 +1347,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_Start_Radiography_Time_DGS.BackColor = System.Drawing.Color.Transparent;
             this.time_Start_Radiography_Time_DGS.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Start_Radiography_Time_DGS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.TimeIsNotNull;
-            this.time_Start_Radiography_Time_DGS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat._24;
+            this.time_Start_Radiography_Time_DGS.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Start_Radiography_Time_DGS.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Start_Radiography_Time_DGS.Location = new System.Drawing.Point(122, 4);
             this.time_Start_Radiography_Time_DGS.Margin = new System.Windows.Forms.Padding(6);
             this.time_Start_Radiography_Time_DGS.Name = "time_Start_Radiography_Time_DGS";
@@ -1560,8 +1560,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_Activate_Conduit_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Activate_Conduit_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Activate_Conduit_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.TimeIsNotNull;
-            this.time_Activate_Conduit_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat._24;
+            this.time_Activate_Conduit_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Activate_Conduit_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Activate_Conduit_Time.Location = new System.Drawing.Point(122, 6);
             this.time_Activate_Conduit_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Activate_Conduit_Time.Name = "time_Activate_Conduit_Time";
@@ -1584,8 +1584,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_Patient_Arrived_Conduit_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Patient_Arrived_Conduit_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Patient_Arrived_Conduit_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.TimeIsNotNull;
-            this.time_Patient_Arrived_Conduit_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat._24;
+            this.time_Patient_Arrived_Conduit_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Patient_Arrived_Conduit_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Patient_Arrived_Conduit_Time.Location = new System.Drawing.Point(417, 6);
             this.time_Patient_Arrived_Conduit_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Patient_Arrived_Conduit_Time.Name = "time_Patient_Arrived_Conduit_Time";
@@ -1651,8 +1651,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_Start_Radiography_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Start_Radiography_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Start_Radiography_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.TimeIsNotNull;
-            this.time_Start_Radiography_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat._24;
+            this.time_Start_Radiography_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Start_Radiography_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Start_Radiography_Time.Location = new System.Drawing.Point(417, 31);
             this.time_Start_Radiography_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Start_Radiography_Time.Name = "time_Start_Radiography_Time";
@@ -1718,8 +1718,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_End_Operation_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_End_Operation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_End_Operation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.TimeIsNotNull;
-            this.time_End_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat._24;
+            this.time_End_Operation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_End_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_End_Operation_Time.Location = new System.Drawing.Point(122, 83);
             this.time_End_Operation_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_End_Operation_Time.Name = "time_End_Operation_Time";
@@ -1731,8 +1731,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_Anticoagulation_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Anticoagulation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Anticoagulation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.TimeIsNotNull;
-            this.time_Anticoagulation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat._24;
+            this.time_Anticoagulation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Anticoagulation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Anticoagulation_Time.Location = new System.Drawing.Point(122, 58);
             this.time_Anticoagulation_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Anticoagulation_Time.Name = "time_Anticoagulation_Time";
@@ -1762,8 +1762,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_Start_Puncture_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Start_Puncture_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Start_Puncture_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.TimeIsNotNull;
-            this.time_Start_Puncture_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat._24;
+            this.time_Start_Puncture_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Start_Puncture_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Start_Puncture_Time.Location = new System.Drawing.Point(122, 31);
             this.time_Start_Puncture_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Start_Puncture_Time.Name = "time_Start_Puncture_Time";
@@ -1794,15 +1794,16 @@ namespace HL_FristAidPlatform_ChestPain
             this.label_DGS.Text = "︽";
             this.label_DGS.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // Form_PCI
+            // UC_TreatmentPCI
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1252, 819);
             this.Controls.Add(this.groupControl_DGS);
-            this.Name = "Form_PCI";
-            this.Text = "Form_PCI";
+            this.Name = "UC_TreatmentPCI";
+            this.Text = "导管室";
+            this.Load += new System.EventHandler(this.UC_TreatmentPCI_Load);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl_DGS)).EndInit();
             this.groupControl_DGS.ResumeLayout(false);
             this.groupControl_DGS.PerformLayout();
