@@ -1,0 +1,46 @@
+using System.Drawing;
+using System.Drawing.Printing;
+
+namespace HL_FristAidPlatform_ChestPain
+{
+    /// <summary>
+    /// 文书打印：把多行文字按页边距逐行（自动换行、分页）打印到默认打印机（告知书、知情同意书、下转单）
+    /// </summary>
+    public static class TextPrint
+    {
+        /// <summary>
+        /// 打印文字，第一行为标题（加大居中）
+        /// </summary>
+        /// <param name="text">文书文字</param>
+        public static void Print(string text)
+        {
+            string[] lines = text.Replace("\r\n", "\n").Split('\n');
+            int next = 0;
+            using (Font titleFont = new Font("SimSun", 16F, FontStyle.Bold))
+            using (Font font = new Font("SimSun", 11F))
+            using (PrintDocument document = new PrintDocument())
+            {
+                document.PrintPage += (sender, e) =>
+                {
+                    RectangleF bounds = e.MarginBounds;
+                    float y = bounds.Top;
+                    while (next < lines.Length)
+                    {
+                        Font lineFont = next == 0 ? titleFont : font;
+                        StringFormat format = new StringFormat { Alignment = next == 0 ? StringAlignment.Center : StringAlignment.Near };
+                        float height = e.Graphics.MeasureString(lines[next] == "" ? " " : lines[next], lineFont, (int)bounds.Width, format).Height;
+                        if (y + height > bounds.Bottom && y > bounds.Top)
+                        {
+                            break;
+                        }
+                        e.Graphics.DrawString(lines[next], lineFont, Brushes.Black, new RectangleF(bounds.Left, y, bounds.Width, height), format);
+                        y += height;
+                        next++;
+                    }
+                    e.HasMorePages = next < lines.Length;
+                };
+                document.Print();
+            }
+        }
+    }
+}
