@@ -62,7 +62,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_Ticagrelor_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Ticagrelor_Time.Font = new System.Drawing.Font("Tahoma", 11F);
             time_Ticagrelor_Time.FormatString_Date = TimeControl.DateFormat.yyyy_MM_dd;
-            time_Ticagrelor_Time.FormatString_Time = TimeControl.TimeFormat.HH_MM_SS;
+            time_Ticagrelor_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_Ticagrelor_Time.Location = new System.Drawing.Point(716, 84);
             time_Ticagrelor_Time.Margin = new System.Windows.Forms.Padding(5);
             time_Ticagrelor_Time.Name = "time_Ticagrelor_Time";
@@ -88,7 +88,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_Clopidogrel_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Clopidogrel_Time.Font = new System.Drawing.Font("Tahoma", 11F);
             time_Clopidogrel_Time.FormatString_Date = TimeControl.DateFormat.yyyy_MM_dd;
-            time_Clopidogrel_Time.FormatString_Time = TimeControl.TimeFormat.HH_MM_SS;
+            time_Clopidogrel_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_Clopidogrel_Time.Location = new System.Drawing.Point(716, 46);
             time_Clopidogrel_Time.Margin = new System.Windows.Forms.Padding(5);
             time_Clopidogrel_Time.Name = "time_Clopidogrel_Time";
@@ -114,7 +114,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_Aspirin_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Aspirin_Time.Font = new System.Drawing.Font("Tahoma", 11F);
             time_Aspirin_Time.FormatString_Date = TimeControl.DateFormat.yyyy_MM_dd;
-            time_Aspirin_Time.FormatString_Time = TimeControl.TimeFormat.HH_MM_SS;
+            time_Aspirin_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_Aspirin_Time.Location = new System.Drawing.Point(716, 10);
             time_Aspirin_Time.Margin = new System.Windows.Forms.Padding(5);
             time_Aspirin_Time.Name = "time_Aspirin_Time";
@@ -565,7 +565,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_Tran_Time.BackColor = System.Drawing.Color.Transparent;
             time_Tran_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Tran_Time.FormatString_Date = TimeControl.DateFormat.yyyy_MM_dd;
-            time_Tran_Time.FormatString_Time = TimeControl.TimeFormat.HH_MM_SS;
+            time_Tran_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_Tran_Time.Location = new System.Drawing.Point(561, 64);
             time_Tran_Time.Margin = new System.Windows.Forms.Padding(6);
             time_Tran_Time.Name = "time_Tran_Time";
@@ -679,7 +679,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_ECG_Diagnose_Time.BackColor = System.Drawing.Color.Transparent;
             time_ECG_Diagnose_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_ECG_Diagnose_Time.FormatString_Date = TimeControl.DateFormat.yyyy_MM_dd;
-            time_ECG_Diagnose_Time.FormatString_Time = TimeControl.TimeFormat.HH_MM_SS;
+            time_ECG_Diagnose_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_ECG_Diagnose_Time.Location = new System.Drawing.Point(561, 28);
             time_ECG_Diagnose_Time.Margin = new System.Windows.Forms.Padding(6);
             time_ECG_Diagnose_Time.Name = "time_ECG_Diagnose_Time";
@@ -692,7 +692,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_ECG_Time.BackColor = System.Drawing.Color.Transparent;
             time_ECG_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_ECG_Time.FormatString_Date = TimeControl.DateFormat.yyyy_MM_dd;
-            time_ECG_Time.FormatString_Time = TimeControl.TimeFormat.HH_MM_SS;
+            time_ECG_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_ECG_Time.Location = new System.Drawing.Point(189, 24);
             time_ECG_Time.Margin = new System.Windows.Forms.Padding(6);
             time_ECG_Time.Name = "time_ECG_Time";

@@ -4,14 +4,10 @@ using System.Data;
 using System.Windows.Forms;
 using HL_FristAidPlatform_Public;
 using DevExpress.XtraEditors;
-using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraCharts;
 using HL_FristAidPlatform_DTO;
 
@@ -157,8 +153,8 @@ namespace HL_FristAidPlatform_ChestPain
                 }
 
                 time_Attack_Time.TimeValue = Cur_FirstAIDInfoDT.Rows[0]["Attack_Time"].ToString();// 发病时间
-                // The control is set first and then passed in, so the value just loaded is the one
-                // handed to the time axis under the given config key.
+                // The control is set first, so the time axis under the given config key fills it only
+                // when the record left it empty.
                 ChestPainPublicClass.BindTimeForDT(Cur_TimeAxisDT, time_Attack_Time, PublicClassForDataBase.Config1001);
 
                 // A missing flag reads as -1, which leaves the box unchecked. Only an exact 1
@@ -175,10 +171,12 @@ namespace HL_FristAidPlatform_ChestPain
                 // Setting the province fires lookUp_Province_EditValueChanged. That handler
                 // reloads the city list and resets the city to Config115, so the city must be
                 // assigned after the province or the stored city is overwritten.
-                lookUp_Province.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Province"], "-1");
+                // Province, city and county are stored as their names (Save_FirstAIDInfo saves .Text),
+                // so they are selected by name.
+                lookUp_Province.Text = Cur_FirstAIDInfoDT.Rows[0]["Province"].ToString();
                 // This line must stay after the province assignment; see the note above.
-                lookUp_City.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["City"], "-1");
-                lookUp_Area.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Area"], "-1"); 
+                lookUp_City.Text = Cur_FirstAIDInfoDT.Rows[0]["City"].ToString();
+                lookUp_Area.Text = Cur_FirstAIDInfoDT.Rows[0]["Area"].ToString();
                 txt_Attack_Address.Text = Cur_FirstAIDInfoDT.Rows[0]["Attack_Address"].ToString();
 
                 // The insurance type and consciousness type below are used directly as combo

@@ -76,8 +76,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_CW_120_Help_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_120_Help_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_CW_120_Help_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat._20090820;
-            this.time_CW_120_Help_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Default;
+            this.time_CW_120_Help_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.time_CW_120_Help_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_120_Help_Time.Location = new System.Drawing.Point(134, 24);
             this.time_CW_120_Help_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_CW_120_Help_Time.Name = "time_CW_120_Help_Time";
@@ -89,8 +89,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_CW_ZY_Outhospital_Visit_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_ZY_Outhospital_Visit_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_CW_ZY_Outhospital_Visit_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat._20090820;
-            this.time_CW_ZY_Outhospital_Visit_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Default;
+            this.time_CW_ZY_Outhospital_Visit_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.time_CW_ZY_Outhospital_Visit_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_ZY_Outhospital_Visit_Time.Location = new System.Drawing.Point(933, 24);
             this.time_CW_ZY_Outhospital_Visit_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_CW_ZY_Outhospital_Visit_Time.Name = "time_CW_ZY_Outhospital_Visit_Time";
@@ -126,8 +126,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_CW_ZY_Transfer_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_ZY_Transfer_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_CW_ZY_Transfer_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat._20090820;
-            this.time_CW_ZY_Transfer_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Default;
+            this.time_CW_ZY_Transfer_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.time_CW_ZY_Transfer_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_ZY_Transfer_Time.Location = new System.Drawing.Point(134, 66);
             this.time_CW_ZY_Transfer_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_CW_ZY_Transfer_Time.Name = "time_CW_ZY_Transfer_Time";
@@ -162,8 +162,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_CW_ZY_Leave_Outhospital_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_ZY_Leave_Outhospital_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_CW_ZY_Leave_Outhospital_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat._20090820;
-            this.time_CW_ZY_Leave_Outhospital_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Default;
+            this.time_CW_ZY_Leave_Outhospital_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.time_CW_ZY_Leave_Outhospital_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_ZY_Leave_Outhospital_Time.Location = new System.Drawing.Point(543, 60);
             this.time_CW_ZY_Leave_Outhospital_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_CW_ZY_Leave_Outhospital_Time.Name = "time_CW_ZY_Leave_Outhospital_Time";
@@ -213,8 +213,8 @@ namespace HL_FristAidPlatform_ChestPain
             // 
             this.time_CW_ZY_First_MC_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_ZY_First_MC_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_CW_ZY_First_MC_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat._20090820;
-            this.time_CW_ZY_First_MC_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Default;
+            this.time_CW_ZY_First_MC_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.time_CW_ZY_First_MC_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_ZY_First_MC_Time.Location = new System.Drawing.Point(543, 22);
             this.time_CW_ZY_First_MC_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_CW_ZY_First_MC_Time.Name = "time_CW_ZY_First_MC_Time";
@@ -390,8 +390,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_Attack_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Attack_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_Attack_Time.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
-            this.time_Attack_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat._20090820;
-            this.time_Attack_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Default;
+            this.time_Attack_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.time_Attack_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Attack_Time.Location = new System.Drawing.Point(99, 28);
             this.time_Attack_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_Attack_Time.Name = "time_Attack_Time";

@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -212,12 +211,12 @@ namespace HL_FristAidPlatform_ChestPain
                 // Resets the zone to "0" on every check. CheckingDataAvailability rejects "0", so
                 // a real interval must be chosen afterwards.
                 lookUp_Attack_Zone.EditValue = "0";
-                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.日期;
+                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.yyyy_MM_dd;
             }
             else
             {
                 lbl_Attack_Time.Text = "发病时间：";
-                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.年月日时分;
+                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.UnicodeFormat;
                 lbl_Attack_Zone.Visible = false;
                 lookUp_Attack_Zone.Visible = false;
             }
@@ -541,8 +540,8 @@ namespace HL_FristAidPlatform_ChestPain
         /// <summary>
         /// Save sequence: validate, then patient, first-aid, ECG and treatment records in that
         /// order. A failure in the patient or first-aid step stops the chain and keeps the form
-        /// open. ECG and treatment failures only show a notice. The success message and Close still
-        /// run after them, so the form closes with those records possibly unsaved.
+        /// open. An ECG failure does not stop the treatment save; after either of them fails the
+        /// form stays open without the success message.
         /// </summary>
         private void simpleButton_Save_Prehospital_Click(object sender, EventArgs e)
         {
@@ -564,25 +563,29 @@ namespace HL_FristAidPlatform_ChestPain
             }
             else
             {
+                bool saved = true;
                 // ECG upload uses FristECG_FileStr as it stands when Save is clicked. A failed
                 // upload does not block the treatment save below.
                 if (!Save_ECG(FristECG_FileStr))
                 {
+                    saved = false;
                     loading.HideMessage();
                     XtraMessageBox.Show("上传首份心电图失败，请重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
                 if (!Save_TreatmentInfo())
                 {
+                    saved = false;
                     loading.HideMessage();
                     XtraMessageBox.Show("保存胸痛诊疗信息失败，请重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
-                // This is reached whether or not the ECG or treatment save succeeded. HideMessage
-                // may therefore run twice, once in the failure branch and again here.
-                loading.HideMessage();
-                XtraMessageBox.Show("保存胸痛患者急救信息成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                this.Close();
+                if (saved)
+                {
+                    loading.HideMessage();
+                    XtraMessageBox.Show("保存胸痛患者急救信息成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.Close();
+                }
             }
         }
 

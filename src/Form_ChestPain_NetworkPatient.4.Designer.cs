@@ -113,8 +113,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_Birthday.BackColor = System.Drawing.Color.Transparent;
             this.time_Birthday.defaultBoolean = DevExpress.Utils.DefaultBoolean.False;
             this.time_Birthday.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_Birthday.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.长型;
-            this.time_Birthday.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.长时间;
+            this.time_Birthday.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
+            this.time_Birthday.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_Birthday.Location = new System.Drawing.Point(439, 64);
             this.time_Birthday.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_Birthday.Name = "time_Birthday";

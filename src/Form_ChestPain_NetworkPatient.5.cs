@@ -58,7 +58,7 @@ namespace HL_FristAidPlatform_ChestPain
 				info.PatientGuid = Cur_PatientGuid;
 
 				//远程心电图传输
-				info.Has_ECG_Image = FristECG_FileStr == "" ? "1" : "0";
+				info.Has_ECG_Image = FristECG_FileStr == "" ? "0" : "1";
 				var Remote_ECG_Transmission = PublicClass.ToString(radioGroup_Remote_ECG_Transmission.EditValue, "");
 				info.Remote_ECG_Transmission = Remote_ECG_Transmission;
 				// The transfer time and first-ECG transfer method are recorded only when remote
@@ -351,6 +351,7 @@ namespace HL_FristAidPlatform_ChestPain
 				info.ECG_Diagnose_Time = time_ECG_Diagnose_Time.TimeValue;
 				PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_ECG_Diagnose_Time.TimeValue, PublicClassForDataBase.Config1006);
 				//心电图信息
+				info.ECGImageFiles = imageStr;
 				info.ECGImageType = FristECG_FileType;
 
 				list.Add(info);
@@ -362,7 +363,7 @@ namespace HL_FristAidPlatform_ChestPain
 			}
 			catch (Exception ex)
 			{
-				PublicClass.WriteErrorLog(this.Text, "保存 胸痛诊疗：\r\n" + ex);
+				PublicClass.WriteErrorLog(this.Text, "保存 心电图：\r\n" + ex);
 				return false;
 			}
 		}
@@ -387,8 +388,7 @@ namespace HL_FristAidPlatform_ChestPain
 					btn_Upload_ECG.Enabled = false;
 					//首份心电图时间
 					time_ECG_Time.TimeValue = Cur_ECGDT.Rows[0]["ECG_Time"].ToString();
-					// The timeline is bound after the record value is set, so the timeline's time
-					// for this milestone may replace it.
+					// The timeline fills this milestone only when the record left it empty.
 					ChestPainPublicClass.BindTimeForDT(Cur_TimeAxisDT, time_ECG_Time, PublicClassForDataBase.Config1004);
 					//首份心电图诊断时间
 					time_ECG_Diagnose_Time.TimeValue = Cur_ECGDT.Rows[0]["ECG_Diagnose_Time"].ToString();

@@ -602,8 +602,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_Operation_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Operation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_Operation_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_Operation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.CustomDate;
-            this.time_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.CustomTime;
+            this.time_Operation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Operation_Time.Location = new System.Drawing.Point(122, 6);
             this.time_Operation_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_Operation_Time.Name = "time_Operation_Time";
@@ -723,8 +723,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_Start_Radiography_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Start_Radiography_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_Start_Radiography_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_Start_Radiography_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.CustomDate;
-            this.time_Start_Radiography_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.CustomTime;
+            this.time_Start_Radiography_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Start_Radiography_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Start_Radiography_Time.Location = new System.Drawing.Point(128, 8);
             this.time_Start_Radiography_Time.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.time_Start_Radiography_Time.Name = "time_Start_Radiography_Time";

@@ -369,6 +369,9 @@ namespace HL_FristAidPlatform_ChestPain
             // ECG device and the current registration time.
             if (this.Flag == 1)
             {
+                //时间源：院前、心电、院内诊疗的空时间由它补齐，须先取
+                BindTimeAxisDT(PatientGuid);
+
                 //1 基本信息+病情评估信息
                 BindPatientInfo(PatientGuid);
 
@@ -380,9 +383,6 @@ namespace HL_FristAidPlatform_ChestPain
 
                 //4.院内诊疗(区域救治中心及医院参加康复项目)
                 BindTreatmentInfo(PatientGuid);
-
-                //5.时间源
-                BindTimeAxisDT(PatientGuid);
 
                 //6、危急值警示信息（如”拉斯克死亡指数评分70分“、”心肺复苏时长60分钟“等等）
                 if (!string.IsNullOrEmpty(OperationRreminderStr.Trim()))
