@@ -94,7 +94,7 @@ namespace HL_FristAidPlatform_ChestPain
 
 				// Each diagnosis writes to its own prefixed fields (STEMI_, NSTEMI_, UA_), and the
 				// drug controls are shared between them. Only codes "1" to "3" record drugs, and
-				// codes "7" and "8" fill different remark fields from the same text box.
+				// codes "6" to "8" fill different remark fields from the same text box.
 				switch (CP_Diagnosis_Code)
 				{
 					case "1"://急性ST段抬高性心肌梗死（STEMI）
@@ -209,12 +209,13 @@ namespace HL_FristAidPlatform_ChestPain
 						break;
 					case "5"://肺血栓栓塞（PTE）
 						break;
-					case "6"://气胸
+					case "6"://非ACS心源性胸痛
+						info.NACS_Patient_Remark = txt_Patient_Remark.Text;//备注
 						break;
-					case "7"://其他原因所致胸痛
+					case "7"://其它非心源性胸痛
 						info.OTHER_Patient_Remark = txt_Patient_Remark.Text;//备注
 						break;
-					case "8"://拟急诊PCI人员
+					case "8"://待查
 						info.AWAIT_Patient_Remark = txt_Patient_Remark.Text;//备注
 						break;
 					default:
