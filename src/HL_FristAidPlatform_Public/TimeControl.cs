@@ -30,6 +30,10 @@ namespace HL_FristAidPlatform_Public
             /// yyyy年MM月dd日
             /// </summary>
             UnicodeFormat = 2,
+            /// <summary>
+            /// yyyy年MM月（只到年月）
+            /// </summary>
+            年月 = 3,
         }
 
         /// <summary>
@@ -186,6 +190,7 @@ namespace HL_FristAidPlatform_Public
                 {
                     case DateFormat.yyyyMMdd: return "yyyyMMdd";
                     case DateFormat.UnicodeFormat: return "yyyy年MM月dd日";
+                    case DateFormat.年月: return "yyyy年MM月";
                     default: return "yyyy-MM-dd";
                 }
             }

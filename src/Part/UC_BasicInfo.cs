@@ -670,7 +670,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
                 lbl_Attack_Zone.Visible = true;
                 lookUp_Attack_Zone.Visible = true;
                 lookUp_Attack_Zone.EditValue = "0";
-                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.UnicodeFormat;
+                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.年月;
             }
             else
             {
