@@ -1,7 +1,4 @@
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_ChestPain.Model;
-using HL_FristAidPlatform_ChestPain.Presenter;
-using HL_FristAidPlatform_ChestPain.logic.Http;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_Public;
 using Newtonsoft.Json;

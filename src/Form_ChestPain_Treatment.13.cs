@@ -8,23 +8,14 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using HL_FristAidPlatform_DTO.WebService;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars;
 using Microsoft.AspNetCore.SignalR.Client;
 using System.Net.Sockets;
-using HL_FristAidPlatform_Print.Services;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Commands;
-using HL_FristAidPlatform_DTO.DataBaseOperations;
-using DevExpress.Data.Filtering;
 using System.Data.SqlClient;
 using System.Security.Policy;
 using Newtonsoft.Json.Converters;
-using DevExpress.XtraRichEdit.API.Native;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
 
 namespace HL_FristAidPlatform_ChestPain
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
-using HL_FristAidPlatform_Print;
 using HL_FristAidPlatform_Public;
 using Timer = System.Windows.Forms.Timer;
 
@@ -52,16 +51,6 @@ namespace HL_FristAidPlatform_ChestPain
         string FristECG_FileType = string.Empty;
 
         /// <summary>
-        /// cTnI,CTnT参考值
-        /// </summary>
-        public static string ctni;
-
-        /// <summary>
-        /// cTnI,CTnT参考值
-        /// </summary>
-        public static string ctnt;
-
-        /// <summary>
         /// 初始cTnI,CTnT参考值
         /// </summary>
         public string[] arrctni = ctni.Split(',');
@@ -105,20 +94,11 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         private TextBoxRemind remind = null;
 
-        private System.ComponentModel.IContainer components = null;
-
         #endregion
 
         #region 声明事件
         /// <summary>
-        /// 首次评估代理
-        /// </summary>
-        /// <param name="FirstAIDInfoDT"></param>
-        public delegate void TransfDelegate(DataTable FirstAIDInfoDT);
-        #endregion
-        #region 声明事件
-        /// <summary>
-        /// Raised with the first-aid table as its argument.
+        /// Raised with the diagnosis code and the give-up-treatment state.
         /// </summary>
         public event TransfDelegate TransfEvent_Diagnosis;
         #endregion

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_Public;
 using System;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
 using HL_FristAidPlatform_Public;
 using System;
 using System.Windows.Forms;

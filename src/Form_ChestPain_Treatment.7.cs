@@ -5,11 +5,8 @@ using System;
 using System.Windows.Forms;
 using System.Timers;
 using Newtonsoft.Json;
-using HL_FristAidPlatform_RealTimeVideo;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Utils;
 using HL_FristAidPlatform_DTO;
-using DevExpress.XtraRichEdit.API.Native;
 
 namespace HL_FristAidPlatform_ChestPain
 {

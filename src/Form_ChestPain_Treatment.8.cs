@@ -7,8 +7,7 @@ using DevExpress.XtraEditors.Controls;
 using HL_FristAidPlatform_ChestPain;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_Public.Enumerate;
-using DevExpress.XtraSplashScreen;
+using static HL_FristAidPlatform_Public.Enumerate;
 
 namespace HL_FristAidPlatform_ChestPain
 {
@@ -176,6 +175,144 @@ namespace HL_FristAidPlatform_ChestPain
             }
             ///重新计算7项心电危险分层GROUP高度
             groupControl_YNRSZL.Height = HL_FristAidPlatform_Public.PublicClass.CalculateGroupControlHeight(groupControl_YNRSZL, H1);
+        }
+
+        /// <summary>
+        /// 再灌注措施radioGroup_SelectedIndexChanged：是显示措施，否显示未再灌注原因
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void radioGroup_Is_Reperfusion_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string Is_Reperfusion_Value = PublicClass.ToString(radioGroup_Is_Reperfusion.EditValue, "");
+            panel_ZGZCS_NZGZCS.Visible = Is_Reperfusion_Value == "0";
+            lbl_Hint_Measures.Visible = Is_Reperfusion_Value == "1";
+            lbl_Measures.Visible = Is_Reperfusion_Value == "1";
+            radioGroup_Measures.Visible = Is_Reperfusion_Value == "1";
+            if (Is_Reperfusion_Value == "1")
+            {
+                radioGroup_Measures_SelectedIndexChanged(sender, e);
+            }
+            else
+            {
+                radioGroup_Measures_Thrombolysis.Visible = false;
+                panel_ZGZCS_ZJPCI.Visible = false;
+                panel_ZGZCS_ZQJR.Visible = false;
+                panel_ZGZCS_CABG.Visible = false;
+                panel_ZGZCS_ZYPCI.Visible = false;
+                groupControl_YNRSZL.Visible = false;
+                groupControl_ZGZCS.Height = PublicClass.CalculateGroupControlHeight(groupControl_ZGZCS, H1);
+            }
+        }
+
+        /// <summary>
+        /// 再灌注措施radioGroup_SelectedIndexChanged：1 直接PCI、2 溶栓、3 择期介入、4 CABG、5 转运PCI，各显示自己的面板
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void radioGroup_Measures_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string Measures_Value = PublicClass.ToString(radioGroup_Measures.EditValue, "");
+            panel_ZGZCS_ZJPCI.Visible = Measures_Value == "1";
+            radioGroup_Measures_Thrombolysis.Visible = Measures_Value == "2";
+            groupControl_YNRSZL.Visible = Measures_Value == "2";
+            panel_ZGZCS_ZQJR.Visible = Measures_Value == "3";
+            lbl_Hint_Start_Radiography_Time_ZQJR.Visible = true;
+            lbl_Start_Radiography_Time_ZQJR.Visible = true;
+            time_Start_Radiography_Time_ZQJR.Visible = true;
+            panel_ZGZCS_CABG.Visible = Measures_Value == "4";
+            panel_ZGZCS_ZYPCI.Visible = Measures_Value == "5";
+            if (Measures_Value == "2")
+            {
+                //溶栓：溶栓后措施决定造影面板，并重排、重算高度
+                radioGroup_Measures_Thrombolysis_SelectedIndexChanged(sender, e);
+            }
+            else
+            {
+                groupControl_ZGZCS.Height = PublicClass.CalculateGroupControlHeight(groupControl_ZGZCS, H1);
+            }
+        }
+
+        /// <summary>
+        /// 治疗策略radioGroup_SelectedIndexChanged：2 侵入性策略显示侵入性策略选项
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void radioGroup_Strategy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string Strategy_Value = PublicClass.ToString(radioGroup_Strategy.EditValue, "");
+            panel_CLCL_QRXCL.Visible = Strategy_Value == "2";
+            if (Strategy_Value == "2")
+            {
+                radioGroup_Invasive_Strategy_SelectedIndexChanged(sender, e);
+            }
+            else
+            {
+                panel_CLCL_JDYS.Visible = false;
+                panel_CLCL_SJJRZLSJ.Visible = false;
+                groupControl_CLCL.Height = PublicClass.CalculateGroupControlHeight(groupControl_CLCL, H1);
+            }
+        }
+
+        /// <summary>
+        /// 侵入性策略radioGroup_SelectedIndexChanged：1 显示决定医生与各时间，2 显示实际介入时间
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void radioGroup_Invasive_Strategy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string Invasive_Strategy_Value = PublicClass.ToString(radioGroup_Invasive_Strategy.EditValue, "");
+            panel_CLCL_JDYS.Visible = Invasive_Strategy_Value == "1";
+            panel_CLCL_SJJRZLSJ.Visible = Invasive_Strategy_Value == "2";
+            groupControl_CLCL.Height = PublicClass.CalculateGroupControlHeight(groupControl_CLCL, H1);
+        }
+
+        /// <summary>
+        /// 再次危险分层radioGroup_SelectedIndexChanged：1 转为STEMI走再灌注措施，其余走治疗策略；未做时无再次分层时间
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void radioGroup_Risk_Lamination_AG_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string Risk_Lamination_AG_Value = PublicClass.ToString(radioGroup_Risk_Lamination_AG.EditValue, "");
+            bool hasTime = Risk_Lamination_AG_Value != "" && Risk_Lamination_AG_Value != "0";
+            lbl_Hint_Risk_Lamination_AG_Time.Visible = hasTime;
+            lbl_Risk_Lamination_AG_Time.Visible = hasTime;
+            time_Risk_Lamination_AG_Time.Visible = hasTime;
+            if (Risk_Lamination_AG_Value == "1")
+            {
+                groupControl_CLCL.Visible = false;
+                groupControl_ZGZCS.Visible = true;
+                groupControl_ZGZCS.Dock = DockStyle.Top;
+                groupControl_ZGZCS.BringToFront();
+                groupControl_ZGZCS.Height = PublicClass.CalculateGroupControlHeight(groupControl_ZGZCS, H1);
+                radioGroup_Is_Reperfusion_SelectedIndexChanged(sender, e);
+            }
+            else
+            {
+                groupControl_ZGZCS.Visible = false;
+                groupControl_YNRSZL.Visible = false;
+                groupControl_CLCL.Visible = true;
+                groupControl_CLCL.Dock = DockStyle.Top;
+                groupControl_CLCL.BringToFront();
+                groupControl_CLCL.Height = PublicClass.CalculateGroupControlHeight(groupControl_CLCL, H1);
+            }
+            groupControl_HZQKBB.Dock = DockStyle.Top;
+            groupControl_HZQKBB.BringToFront();
+        }
+
+        /// <summary>
+        /// Grace高危条件勾选：有任一高危条件即为极高危，不再用Grace分值
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void checkedListBox_Grace_HR_Condition_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
+        {
+            if (checkedListBox_Grace_HR_Condition.CheckedItemsCount > 0)
+            {
+                rdb_Risk_Lamination1.Checked = true;
+                txt_Grace_Value.Text = "";
+            }
         }
 
         /// <summary>

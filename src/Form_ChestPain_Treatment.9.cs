@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
 using DevExpress.XtraEditors.Controls;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
 using Newtonsoft.Json;
-using HL_FristAidPlatform_RealTimeVideo;
 using Microsoft.AspNetCore.SignalR.Client;
 
 namespace HL_FristAidPlatform_ChestPain
@@ -224,6 +222,32 @@ namespace HL_FristAidPlatform_ChestPain
                 string value = PublicClass.DateTimeCompare("首次医疗接触时间", CTime, "首份心电图时间", time_ECG_Time, 1, 10, Enumerate.TimeCompareFlag.BiggerThan, null, "", 0, false);
                 OperationReminder.Generate(OperationReminder.Dictionary, "首次医疗接触时间", value, 2, txt_OperationRreminder, "");
             }
+        }
+
+        /// <summary>
+        /// 是否抗血小板治疗：是显示药物剂量与时间，否则显示“院前已服药”
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void radioGroup_Is_Drug_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string sel_value = PublicClass.ToString(radioGroup_Is_Drug.EditValue, "");
+            panel_YW_KXXBZL.Visible = sel_value == "1";
+            checkEdit1.Visible = sel_value != "1";
+            groupControl_YW.Height = PublicClass.CalculateGroupControlHeight(groupControl_YW, H1);
+        }
+
+        /// <summary>
+        /// 是否抗凝治疗：是显示抗凝药物、剂量与时间，否则显示“院前已服药”
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void radioGroup_Is_Anticoagulation_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string sel_value = PublicClass.ToString(radioGroup_Is_Anticoagulation.EditValue, "");
+            panel_YW_KN.Visible = sel_value == "1";
+            checkEdit2.Visible = sel_value != "1";
+            groupControl_YW.Height = PublicClass.CalculateGroupControlHeight(groupControl_YW, H1);
         }
 
         /// <summary>

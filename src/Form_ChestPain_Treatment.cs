@@ -1,7 +1,4 @@
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
-using HL_FristAidPlatform_DynamicElectrocardiogram;
-using HL_FristAidPlatform_Print;
 using HL_FristAidPlatform_Public;
 using System.Windows.Forms;
 

@@ -7,7 +7,6 @@ using HL_FristAidPlatform_Public;
 using DevExpress.XtraCharts;
 using Newtonsoft.Json;
 using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
 using System.Runtime.InteropServices;
 namespace HL_FristAidPlatform_ChestPain
 {

@@ -1,4 +1,4 @@
-namespace PriveZa
+namespace HL_FristAidPlatform_ChestPain
 {
     public partial class Form_ChestPain_Treatment : DevExpress.XtraEditors.XtraForm
     {

@@ -1,42 +1,15 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
-using PriveZa.AppCodes;
-using DalneTro_DTO.EntityModel;
-using DalneTro_DynamicElectrocardiogram;
-using DalneTro_DynamicElectrocardiogram.设备大图预览;
-using DalneTro_Public;
-using DalneTro_Public.AppCodes;
-using DalneTro_Public.Common;
-using DalneTro_RealTimeVideo.ICE;
-using DalneTro_RealTimeVideo.Net;
-using DalneTro_RealTimeVideo.ScreenCapture.Async;
-using DalneTro_RealTimeVideo.ScreenCapture.Async.Class;
-using DalneTro_RealTimeVideo.ScreenCapture.Live;
-using DalneTro_RealTimeVideo.会诊申请与邀请;
-using DalneTro_RealTimeVideo.设备大图预览;
-using DalneTro_RealTimeVideo.视频会诊;
-using DalneTro_RealTimeVideo.视频会诊.其他远程设备;
+using HL_FristAidPlatform_Public;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static DalneTro_Public.AppCodes.FunctionalHelper;
-using DalneTro_Public.ViewModels;
-using DalneTro_MultiSystemPublic.AppCodes.Utils;
-using DalneTro_Print;
-using DevExpress.RichEdit.Export.Rtf;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraRichEdit.Export;
 using Microsoft.AspNetCore.SignalR.Client;
-using static DalneTro_Public.SocketHubHelper;
-using DalneTro_Public.Models.Message;
-using DalneTro_Public.Models;
 using System.Windows.Forms.VisualStyles;
-using DalneTro_Public.登录逻辑;
 
-namespace PriveZa
+namespace HL_FristAidPlatform_ChestPain
 {
     public partial class Form_ChestPain_Treatment : XtraForm
     {
@@ -52,7 +25,7 @@ namespace PriveZa
             time_ECC_Consultation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_ECC_Consultation_Time.Font = new Font("Tahoma", 11f);
             time_ECC_Consultation_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_ECC_Consultation_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_ECC_Consultation_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_ECC_Consultation_Time.Location = new Point(534, 3);
             time_ECC_Consultation_Time.Margin = new Padding(4);
             time_ECC_Consultation_Time.Name = "time_ECC_Consultation_Time";
@@ -64,7 +37,7 @@ namespace PriveZa
             time_IMCD_Notice_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_IMCD_Notice_Time.Font = new Font("Tahoma", 11f);
             time_IMCD_Notice_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_IMCD_Notice_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_IMCD_Notice_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_IMCD_Notice_Time.Location = new Point(187, 3);
             time_IMCD_Notice_Time.Margin = new Padding(4);
             time_IMCD_Notice_Time.Name = "time_IMCD_Notice_Time";
@@ -76,7 +49,7 @@ namespace PriveZa
             time_AD_Check_Result_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_AD_Check_Result_Time.Font = new Font("Tahoma", 11f);
             time_AD_Check_Result_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_AD_Check_Result_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_AD_Check_Result_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_AD_Check_Result_Time.Location = new Point(187, 38);
             time_AD_Check_Result_Time.Margin = new Padding(4);
             time_AD_Check_Result_Time.Name = "time_AD_Check_Result_Time";
@@ -88,7 +61,7 @@ namespace PriveZa
             time_CDU_Check_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_CDU_Check_Time.Font = new Font("Tahoma", 11f);
             time_CDU_Check_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_CDU_Check_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_CDU_Check_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_CDU_Check_Time.Location = new Point(910, 5);
             time_CDU_Check_Time.Margin = new Padding(4);
             time_CDU_Check_Time.Name = "time_CDU_Check_Time";
@@ -100,7 +73,7 @@ namespace PriveZa
             time_Arrive_CDU_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Arrive_CDU_Time.Font = new Font("Tahoma", 11f);
             time_Arrive_CDU_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Arrive_CDU_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_Arrive_CDU_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_Arrive_CDU_Time.Location = new Point(534, 5);
             time_Arrive_CDU_Time.Margin = new Padding(4);
             time_Arrive_CDU_Time.Name = "time_Arrive_CDU_Time";
@@ -112,7 +85,7 @@ namespace PriveZa
             time_Notice_CDU_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Notice_CDU_Time.Font = new Font("Tahoma", 11f);
             time_Notice_CDU_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Notice_CDU_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_Notice_CDU_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_Notice_CDU_Time.Location = new Point(187, 5);
             time_Notice_CDU_Time.Margin = new Padding(4);
             time_Notice_CDU_Time.Name = "time_Notice_CDU_Time";
@@ -123,7 +96,7 @@ namespace PriveZa
             time_CT_Report_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_CT_Report_Time.Font = new Font("Tahoma", 11f);
             time_CT_Report_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_CT_Report_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_CT_Report_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_CT_Report_Time.Location = new Point(534, 37);
             time_CT_Report_Time.Margin = new Padding(4);
             time_CT_Report_Time.Name = "time_CT_Report_Time";
@@ -135,7 +108,7 @@ namespace PriveZa
             time_CT_Scan_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_CT_Scan_Time.Font = new Font("Tahoma", 11f);
             time_CT_Scan_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_CT_Scan_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_CT_Scan_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_CT_Scan_Time.Location = new Point(187, 37);
             time_CT_Scan_Time.Margin = new Padding(4);
             time_CT_Scan_Time.Name = "time_CT_Scan_Time";
@@ -147,7 +120,7 @@ namespace PriveZa
             time_CT_Arrive_time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_CT_Arrive_time.Font = new Font("Tahoma", 11f);
             time_CT_Arrive_time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_CT_Arrive_time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_CT_Arrive_time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_CT_Arrive_time.Location = new Point(910, 4);
             time_CT_Arrive_time.Margin = new Padding(4);
             time_CT_Arrive_time.Name = "time_CT_Arrive_time";
@@ -159,7 +132,7 @@ namespace PriveZa
             time_CT_Finish_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_CT_Finish_Time.Font = new Font("Tahoma", 11f);
             time_CT_Finish_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_CT_Finish_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_CT_Finish_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_CT_Finish_Time.Location = new Point(534, 4);
             time_CT_Finish_Time.Margin = new Padding(4);
             time_CT_Finish_Time.Name = "time_CT_Finish_Time";
@@ -171,7 +144,7 @@ namespace PriveZa
             time_CT_Notice_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_CT_Notice_Time.Font = new Font("Tahoma", 11f);
             time_CT_Notice_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_CT_Notice_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_CT_Notice_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_CT_Notice_Time.Location = new Point(187, 4);
             time_CT_Notice_Time.Margin = new Padding(4);
             time_CT_Notice_Time.Name = "time_CT_Notice_Time";
@@ -183,7 +156,7 @@ namespace PriveZa
             time_Arrive_CCU_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Arrive_CCU_Time.Font = new Font("Tahoma", 11f);
             time_Arrive_CCU_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Arrive_CCU_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_Arrive_CCU_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_Arrive_CCU_Time.Location = new Point(534, 70);
             time_Arrive_CCU_Time.Margin = new Padding(4);
             time_Arrive_CCU_Time.Name = "time_Arrive_CCU_Time";
@@ -195,7 +168,7 @@ namespace PriveZa
             time_Leave_Emergency_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Leave_Emergency_Time.Font = new Font("Tahoma", 11f);
             time_Leave_Emergency_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Leave_Emergency_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_Leave_Emergency_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_Leave_Emergency_Time.Location = new Point(983, 38);
             time_Leave_Emergency_Time.Margin = new Padding(5, 4, 5, 4);
             time_Leave_Emergency_Time.Name = "time_Leave_Emergency_Time";
@@ -208,7 +181,7 @@ namespace PriveZa
             time_Arrive_Emergency_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Arrive_Emergency_Time.Font = new Font("Tahoma", 11f);
             time_Arrive_Emergency_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Arrive_Emergency_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_Arrive_Emergency_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_Arrive_Emergency_Time.Location = new Point(534, 38);
             time_Arrive_Emergency_Time.Margin = new Padding(4);
             time_Arrive_Emergency_Time.Name = "time_Arrive_Emergency_Time";
@@ -220,7 +193,7 @@ namespace PriveZa
             time_Diagnosis_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Diagnosis_Time.Font = new Font("Tahoma", 11f);
             time_Diagnosis_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Diagnosis_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_Diagnosis_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_Diagnosis_Time.Location = new Point(187, 35);
             time_Diagnosis_Time.Margin = new Padding(4);
             time_Diagnosis_Time.Name = "time_Diagnosis_Time";
@@ -232,7 +205,7 @@ namespace PriveZa
             time_Consultation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Consultation_Time.Font = new Font("Tahoma", 11f);
             time_Consultation_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Consultation_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_Consultation_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_Consultation_Time.Location = new Point(806, 4);
             time_Consultation_Time.Margin = new Padding(4);
             time_Consultation_Time.Name = "time_Consultation_Time";
@@ -244,7 +217,7 @@ namespace PriveZa
             time_Notice_IMCD_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Notice_IMCD_Time.Font = new Font("Tahoma", 11f);
             time_Notice_IMCD_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Notice_IMCD_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_Notice_IMCD_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_Notice_IMCD_Time.Location = new Point(534, 4);
             time_Notice_IMCD_Time.Margin = new Padding(4);
             time_Notice_IMCD_Time.Name = "time_Notice_IMCD_Time";
@@ -255,7 +228,7 @@ namespace PriveZa
             time_CTNT_Blood_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_CTNT_Blood_Time.Font = new Font("Tahoma", 11f);
             time_CTNT_Blood_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_CTNT_Blood_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_CTNT_Blood_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_CTNT_Blood_Time.Location = new Point(741, 4);
             time_CTNT_Blood_Time.Margin = new Padding(4);
             time_CTNT_Blood_Time.Name = "time_CTNT_Blood_Time";
@@ -267,7 +240,7 @@ namespace PriveZa
             time_CTNT_Report_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_CTNT_Report_Time.Font = new Font("Tahoma", 11f);
             time_CTNT_Report_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_CTNT_Report_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_CTNT_Report_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_CTNT_Report_Time.Location = new Point(1027, 4);
             time_CTNT_Report_Time.Margin = new Padding(4);
             time_CTNT_Report_Time.Name = "time_CTNT_Report_Time";
@@ -279,7 +252,7 @@ namespace PriveZa
             time_Tran_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Tran_Time.Font = new Font("Tahoma", 11f);
             time_Tran_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Tran_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_Tran_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_Tran_Time.Location = new Point(748, 5);
             time_Tran_Time.Margin = new Padding(4);
             time_Tran_Time.Name = "time_Tran_Time";
@@ -292,7 +265,7 @@ namespace PriveZa
             time_ECG_Diagnose_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_ECG_Diagnose_Time.Font = new Font("Tahoma", 11f);
             time_ECG_Diagnose_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_ECG_Diagnose_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_ECG_Diagnose_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_ECG_Diagnose_Time.Location = new Point(482, 3);
             time_ECG_Diagnose_Time.Margin = new Padding(4);
             time_ECG_Diagnose_Time.Name = "time_ECG_Diagnose_Time";
@@ -304,7 +277,7 @@ namespace PriveZa
             time_ECG_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_ECG_Time.Font = new Font("Tahoma", 11f);
             time_ECG_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_ECG_Time.FormatString_Time = TimeControl.TimeFormat.HHmm_Number;
+            time_ECG_Time.FormatString_Time = TimeControl.TimeFormat.HHmm;
             time_ECG_Time.Location = new Point(186, 3);
             time_ECG_Time.Margin = new Padding(4);
             time_ECG_Time.Name = "time_ECG_Time";
