@@ -412,7 +412,7 @@ namespace HL_FristAidPlatform_ChestPain
                                         //旋磨
                                         case "3":
                                             this.time_Decision_Operation_Time_ZQJR.TimeValue = Cur_TreatmentInfoDT.Rows[0]["STEMI_Decision_Operation_Time"].ToString();
-                                            ChestPainPublicClass.BindTimeForDT(Cur_TimeAxisDT, time_Decision_Operation_Time_ZQJR, PublicClassForDataBase.Config1020);
+                                            ChestPainPublicClass.BindTimeForDT(Cur_TimeAxisDT, time_Decision_Operation_Time_ZQJR, PublicClassForDataBase.Config1041);
                                             time_Start_Radiography_Time_ZQJR.TimeValue = Cur_TreatmentInfoDT.Rows[0]["STEMI_Start_Radiography_Time"].ToString();
                                             ChestPainPublicClass.BindTimeForDT(Cur_TimeAxisDT, time_Start_Radiography_Time_ZQJR, PublicClassForDataBase.Config1020);
                                             break;
@@ -1096,8 +1096,8 @@ namespace HL_FristAidPlatform_ChestPain
                                 }
                                 this.radioGroup_Risk_Lamination_ZLXX.EditValue = PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["PE_Risk_Lamination"]);
                                 time_ANTI_Treatment_Time.TimeValue = Cur_TreatmentInfoDT.Rows[0]["PE_ANTI_Treatment_Time"].ToString();
-                                // Screening "1" sends the stored value to the thrombolysis group,
-                                // and "2" sends it to the contraindication group.
+                                // Screening "1" loads the thrombolysis answer, and "2" the
+                                // contraindication.
                                 string _PE_Screening = PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["PE_Screening"]);
                                 this.radioGroup_Screening.EditValue = _PE_Screening;
                                 if (_PE_Screening == "1")
@@ -1106,7 +1106,7 @@ namespace HL_FristAidPlatform_ChestPain
                                 }
                                 else if (_PE_Screening == "2")
                                 {
-                                    this.radioGroup_Throm_Contraindication.EditValue = PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["PE_Is_Thrombolysis"]);
+                                    this.radioGroup_Throm_Contraindication.EditValue = PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["PE_Throm_Contraindication"]);
                                 }
                                 this.txt_Patient_Remark.Text = Cur_TreatmentInfoDT.Rows[0]["PE_Patient_Remark"]?.ToString() ?? "";
                                 break;

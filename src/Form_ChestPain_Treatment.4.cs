@@ -272,7 +272,7 @@ namespace HL_FristAidPlatform_ChestPain
                                 pat.Interventional_Therapy = "1";
                             }
                         }
-                        else if (CP_Diagnosis_Code == "3" || CP_Diagnosis_Code == "3")
+                        else if (CP_Diagnosis_Code == "2" || CP_Diagnosis_Code == "3")
                         {
                             string measures = PublicClass.ToString(radioGroup_Invasive_Strategy.EditValue, "");
                             if (measures == "1")

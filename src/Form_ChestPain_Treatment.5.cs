@@ -264,13 +264,17 @@ namespace HL_FristAidPlatform_ChestPain
                         }
                         // On success, the list is reloaded. That reload disables the upload button
                         // and clears FristECG_FileType. If Save_ECG returns false, no message is
-                        // shown.
+                        // shown; the overlay is taken down either way.
                         if (Save_ECG())
                         {
                             loading.HideMessage();
                             XtraMessageBox.Show("上传首份心电图成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             imageSave = 1;
                             Bind_ECGList();
+                        }
+                        else
+                        {
+                            loading.HideMessage();
                         }
                     }
                     else
@@ -296,10 +300,10 @@ namespace HL_FristAidPlatform_ChestPain
             {
                 string apiStr = string.Format("api/service/T_Service_ChestPain_ECG/GetECGNoImageByPatientGuid?patientGuid={0}", Cur_PatientGuid);
                 Cur_ECGDT = DBHelpClass.Get(apiStr);
-                // A null table means no ECG has been uploaded. The upload button stays enabled,
+                // A null or empty table means no ECG has been uploaded. The upload button stays enabled,
                 // and the encoded image is cleared so that a later Save_ECG will not resend an old
                 // image.
-                if (Cur_ECGDT == null)
+                if (Cur_ECGDT == null || Cur_ECGDT.Rows.Count == 0)
                 {
                     txt_ECGNumber.Text = "当前还未上传心电图";
                     txt_ECGNumber.ForeColor = Color.Red;

@@ -413,7 +413,7 @@ namespace HL_FristAidPlatform_ChestPain
             string IsGiveUp_Code = PublicClass.ToString(radioGroup_Give_UP_Treatment.EditValue, "");
             string CP_Diagnosis_Code = PublicClass.ToString(radioGroup_CP_Diagnosis_Code.EditValue, "");
 
-            TransfEvent_Diagnosis(CP_Diagnosis_Code, IsGiveUp_Code);
+            TransfEvent_Diagnosis?.Invoke(CP_Diagnosis_Code, IsGiveUp_Code);
         }
         #endregion
 

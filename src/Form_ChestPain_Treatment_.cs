@@ -388,7 +388,7 @@ namespace HL_FristAidPlatform_ChestPain
                                     model.STEMI_Decision_Operation_Time = time_Decision_Operation_Time_ZQJR.TimeValue;
                                     PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_Decision_Operation_Time_ZQJR.TimeValue, PublicClassForDataBase.Config1041);
                                     model.STEMI_Start_Radiography_Time = time_Start_Radiography_Time_ZQJR.TimeValue;
-                                    PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_Start_Radiography_Time_ZQJR.TimeValue, PublicClassForDataBase.Config1019);
+                                    PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_Start_Radiography_Time_ZQJR.TimeValue, PublicClassForDataBase.Config1020);
                                     break;
                                 case "4"://冠脉搭桥术（CABG)
                                     // CABG times go onto the model only; no timeline point is

@@ -35,7 +35,8 @@ namespace HL_FristAidPlatform_Public
                 Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == assemblyName)
                     ?? Assembly.Load(assemblyName);
                 Type type = assembly.GetType(assemblyName + "." + className, true);
-                return (Form)Activator.CreateInstance(type, args);
+                // 构造函数的可选参数未在命令行给出时取其默认值
+                return (Form)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.CreateInstance | BindingFlags.OptionalParamBinding, null, args, null);
             }
             catch (Exception ex)
             {
