@@ -15,20 +15,16 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraBars;
 using HL_FristAidPlatform_DynamicElectrocardiogram;
-using HL_FristAidPlatform_Public.Enumerate;
+using static HL_FristAidPlatform_Public.Enumerate;
 using HL_FristAidPlatform_ChestPain.Part;
 using HL_FristAidPlatform_DTO;
 using Microsoft.Win32;
 using HL_FristAidPlatform_MultiSystemPublic;
 using System.Collections.Concurrent;
 using System.Net.Sockets;
-using HL_FristAidPlatform_Print;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using Microsoft.AspNetCore.SignalR.Client;
 using System.Configuration;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraCharts;
 
 namespace HL_FristAidPlatform_ChestPain
 {
@@ -73,6 +69,10 @@ namespace HL_FristAidPlatform_ChestPain
         /// 实时数据传输
         /// </summary>
         public HubConnection connection;
+        /// <summary>
+        /// 实时数据传输的连接过程
+        /// </summary>
+        Task connectionStart;
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl panelControl1;
@@ -171,8 +171,10 @@ namespace HL_FristAidPlatform_ChestPain
             //连接到服务器
             connection = new HubConnectionBuilder().WithUrl(System.Configuration.ConfigurationManager.AppSettings["WebApiUrl"] + "signalr/chatHub").Build();
             // Start must finish before ReceiveMessage invokes "OnLine" on this connection,
-            // otherwise the call has no live connection to go through.
-            await connection.StartAsync();
+            // otherwise the call has no live connection to go through: ReceiveMessage awaits the
+            // same task.
+            connectionStart = connection.StartAsync();
+            await connectionStart;
             //检测到服务器出现网络中断后，进行重新连接
             connection.Closed += async (error) =>
             {
@@ -219,6 +221,7 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         public async void ReceiveMessage()
         {
+            await connectionStart;
             //进入系统后开始用SignalR链接所在局部医院组
             await connection.InvokeAsync("OnLine", Information.Hospital.GUID.ToString());
             // The handler runs on a connection thread, not the UI thread.
@@ -1519,14 +1522,14 @@ namespace HL_FristAidPlatform_ChestPain
                         rib.ButtonClick += RiButtonEdit_ButtonClick;
                         e.RepositoryItem = rib;
                     }
-                    // The review action depends on the record status and on the user's first role
-                    // only. 1 with "数据员" can submit, 2 with "二级质控" can approve or reject, 3 with
-                    // "三级质控" can archive or refuse archiving.
+                    // The review action depends on the record status and on the user's roles. 1
+                    // with "数据员" can submit, 2 with "二级质控" can approve or reject, 3 with
+                    // "三级质控" can archive or refuse archiving. Other cells get no button.
                     if (Cur_PatientRoleDT != null && e.Column.Name == P_Review.Name)
                     {
                         //取当前患者信息
                         var status = PublicClass.ToString(gridView_Time.GetRowCellValue(e.RowHandle, "Status"), "");
-                        if (status == "1" && Cur_PatientRoleDT.Rows[0]["RoleName"]?.ToString() == "数据员")
+                        if (status == "1" && Cur_PatientRoleDT.Select("RoleName='数据员'").Length > 0)
                         {
                             RepositoryItemButtonEdit riButtonEdit = new RepositoryItemButtonEdit();
                             riButtonEdit.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;//不允许直接编辑文本
@@ -1542,7 +1545,7 @@ namespace HL_FristAidPlatform_ChestPain
                             riButtonEdit.Buttons[0].Visible = true;
                             e.RepositoryItem = riButtonEdit;
                         }
-                        else if (status == "2" && Cur_PatientRoleDT.Rows[0]["RoleName"]?.ToString() == "二级质控")
+                        else if (status == "2" && Cur_PatientRoleDT.Select("RoleName='二级质控'").Length > 0)
                         {
                             RepositoryItemButtonEdit riButtonEdit = new RepositoryItemButtonEdit();
                             riButtonEdit.Buttons[0].Kind = ButtonPredefines.Glyph;
@@ -1564,7 +1567,7 @@ namespace HL_FristAidPlatform_ChestPain
                             riButtonEdit.ButtonClick += repositoryItemButtonEditReview_ButtonClick;
                             e.RepositoryItem = riButtonEdit;
                         }
-                        else if (status == "3" && Cur_PatientRoleDT.Rows[0]["RoleName"]?.ToString() == "三级质控")
+                        else if (status == "3" && Cur_PatientRoleDT.Select("RoleName='三级质控'").Length > 0)
                         {
                             RepositoryItemButtonEdit riButtonEdit = new RepositoryItemButtonEdit();
                             riButtonEdit.Buttons[0].Kind = ButtonPredefines.Glyph;
@@ -1585,13 +1588,6 @@ namespace HL_FristAidPlatform_ChestPain
                             riButtonEdit.AutoHeight = false;
                             riButtonEdit.ButtonClick += repositoryItemButtonEditReview_ButtonClick;
                             e.RepositoryItem = riButtonEdit;
-                        }
-                        else
-                        {
-                            // Index 34 is P_Review in the column order set in InitializeComponent
-                            // (P_ID is 0). This hides the whole review column as soon as any cell
-                            // has no action to offer.
-                            gridView_Time.Columns[34].Visible = false;
                         }
                     }
                 }
@@ -1682,9 +1678,7 @@ namespace HL_FristAidPlatform_ChestPain
                         _Audit_Refuse_Note = form_InpuInfo.noto;
                         if (UpdateStatus(guid, PatientStatus.未提交))
                         {
-                            // Writes the note into the current row straight away; the reload
-                            // started inside UpdateStatus fetches the stored value anyway.
-                            gridView_Time.SetRowCellValue(rowIndex, gridColumn_Note.FieldName, _Audit_Refuse_Note);
+                            // The reload started inside UpdateStatus shows the stored note.
                             XtraMessageBox.Show("档案状态更新为【填报中】！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         else
@@ -1709,7 +1703,6 @@ namespace HL_FristAidPlatform_ChestPain
                         _Audit_Refuse_Note = form_InpuInfo.noto;
                         if (UpdateStatus(guid, PatientStatus.未提交))
                         {
-                            gridView_Time.SetRowCellValue(rowIndex, gridColumn_Note.FieldName, _Audit_Refuse_Note);
                             XtraMessageBox.Show("档案状态更新为【填报中】！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         else

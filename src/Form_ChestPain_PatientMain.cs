@@ -1,12 +1,6 @@
-using DevExpress.Data;
-using DevExpress.Utils.CodedUISupport;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering;
 using HL_FristAidPlatform_ChestPain.Part;
 using HL_FristAidPlatform_ChestPain.Properties;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
-using HL_FristAidPlatform_DTO.Entity.Public;
 using HL_FristAidPlatform_DynamicElectrocardiogram;
 using HL_FristAidPlatform_MultiSystemPublic;
 using HL_FristAidPlatform_Public;
@@ -732,40 +726,15 @@ namespace HL_FristAidPlatform_ChestPain
         }
 
         /// <summary>
-        /// FormFlag selects the type of the owning list: 0 is the main list, 1 the archive list, 2
-        /// the quality-control list, and 3 the CCPC list. The Owner is cast to that type, and its
-        /// grid is refreshed only when an owner is set. Any other flag value skips the refresh. An
-        /// owner of a different type makes the cast throw.
+        /// FormFlag selects the type of the owning list: 0 is the in-hospital patient list, whose
+        /// grid is refreshed when an owner is set. Other flag values skip the refresh. An owner of
+        /// a different type makes the cast throw.
         /// </summary>
         private void Form_ChestPain_PatientMain_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (FormFlag == 0)
             {
                 HL_FristAidPlatform_ChestPain.Form_ChestPain_PatientList frm = (Form_ChestPain_PatientList)this.Owner;
-                if (frm != null)
-                {
-                    frm.RefreshGridList();
-                }
-            }
-            else if (FormFlag == 1)
-            {
-                HL_FristAidPlatform_ChestPain.Form_ChestPain_PatientList_Archives frm = (Form_ChestPain_PatientList_Archives)this.Owner;
-                if (frm != null)
-                {
-                    frm.RefreshGridList();
-                }
-            }
-            else if (FormFlag == 2)
-            {
-                HL_FristAidPlatform_ChestPain.Form_ChestPain_PatientList_QualityControl frm = (Form_ChestPain_PatientList_QualityControl)this.Owner;
-                if (frm != null)
-                {
-                    frm.RefreshGridList();
-                }
-            }
-            else if (FormFlag == 3)
-            {
-                HL_FristAidPlatform_ChestPain_Interface_CCPC.Form_ChestPain_CCPC_PatientList frm = (Form_ChestPain_CCPC_PatientList)this.Owner;
                 if (frm != null)
                 {
                     frm.RefreshGridList();

@@ -317,20 +317,18 @@ namespace HL_FristAidPlatform_ChestPain
                             // timeSpan stays zero.
                             if (interval > 0 && !string.IsNullOrEmpty(recordingTime))
                             {
-                                // The first-aid record is fetched once per qualifying step, and
-                                // its row 0 is read with no count check. An empty result throws
-                                // here. The catch at the end of DetailTime then stops drawing
-                                // every remaining step.
+                                // The first-aid record is fetched once per qualifying step; a
+                                // patient without one has no arrival way.
                                 string url0 = $"api/service/T_Service_ChestPain_FirstAIDInfo/GetByPatientGuid?patientGuid={Cur_PatientGuid}";
                                 DataTable dt = DBHelpClass.Get(url0);
-                                string coming = PublicClass.ToString(dt.Rows[0]["CW_Coming_Way_Code"], "");
+                                string coming = dt.Rows.Count > 0 ? PublicClass.ToString(dt.Rows[0]["CW_Coming_Way_Code"], "") : "";
                                 DataRow[] dataRows = null;
-                                // When the arrival way code is "2", the first-ECG step is compared
-                                // against the row with ID 84 instead of its own
-                                // ContrastTimeAxisID.
+                                // When the arrival way code is "2" (transfer), the first-ECG step
+                                // is compared against the transferring hospital's first medical
+                                // contact (Config1030) instead of its own ContrastTimeAxisID.
                                 if (coming == "2" && timeName == "首份心电图时间")
                                 {
-                                    dataRows = _patientTimeAxisDT.Select("ID='84'");                              
+                                    dataRows = _patientTimeAxisDT.Select("ID='" + PublicClassForDataBase.Config1030 + "'");
                                 }
                                 else
                                 {
