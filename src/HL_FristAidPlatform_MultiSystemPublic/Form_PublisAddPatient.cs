@@ -97,7 +97,11 @@ namespace HL_FristAidPlatform_MultiSystemPublic
             {
                 dt.Columns.Add("Code", typeof(string));
             }
-            dt.Columns.Add("Text", typeof(string), "Alias + '(' + Code + ')'");
+            dt.Columns.Add("Text", typeof(string));
+            foreach (DataRow row in dt.Rows)
+            {
+                row["Text"] = string.Format("{0}({1})", row["Alias"], row["Code"]);
+            }
             PublicClass.SetLookUpList(lookUp_WristStrap, dt, "ID", "Text", true, "请选择");
         }
 

@@ -10,8 +10,9 @@ namespace ApiServer
         /// <summary>
         /// 时间轴上显示的节点（T_Base_TimeAxis 中 IsDisplayTimeAxis=1 的节点，按 OrderBy），每个节点一行：节点的列
         /// （ID、TimeName、OrderBy、Form_Flag、ContrastTimeAxisID、Interval…），该患者的 RecordingTime、NormalTime（未记录为 ""），
-        /// 以及患者的 IsGreenChannel（绕行方式）和 HospitalMode（来院方式代码，急救信息的 CW_Coming_Way_Code）。
-        /// 客户端所带的 isDisplayTimeAxis=0 不作过滤；节点行没有的布局列（TotalPerRow…）由客户端取默认值
+        /// 患者的 IsGreenChannel（绕行方式）和 HospitalMode（来院方式代码，急救信息的 CW_Coming_Way_Code），
+        /// 以及绘制布局 TotalPerRow、IncrementalInterval_X/Y、LocationX/Y_Start（取自节点的父节点，没有为 null，客户端取默认值）。
+        /// 客户端所带的 isDisplayTimeAxis=0 不作过滤
         /// </summary>
         [Action("GET", "T_Service_ChestPain_PatientsTimeAxis", "GetPatientDetailTime")]
         public static Answer GetPatientDetailTime(ActionContext c)
@@ -33,6 +34,9 @@ namespace ApiServer
                 row["NormalTime"] = Row.Str(record, "NormalTime");
                 row["IsGreenChannel"] = Row.Str(patient, "IsGreenChannel");
                 row["HospitalMode"] = comingWay;
+                var root = c.Store.First("T_Base_TimeAxis", "ID", Row.Str(node, "ParentID"));
+                foreach (string column in new[] { "TotalPerRow", "IncrementalInterval_X", "IncrementalInterval_Y", "LocationX_Start", "LocationY_Start" })
+                    row[column] = root?[column]?.DeepClone();
                 rows.Add(row);
             }
             return Answer.List(rows, rows.Count);

@@ -164,6 +164,12 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>
+        /// The MDI parent is only recorded: the callers make a page an MDI child and then dock it in a panel
+        /// of that window as a non-top-level form, which .NET allows and Mono's MDI window manager does not.
+        /// </summary>
+        public new Form MdiParent { get; set; }
     }
 
     /// <summary>A panel that scrolls its content.</summary>
