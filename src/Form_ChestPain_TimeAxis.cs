@@ -653,10 +653,13 @@ namespace HL_FristAidPlatform_ChestPain
             {
                 MouseClick_Right(iD, recordingTime);
             }
-            // Every click, left or right, clears and rebuilds the whole panel from the backend.
-            // Any right-click edit is therefore reloaded, and the clicked button is itself
-            // disposed from the panel.
-            link_Refurbish_LinkClicked(sender, null);
+            // A right click clears and rebuilds the whole panel from the backend, so the edit is
+            // reloaded and the clicked button is itself disposed from the panel. A left click has
+            // replaced this page with the step's page, so nothing is redrawn.
+            if (e.Button == System.Windows.Forms.MouseButtons.Right)
+            {
+                link_Refurbish_LinkClicked(sender, null);
+            }
         }
         #region 鼠标点击事件
         /// <summary>

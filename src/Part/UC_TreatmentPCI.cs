@@ -12,7 +12,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
     /// <summary>
     /// 导管室
     /// </summary>
-    public partial class UC_TreatmentPCI : Form, ISave
+    public partial class UC_TreatmentPCI : XtraForm, ISave
     {
         #region 变量
         /// <summary>
