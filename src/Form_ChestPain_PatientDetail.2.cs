@@ -146,9 +146,9 @@ namespace HL_FristAidPlatform_ChestPain
                         }
                         txt_Age.Text = Cur_PatientDT.Rows[0]["Age"].ToString();
                         time_Birthday.TimeValue = Cur_PatientDT.Rows[0]["Birthday"].ToString();
-                        // The identity card number is shown only for type 1. For any other type
-                        // the text box is not touched.
-                        if (Credentials_Type == 1)
+                        // The document number is shown for types 1-3 (身份证, 护照, 军官证). For
+                        // no type or "未知" the text box is not touched.
+                        if (Credentials_Type > 0)
                             txt_IdentityCard.Text = Cur_PatientDT.Rows[0]["Identitycard"].ToString();
                         lookUp_Nation.EditValue = Cur_PatientDT.Rows[0]["Nation"].ToString("-1");
                         txt_MobilePhone.Text = Cur_PatientDT.Rows[0]["MobilePhone"].ToString();
@@ -277,7 +277,7 @@ namespace HL_FristAidPlatform_ChestPain
                             // ZYEvent gets the is-transfer value right after it is set, so
                             // dependent controls react before the remaining route fields are
                             // filled.
-                            ZYEvent.Invoke(radioGroup_CW_120_Is_Trans_Hospital.EditValue.ToString());
+                            ZYEvent?.Invoke(radioGroup_CW_120_Is_Trans_Hospital.EditValue.ToString());
 
                             radioGroup_CW_120_IS_DIRECT_CONDUIT_ROOM.EditValue = this.Cur_FirstAIDInfoDT.Rows[0]["CW_120_IS_DIRECT_CONDUIT_ROOM"].ToString();
                             time_CW_120_First_MC_Time.TimeValue = this.Cur_FirstAIDInfoDT.Rows[0]["CW_120_First_MC_Time"].ToString();
@@ -300,7 +300,7 @@ namespace HL_FristAidPlatform_ChestPain
                             // uses the free-text box. The same column feeds whichever one applies.
                             if (radioGroup_CW_ZY_Trans_Type.EditValue.ToString() == "1")
                             {
-                                ZYEvent.Invoke(radioGroup_CW_ZY_Trans_Type.EditValue.ToString());
+                                ZYEvent?.Invoke(radioGroup_CW_ZY_Trans_Type.EditValue.ToString());
                                 lookUp_CW_ZY_Trans_Hospital_Name.Text = Cur_FirstAIDInfoDT.Rows[0]["CW_ZY_Trans_Hospital_Name"].ToString();
                             }
                             else
@@ -313,7 +313,7 @@ namespace HL_FristAidPlatform_ChestPain
                             radioGroup_CW_ZY_IS_TRANS_HOSPITAL.EditValue = this.Cur_FirstAIDInfoDT.Rows[0]["CW_ZY_IS_TRANS_HOSPITAL"].ToString();
                             // ZYEvent is raised with the record value, not with the control's
                             // EditValue.
-                            ZYEvent.Invoke(Cur_FirstAIDInfoDT.Rows[0]["CW_ZY_IS_TRANS_HOSPITAL"].ToString());
+                            ZYEvent?.Invoke(Cur_FirstAIDInfoDT.Rows[0]["CW_ZY_IS_TRANS_HOSPITAL"].ToString());
                             radioGroup_CW_ZY_IS_DIRECT_CONDUIT_ROOM.EditValue = this.Cur_FirstAIDInfoDT.Rows[0]["CW_ZY_IS_DIRECT_CONDUIT_ROOM"].ToString();
                             // The first-contact time was assigned earlier, and its time-axis
                             // binding is done here. Assignment still comes before binding.

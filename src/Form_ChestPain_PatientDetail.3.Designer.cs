@@ -397,7 +397,7 @@ namespace HL_FristAidPlatform_ChestPain
       this.time_Attack_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
       this.time_Attack_Time.Font = new System.Drawing.Font("Tahoma", 11F);
       this.time_Attack_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-      this.time_Attack_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+      this.time_Attack_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
       this.time_Attack_Time.Location = new System.Drawing.Point(685, 31);
       this.time_Attack_Time.Margin = new System.Windows.Forms.Padding(2);
       this.time_Attack_Time.Name = "time_Attack_Time";
@@ -560,7 +560,6 @@ namespace HL_FristAidPlatform_ChestPain
       this.simpleButton2.Size = new System.Drawing.Size(146, 35);
       this.simpleButton2.TabIndex = 0;
       this.simpleButton2.Text = "二维码信息";
-      this.simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
       this.lbl_Hint_IdentityCard.BackColor = System.Drawing.Color.Transparent;
       this.lbl_Hint_IdentityCard.Font = new System.Drawing.Font("Tahoma", 11F);
       this.lbl_Hint_IdentityCard.ForeColor = System.Drawing.Color.Red;

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
 using HL_FristAidPlatform_Public;
-using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json;
 
 namespace HL_FristAidPlatform_ChestPain
@@ -327,11 +324,12 @@ namespace HL_FristAidPlatform_ChestPain
                     // patient, even if the later POST fails.
                     if ((ComingWayCode == "1") || (ComingWayCode == "2"))
                     {
-                        string Is_Trans_Hospital = PublicClass.ToString(radioGroup_CW_120_Is_Trans_Hospital.EditValue, "");
+                        string Is_Trans_Hospital = PublicClass.ToString(ComingWayCode == "1" ? radioGroup_CW_120_Is_Trans_Hospital.EditValue : radioGroup_CW_ZY_IS_TRANS_HOSPITAL.EditValue, "");
                         if (Is_Trans_Hospital == "1")//是
                         {
                             _arg.IsGreenChannel = 4;
                             ChestPainPublicClass.Update_EmergencyState(Cur_PatientGuid);
+                            _arg.EmergencyState = 2;
                         }
                         else//否
                         {
@@ -404,7 +402,7 @@ namespace HL_FristAidPlatform_ChestPain
 
                 var clientFactory = new HttpClientFactory<T_Service_PatientDTO>();
                 var Http = clientFactory.VisitFactory();
-                Result _result = Http.Post(Url, _send_arg);
+                ListEntity<T_Service_PatientDTO> _result = Http.Post(Url, _send_arg);
                 return _result.Success;
             }
             catch (Exception ex)

@@ -1,7 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using HL_FristAidPlatform_Public.TimeControl;
 using System.Windows.Forms;
 
 namespace HL_FristAidPlatform_ChestPain
@@ -181,7 +179,7 @@ namespace HL_FristAidPlatform_ChestPain
 			this.time_Birthday.BackColor = System.Drawing.Color.Transparent;
 			this.time_Birthday.defaultBoolean = DevExpress.Utils.DefaultBoolean.False;
 			this.time_Birthday.Font = new System.Drawing.Font("Tahoma", 11F);
-			this.time_Birthday.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd_Lined;
+			this.time_Birthday.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
 			this.time_Birthday.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hhmmss;
 			this.time_Birthday.Location = new System.Drawing.Point(429, 70);
 			this.time_Birthday.Margin = new System.Windows.Forms.Padding(0);
@@ -234,8 +232,6 @@ namespace HL_FristAidPlatform_ChestPain
 			this.txt_IdentityCard.TabIndex = 84;
 			this.txt_IdentityCard.Visible = false;
 			this.txt_IdentityCard.EditValueChanged += new System.EventHandler(this.txt_IdentityCard_EditValueChanged);
-			this.txt_IdentityCard.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_IdentityCard_KeyDown);
-			this.txt_IdentityCard.MouseLeave += new System.EventHandler(this.txt_IdentityCard_MouseLeave);
 			this.lbl_IdentityCard.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
 			this.lbl_IdentityCard.Appearance.Options.UseFont = true;
 			this.lbl_IdentityCard.Location = new System.Drawing.Point(907, 36);

@@ -108,10 +108,8 @@ namespace HL_FristAidPlatform_ChestPain
                     // Only one route's transfer flag is kept: the other route's flag is blanked so
                     // the record never holds both.
                     Item.CW_ZY_IS_TRANS_HOSPITAL = "";
-                    ZYEvent(Item.CW_120_Is_Trans_Hospital);
-                    // This reads the same radio group as CW_120_Is_Trans_Hospital, so both fields
-                    // get the same value.
-                    Item.CW_120_IS_DIRECT_CONDUIT_ROOM = PublicClass.ToString(radioGroup_CW_120_Is_Trans_Hospital.EditValue, "");
+                    ZYEvent?.Invoke(Item.CW_120_Is_Trans_Hospital);
+                    Item.CW_120_IS_DIRECT_CONDUIT_ROOM = PublicClass.ToString(radioGroup_CW_120_IS_DIRECT_CONDUIT_ROOM.EditValue, "");
                     Item.CW_120_First_MC_Time = time_CW_120_First_MC_Time.TimeValue;
                     PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_CW_120_First_MC_Time.TimeValue, PublicClassForDataBase.Config1003);
                     Item.CW_120_First_Doctor_Time = time_CW_120_First_Doctor_Time.TimeValue;
@@ -124,7 +122,7 @@ namespace HL_FristAidPlatform_ChestPain
                     Item.CW_ZY_Trans_Type = PublicClass.ToString(radioGroup_CW_ZY_Trans_Type.EditValue, "");
                     // ZYEvent is called up to twice in route 2, once with the transfer type and
                     // once with the transfer flag, in that order.
-                    ZYEvent(Item.CW_ZY_Trans_Type);
+                    ZYEvent?.Invoke(Item.CW_ZY_Trans_Type);
                     // Transfer type "1" takes the hospital from the lookup list; any other value
                     // takes the free-text box.
                     if (Item.CW_ZY_Trans_Type == "1")
@@ -149,7 +147,7 @@ namespace HL_FristAidPlatform_ChestPain
                     PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_CW_ZY_Admission_Time.TimeValue, PublicClassForDataBase.Config1008);
                     Item.CW_ZY_IS_TRANS_HOSPITAL = PublicClass.ToString(radioGroup_CW_ZY_IS_TRANS_HOSPITAL.EditValue, "");
                     Item.CW_120_Is_Trans_Hospital = "";
-                    ZYEvent(Item.CW_ZY_IS_TRANS_HOSPITAL);
+                    ZYEvent?.Invoke(Item.CW_ZY_IS_TRANS_HOSPITAL);
                     Item.CW_ZY_IS_DIRECT_CONDUIT_ROOM = PublicClass.ToString(radioGroup_CW_ZY_IS_DIRECT_CONDUIT_ROOM.EditValue, "");
                     Item.CW_ZY_First_Doctor_Name = txt_CW_ZY_First_Doctor_Name.Text;
                 }

@@ -1,11 +1,8 @@
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_ChestPain.AdRemind;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_MultiSystemPublic;
-using HL_FristAidPlatform_Print;
 using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_Public.Enumerate;
-using HL_FristAidPlatform_Public.PDA;
+using static HL_FristAidPlatform_Public.Enumerate;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -229,7 +226,7 @@ namespace HL_FristAidPlatform_ChestPain
         // The onset zone is cleared when hidden so a stale zone is not kept once the exact time is
         // entered again.
         this.lookUp_Attack_Zone.Text = "";
-        this.time_Attack_Time.FormatString_Date = TimeControl.DateFormat.yyyy_MM_dd_hh_mm;
+        this.time_Attack_Time.FormatString_Date = TimeControl.DateFormat.yyyy_MM_dd;
       }
     }
 
@@ -322,6 +319,7 @@ namespace HL_FristAidPlatform_ChestPain
       else//外院
       {
         this.lookUp_CW_ZY_Trans_Hospital_Name.Visible = false;
+        this.txt_CW_ZY_Trans_Hospital_Name.Visible = true;
       }
     }
 
@@ -535,9 +533,9 @@ namespace HL_FristAidPlatform_ChestPain
     /// <param name="e"></param>
     private void time_CW_120_First_MC_Time_TimeValueChanged(object sender, EventArgs e)
     {
-      // The 120 first-contact time is compared against the walk-in first-contact control, labelled
-      // as hospital-gate arrival. The window passed is 2 * 60 = 120.
-      string str = PublicClass.DateTimeCompare("首次医疗接触时间", this.time_CW_120_First_MC_Time, "到达医院大门时间", this.time_CW_ZY_First_MC_Time, 0, 2 * 60, TimeCompareFlag.GreaterThan, null, "", 1, true);
+      // The 120 first-contact time is compared against the hospital-gate arrival. The window passed
+      // is 2 * 60 = 120.
+      string str = PublicClass.DateTimeCompare("首次医疗接触时间", this.time_CW_120_First_MC_Time, "到达医院大门时间", this.time_CW_120_Arrived_Hospital_Time, 0, 2 * 60, TimeCompareFlag.GreaterThan, null, "", 1, true);
 
       OperationReminder.Generate(OperationReminder.Dictionary, "首次医疗接触时间", str, 2, this.txt_OperationRreminder, "");
     }
@@ -706,11 +704,160 @@ namespace HL_FristAidPlatform_ChestPain
     /// <param name="e"></param>
     private void time_CW_ZY_Admission_Time_TimeValueChanged(object sender, EventArgs e)
     {
-      // The in-hospital admission time is compared against the transfer first-doctor control,
-      // labelled as arrival at the hospital gate.
-      string str = PublicClass.DateTimeCompare("院内接诊时间", this.time_CW_ZY_Admission_Time, "到达本院大门时间", this.time_CW_ZXLY_First_Doctor_Time, 0, 2 * 60, TimeCompareFlag.GreaterThan, null, "", 1, true);
+      // The in-hospital admission time is compared against the arrival at the hospital gate.
+      string str = PublicClass.DateTimeCompare("院内接诊时间", this.time_CW_ZY_Admission_Time, "到达本院大门时间", this.time_CW_ZY_Arrived_Hospital_Time, 0, 2 * 60, TimeCompareFlag.GreaterThan, null, "", 1, true);
 
       OperationReminder.Generate(OperationReminder.Dictionary, "院内接诊时间", str, 2, this.txt_OperationRreminder, "");
+    }
+
+    /// <summary>
+    /// 转出医院出门时间、决定转院时间 改变（两个控件共用）
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    private void time_CW_ZY_Leave_Outhospital_Time_TimeValueChanged(object sender, EventArgs e)
+    {
+      string str = PublicClass.DateTimeCompare("转出医院出门时间", this.time_CW_ZY_Leave_Outhospital_Time, "决定转院时间", this.time_CW_ZY_Transfer_Time, 0, 0, TimeCompareFlag.GreaterThanOrEqual, null, "", 1, true);
+
+      OperationReminder.Generate(OperationReminder.Dictionary, "转出医院出门时间", str, 2, this.txt_OperationRreminder, "");
+    }
+
+    /// <summary>
+    /// 病情程度：选中的色块显示该级别的颜色（与患者列表一致），其余恢复灰色
+    /// </summary>
+    /// <param name="level">1 濒危 2 危重 3 急症 4 非急症 5 已死亡</param>
+    private void IllnessLevelEvent(string level)
+    {
+      LabelControl[] labels = { lbl_level1, lbl_level2, lbl_level3, lbl_level4, lbl_level5 };
+      string[] colors = { "#ec5167", "#ed6f84", "#f6ab60", "#29b294", "#a6a5a5" };
+      for (int i = 0; i < labels.Length; i++)
+      {
+        bool selected = level == (i + 1).ToString();
+        labels[i].Appearance.BackColor = selected ? System.Drawing.ColorTranslator.FromHtml(colors[i]) : System.Drawing.Color.FromArgb(221, 221, 221);
+        labels[i].Appearance.ForeColor = selected ? System.Drawing.Color.White : System.Drawing.Color.Black;
+      }
+    }
+
+    private void lbl_level1_Click(object sender, EventArgs e)
+    {
+      illnessLevel = "1";
+      IllnessLevelEvent(illnessLevel);
+    }
+
+    private void lbl_level2_Click(object sender, EventArgs e)
+    {
+      illnessLevel = "2";
+      IllnessLevelEvent(illnessLevel);
+    }
+
+    private void lbl_level3_Click(object sender, EventArgs e)
+    {
+      illnessLevel = "3";
+      IllnessLevelEvent(illnessLevel);
+    }
+
+    private void lbl_level4_Click(object sender, EventArgs e)
+    {
+      illnessLevel = "4";
+      IllnessLevelEvent(illnessLevel);
+    }
+
+    private void lbl_level5_Click(object sender, EventArgs e)
+    {
+      illnessLevel = "5";
+      IllnessLevelEvent(illnessLevel);
+    }
+
+    /// <summary>
+    /// 病情评估勾选“其他”(99)时显示其他内容录入框
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    private void checkedListBox_Distress_Case_Detail_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
+    {
+      if (PublicClass.ToString(checkedListBox_Distress_Case_Detail.GetItemValue(e.Index), "") == "99")
+      {
+        textEdit_Other.Visible = e.State == CheckState.Checked;
+      }
+    }
+
+    /// <summary>
+    /// 联系电话格式不正确时显示提示
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    private void txt_MobilePhone_EditValueChanged(object sender, EventArgs e)
+    {
+      string phone = txt_MobilePhone.Text.Trim();
+      lbl_MobilePhoneMsg.Visible = phone != "" && !PublicClass.CheckPhoneIsAble(phone);
+    }
+
+    /// <summary>
+    /// 身份证号计算出生日期与性别（15位：出生日期为第7-12位，末位为性别位；18位：出生日期为第7-14位，第17位为性别位）
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    private void txt_IdentityCard_EditValueChanged(object sender, EventArgs e)
+    {
+      try
+      {
+        string cardID = txt_IdentityCard.Text.Trim();
+        if (comboBox_Credentials_Type.SelectedIndex != 1 || !PublicClass.CheckChinaIDCardNumberFormat(cardID))
+        {
+          return;
+        }
+        string birthday = cardID.Length == 18 ? cardID.Substring(6, 8) : "19" + cardID.Substring(6, 6);
+        time_Birthday.TimeValue = DateTime.ParseExact(birthday, "yyyyMMdd", null).ToString("yyyy-MM-dd");
+        int code = Convert.ToInt32(cardID.Substring(cardID.Length == 18 ? 16 : 14, 1));
+        radioGroup_Gender.EditValue = code % 2 == 1 ? "1" : "2";
+      }
+      catch (Exception ex)
+      {
+        PublicClass.WriteErrorLog(this.Text, "身份证号计算出生日期与性别：\r\n" + ex);
+      }
+    }
+
+    /// <summary>
+    /// 生命体征超出正常范围时以红色字体显示（红色字体代表已达预警值）
+    /// </summary>
+    /// <param name="textEdit">体征录入框</param>
+    /// <param name="min">正常下限</param>
+    /// <param name="max">正常上限</param>
+    private void SetWarningColor(TextEdit textEdit, double min, double max)
+    {
+      double value;
+      bool warning = double.TryParse(textEdit.Text.Trim(), out value) && (value < min || value > max);
+      textEdit.ForeColor = warning ? System.Drawing.Color.Red : System.Drawing.Color.Black;
+    }
+
+    private void txt_Respiration_Rate_EditValueChanged(object sender, EventArgs e)
+    {
+      SetWarningColor(txt_Respiration_Rate, 12, 20);
+    }
+
+    private void txt_Pulse_Rate_EditValueChanged(object sender, EventArgs e)
+    {
+      SetWarningColor(txt_Pulse_Rate, 60, 100);
+    }
+
+    private void txt_Heart_Rate_EditValueChanged(object sender, EventArgs e)
+    {
+      SetWarningColor(txt_Heart_Rate, 60, 100);
+    }
+
+    private void txt_Blood_Pressure1_EditValueChanged(object sender, EventArgs e)
+    {
+      SetWarningColor(txt_Blood_Pressure1, 90, 140);
+    }
+
+    private void txt_Blood_Pressure2_EditValueChanged(object sender, EventArgs e)
+    {
+      SetWarningColor(txt_Blood_Pressure2, 60, 90);
+    }
+
+    private void txt_Temperature_Leave(object sender, EventArgs e)
+    {
+      SetWarningColor(txt_Temperature, 36, 37.3);
     }
     #endregion
 
@@ -788,8 +935,8 @@ namespace HL_FristAidPlatform_ChestPain
         //根据导入的日期计算年龄
         DateTime birthday = Convert.ToDateTime(time_Birthday.TimeValue);
         int c = 0;
-        // The ref output from GetAge is not used. Only the whole-year age is shown.
-        int ages = PublicClass.GetAge(birthday, DateTime.Now, ref c);
+        // The out value from GetAge is not used. Only the whole-year age is shown.
+        int ages = PublicClass.GetAge(birthday, DateTime.Now, out c);
         this.txt_Age.Text = ages.ToString();
       }
     }

@@ -270,8 +270,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CW_YNFB_Consultation_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_YNFB_Consultation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_CW_YNFB_Consultation_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_CW_YNFB_Consultation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.YYYY_MM_DD;
-            this.time_CW_YNFB_Consultation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_MM;
+            this.time_CW_YNFB_Consultation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CW_YNFB_Consultation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_YNFB_Consultation_Time.Location = new System.Drawing.Point(993, 6);
             this.time_CW_YNFB_Consultation_Time.Margin = new System.Windows.Forms.Padding(6);
             this.time_CW_YNFB_Consultation_Time.Name = "time_CW_YNFB_Consultation_Time";
@@ -285,8 +285,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CW_YNFB_Leave_Department_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_YNFB_Leave_Department_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_CW_YNFB_Leave_Department_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_CW_YNFB_Leave_Department_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.YYYY_MM_DD;
-            this.time_CW_YNFB_Leave_Department_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_MM;
+            this.time_CW_YNFB_Leave_Department_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CW_YNFB_Leave_Department_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_YNFB_Leave_Department_Time.Location = new System.Drawing.Point(155, 38);
             this.time_CW_YNFB_Leave_Department_Time.Margin = new System.Windows.Forms.Padding(6);
             this.time_CW_YNFB_Leave_Department_Time.Name = "time_CW_YNFB_Leave_Department_Time";
@@ -299,13 +299,14 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CW_YNFB_First_MC_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_YNFB_First_MC_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_CW_YNFB_First_MC_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_CW_YNFB_First_MC_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.YYYY_MM_DD;
-            this.time_CW_YNFB_First_MC_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_MM;
+            this.time_CW_YNFB_First_MC_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CW_YNFB_First_MC_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_YNFB_First_MC_Time.Location = new System.Drawing.Point(590, 7);
             this.time_CW_YNFB_First_MC_Time.Margin = new System.Windows.Forms.Padding(6);
             this.time_CW_YNFB_First_MC_Time.Name = "time_CW_YNFB_First_MC_Time";
             this.time_CW_YNFB_First_MC_Time.Size = new System.Drawing.Size(180, 24);
             this.time_CW_YNFB_First_MC_Time.TabIndex = 52;
+            this.time_CW_YNFB_First_MC_Time.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_CW_YNFB_First_MC_Time_TimeValueChanged);
             this.time_CW_YNFB_First_MC_Time.TimeValue = "";
             // 
             // lbl_Hint_CW_YNFB_First_MC_Time
@@ -436,8 +437,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CW_ZXLY_First_Doctor_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_ZXLY_First_Doctor_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_CW_ZXLY_First_Doctor_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_CW_ZXLY_First_Doctor_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.YYYY_MM_DD;
-            this.time_CW_ZXLY_First_Doctor_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_MM;
+            this.time_CW_ZXLY_First_Doctor_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CW_ZXLY_First_Doctor_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_ZXLY_First_Doctor_Time.Location = new System.Drawing.Point(1006, 6);
             this.time_CW_ZXLY_First_Doctor_Time.Margin = new System.Windows.Forms.Padding(6);
             this.time_CW_ZXLY_First_Doctor_Time.Name = "time_CW_ZXLY_First_Doctor_Time";
@@ -451,8 +452,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CW_ZXLY_Arrived_Hospital_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_ZXLY_Arrived_Hospital_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_CW_ZXLY_Arrived_Hospital_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_CW_ZXLY_Arrived_Hospital_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.YYYY_MM_DD;
-            this.time_CW_ZXLY_Arrived_Hospital_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_MM;
+            this.time_CW_ZXLY_Arrived_Hospital_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CW_ZXLY_Arrived_Hospital_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_ZXLY_Arrived_Hospital_Time.Location = new System.Drawing.Point(155, 6);
             this.time_CW_ZXLY_Arrived_Hospital_Time.Margin = new System.Windows.Forms.Padding(6);
             this.time_CW_ZXLY_Arrived_Hospital_Time.Name = "time_CW_ZXLY_Arrived_Hospital_Time";
@@ -516,13 +517,14 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CW_ZXLY_First_MC_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_ZXLY_First_MC_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_CW_ZXLY_First_MC_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_CW_ZXLY_First_MC_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.YYYY_MM_DD;
-            this.time_CW_ZXLY_First_MC_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_MM;
+            this.time_CW_ZXLY_First_MC_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CW_ZXLY_First_MC_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_ZXLY_First_MC_Time.Location = new System.Drawing.Point(590, 6);
             this.time_CW_ZXLY_First_MC_Time.Margin = new System.Windows.Forms.Padding(6);
             this.time_CW_ZXLY_First_MC_Time.Name = "time_CW_ZXLY_First_MC_Time";
             this.time_CW_ZXLY_First_MC_Time.Size = new System.Drawing.Size(180, 24);
             this.time_CW_ZXLY_First_MC_Time.TabIndex = 52;
+            this.time_CW_ZXLY_First_MC_Time.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_CW_ZXLY_First_MC_Time_TimeValueChanged);
             this.time_CW_ZXLY_First_MC_Time.TimeValue = "";
             // 
             // lbl_CW_ZXLY_First_Doctor_Time
@@ -671,8 +673,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CW_ZY_Admission_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_CW_ZY_Admission_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.time_CW_ZY_Admission_Time.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.time_CW_ZY_Admission_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.YYYY_MM_DD;
-            this.time_CW_ZY_Admission_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_MM;
+            this.time_CW_ZY_Admission_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_CW_ZY_Admission_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_CW_ZY_Admission_Time.Location = new System.Drawing.Point(590, 141);
             this.time_CW_ZY_Admission_Time.Margin = new System.Windows.Forms.Padding(6);
             this.time_CW_ZY_Admission_Time.Name = "time_CW_ZY_Admission_Time";

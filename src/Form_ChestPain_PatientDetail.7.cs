@@ -121,6 +121,7 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CW_ZY_First_MC_Time.Name = "time_CW_ZY_First_MC_Time";
             this.time_CW_ZY_First_MC_Time.Size = new System.Drawing.Size(180, 24);
             this.time_CW_ZY_First_MC_Time.TabIndex = 52;
+            this.time_CW_ZY_First_MC_Time.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_CW_ZY_First_MC_Time_TimeValueChanged);
             this.time_CW_ZY_First_MC_Time.TimeValue = "";
             // 
             // lbl_CW_ZY_Arrived_Hospital_Time
@@ -540,6 +541,7 @@ namespace HL_FristAidPlatform_ChestPain
             this.time_CW_120_First_MC_Time.Name = "time_CW_120_First_MC_Time";
             this.time_CW_120_First_MC_Time.Size = new System.Drawing.Size(180, 24);
             this.time_CW_120_First_MC_Time.TabIndex = 95;
+            this.time_CW_120_First_MC_Time.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_CW_120_First_MC_Time_TimeValueChanged);
             this.time_CW_120_First_MC_Time.TimeValue = "";
             // 
             // radioGroup_CW_120_Is_Trans_Hospital

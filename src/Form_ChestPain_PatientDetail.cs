@@ -1,15 +1,11 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using HL_FristAidPlatform_ChestPain_Interface_CCPC;
 using HL_FristAidPlatform_Public;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using HL_FristAidPlatform_MultiSystemPublic;
-using static HL_FristAidPlatform_MultiSystemPublic.ChestPainContrast;
-using HL_FristAidPlatform_Print;
 
 namespace HL_FristAidPlatform_ChestPain
 {

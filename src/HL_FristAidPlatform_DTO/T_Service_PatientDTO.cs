@@ -10,10 +10,12 @@ namespace HL_FristAidPlatform_DTO
         public string AdmissionNumber { get; set; }
         public int? Age { get; set; }
         public string Age_Unit { get; set; }
+        public string AmbulanceGuid { get; set; }
         public string Archiving_Person { get; set; }
         public long? Archiving_Person_ID { get; set; }
         public string Archiving_Person_Time { get; set; }
         public string Area { get; set; }
+        public string Attack_Address { get; set; }
         public string Audit_Refuse_Note { get; set; }
         public string Auditor { get; set; }
         public long? Auditor_ID { get; set; }

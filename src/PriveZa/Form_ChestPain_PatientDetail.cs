@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 
-namespace PriveZa 
+namespace HL_FristAidPlatform_ChestPain
 {
     public partial class Form_ChestPain_PatientDetail : XtraForm
     {
