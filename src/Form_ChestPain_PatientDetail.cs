@@ -357,7 +357,8 @@ namespace HL_FristAidPlatform_ChestPain
                 BindData();
                 BindInfo(Cur_PatientGuid);
             }));
-
+            // As on the outcome page: the shared reminder list starts empty for this patient.
+            CalculateGroupControlHeight();
         }
         /// <summary>
         /// 根据隐藏的来院方式的panel高度计算groupContrl的高度

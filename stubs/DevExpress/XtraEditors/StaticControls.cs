@@ -261,6 +261,12 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); PerformLayout(); Invalidate(); }
 
+        /// <summary>
+        /// The forms size their groups themselves (CalculateGroupControlHeight, collapse to the caption row): a group
+        /// made AutoSize through a Control cast keeps the size it is given instead of shrinking to its docked children.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize) => Size;
+
         protected override void OnPaint(PaintEventArgs e)
         {
             if (showCaption)
