@@ -372,6 +372,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.btn_Save_OutDrug.Size = new System.Drawing.Size(117, 20);
             this.btn_Save_OutDrug.TabIndex = 153;
             this.btn_Save_OutDrug.Text = "保存出院带药记录";
+            this.btn_Save_OutDrug.Click += new System.EventHandler(this.btn_Save_OutDrug_Click);
             // 
             // btn_Out_Drug_DAPT_Dose
             // 
@@ -383,6 +384,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.btn_Out_Drug_DAPT_Dose.Size = new System.Drawing.Size(146, 20);
             this.btn_Out_Drug_DAPT_Dose.TabIndex = 154;
             this.btn_Out_Drug_DAPT_Dose.Text = "新增更多出院带药记录";
+            this.btn_Out_Drug_DAPT_Dose.Click += new System.EventHandler(this.btn_Out_Drug_DAPT_Dose_Click);
             // 
             // lbl_CYDY
             // 
@@ -855,8 +857,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Trans_ECG_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Trans_ECG_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Trans_ECG_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDate;
-            this.time_Trans_ECG_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HM;
+            this.time_Trans_ECG_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Trans_ECG_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Trans_ECG_Time.Location = new System.Drawing.Point(584, 4);
             this.time_Trans_ECG_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Trans_ECG_Time.Name = "time_Trans_ECG_Time";
@@ -911,8 +913,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Decision_Operation_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Decision_Operation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Decision_Operation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDate;
-            this.time_Decision_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HM;
+            this.time_Decision_Operation_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Decision_Operation_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Decision_Operation_Time.Location = new System.Drawing.Point(584, 3);
             this.time_Decision_Operation_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Decision_Operation_Time.Name = "time_Decision_Operation_Time";
@@ -2007,8 +2009,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Diagnosis_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Diagnosis_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDate;
-            this.time_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HM;
+            this.time_Diagnosis_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Diagnosis_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Diagnosis_Time.Location = new System.Drawing.Point(887, 4);
             this.time_Diagnosis_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Diagnosis_Time.Name = "time_Diagnosis_Time";
@@ -2031,13 +2033,13 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.radioGroup_CP_Diagnosis_Code.Name = "radioGroup_CP_Diagnosis_Code";
             this.radioGroup_CP_Diagnosis_Code.Properties.AllowMouseWheel = false;
             this.radioGroup_CP_Diagnosis_Code.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("2", "STEMI"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("3", "NSTEMI"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("4", "UA"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("5", "主动脉夹层"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("6", "肺动脉栓塞"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("7", "非ACS心源性胸痛"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("8", "其它非心源性胸痛")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("1", "STEMI"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("2", "NSTEMI"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("3", "UA"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("4", "主动脉夹层"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("5", "肺动脉栓塞"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("6", "非ACS心源性胸痛"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("7", "其它非心源性胸痛")});
             this.radioGroup_CP_Diagnosis_Code.Properties.ItemsLayout = DevExpress.XtraEditors.RadioGroupItemsLayout.Flow;
             this.radioGroup_CP_Diagnosis_Code.Size = new System.Drawing.Size(603, 24);
             this.radioGroup_CP_Diagnosis_Code.TabIndex = 0;
@@ -2122,8 +2124,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Leave_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Leave_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Leave_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.FormatDate;
-            this.time_Leave_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HM;
+            this.time_Leave_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_Leave_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Leave_Time.Location = new System.Drawing.Point(83, 3);
             this.time_Leave_Time.Margin = new System.Windows.Forms.Padding(4);
             this.time_Leave_Time.Name = "time_Leave_Time";
