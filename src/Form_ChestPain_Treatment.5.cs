@@ -483,12 +483,6 @@ namespace HL_FristAidPlatform_ChestPain
             }
         }
 
-        private void btn_Add_MorePosition_Click(object sender, EventArgs e)
-        {
-            Form_ChestPain_CoronaryAngiographie form_ChestPain_CoronaryAngiographie = new Form_ChestPain_CoronaryAngiographie(Cur_PatientGuid);
-            form_ChestPain_CoronaryAngiographie.ShowDialog();
-        }
-
         private void btn_CalculateGraceScore_Click(object sender, EventArgs e)
         {
             string urlstr = $"api/service/T_Service_ChestPain_FirstAIDInfo/GetByPatientGuid?patientGuid={Cur_PatientGuid}";

@@ -627,6 +627,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.btn_Add_MorePosition.Size = new System.Drawing.Size(194, 32);
             this.btn_Add_MorePosition.TabIndex = 56;
             this.btn_Add_MorePosition.Text = "新增更多冠脉造影部位记录";
+            this.btn_Add_MorePosition.Click += new System.EventHandler(this.btn_Add_MorePosition_Click);
             // 
             // lbl_Msg_Position
             // 

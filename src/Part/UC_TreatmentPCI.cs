@@ -52,6 +52,15 @@ namespace HL_FristAidPlatform_ChestPain.Part
             BindInfo();
         }
 
+        /// <summary>
+        /// 新增更多冠脉造影部位记录
+        /// </summary>
+        private void btn_Add_MorePosition_Click(object sender, EventArgs e)
+        {
+            Form_ChestPain_CoronaryAngiographie form_ChestPain_CoronaryAngiographie = new Form_ChestPain_CoronaryAngiographie(Cur_PatientGuid);
+            form_ChestPain_CoronaryAngiographie.ShowDialog();
+        }
+
         #region 绑定
         /// <summary>
         /// 绑定导管室信息
