@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using static HL_FristAidPlatform_Public.Enumerate;
 
 namespace HL_FristAidPlatform_ChestPain.Part
 {
@@ -114,12 +113,6 @@ namespace HL_FristAidPlatform_ChestPain.Part
             {
                 return;
             }
-            string msg = CheckTime();
-            if (!string.IsNullOrEmpty(msg))
-            {
-                XtraMessageBox.Show(msg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
             if (Save_TreatmentPCIInfo())
             {
                 XtraMessageBox.Show("保存导管室信息成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -129,34 +122,6 @@ namespace HL_FristAidPlatform_ChestPain.Part
             {
                 XtraMessageBox.Show("保存导管室信息失败，请重试！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-        }
-
-        /// <summary>
-        /// 校验导管室各时间的先后：激活、到达导管室、开始穿刺、造影开始、手术结束，未填的时间跳过
-        /// </summary>
-        /// <returns>提示文字，无问题时为空</returns>
-        private string CheckTime()
-        {
-            TimeControl[] times = { time_Activate_Conduit_Time, time_Patient_Arrived_Conduit_Time, time_Start_Puncture_Time, time_Start_Radiography_Time, time_End_Operation_Time };
-            string[] names = { "导管室激活时间", "患者到达导管室时间", "开始穿刺时间", "造影开始时间", "手术结束时间" };
-            int last = -1;
-            for (int i = 0; i < times.Length; i++)
-            {
-                if (string.IsNullOrEmpty(times[i].TimeValue))
-                {
-                    continue;
-                }
-                if (last >= 0)
-                {
-                    string str = PublicClass.DateTimeCompare(names[i], times[i], names[last], times[last], 0, 0, TimeCompareFlag.GreaterThanOrEqual, null, "", 0, true);
-                    if (!string.IsNullOrEmpty(str))
-                    {
-                        return str;
-                    }
-                }
-                last = i;
-            }
-            return "";
         }
 
         /// <summary>

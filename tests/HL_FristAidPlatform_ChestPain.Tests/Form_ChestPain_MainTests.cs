@@ -185,22 +185,6 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         [Fact]
-        public void Saving_a_section_with_a_time_out_of_order_is_refused_with_its_message()
-        {
-            string patient = NewPatient();
-            var form = Open(patient);
-            var cathLab = Section(form, "导管室");
-            Ui.Run(() =>
-            {
-                Ui.Field<TimeControl>(cathLab, "time_Patient_Arrived_Conduit_Time").TimeValue = "2026-12-01 10:00";
-                Ui.Field<TimeControl>(cathLab, "time_Start_Puncture_Time").TimeValue = "2026-12-01 09:50";
-            });
-            Assert.Contains(Click(form, "btn_Save"), t => t.Contains("开始穿刺时间不能早于患者到达导管室时间"));
-            Assert.Empty(Server.Get("api/service/T_Service_ChestPain_TreatmentPCIInfo/GetByPatientGuid?patientGuid=" + patient));
-            Ui.Run(form.Close);
-        }
-
-        [Fact]
         public void Device_buttons_open_their_windows()
         {
             string patient = NewPatient();

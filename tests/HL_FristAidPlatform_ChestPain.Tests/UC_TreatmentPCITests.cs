@@ -102,22 +102,5 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal("Form_ChestPain_CoronaryAngiographie", opened);
             Close(page);
         }
-
-        [Fact]
-        public void Saving_with_times_out_of_order_is_refused()
-        {
-            string patient = Server.NewPatient();
-            var page = Open(patient);
-            var texts = Ui.Answering(DialogResult.OK, () =>
-            {
-                // arrival at the lab before its activation; the end time is left empty
-                SetTimes(page, "2026-12-01 08:30", "2026-12-01 08:20", "");
-                ((ISave)page).Save();
-            });
-            Assert.Single(texts);
-            Assert.Contains("患者到达导管室时间不能早于导管室激活时间", texts[0]);
-            Assert.Empty(Server.Get("api/service/T_Service_ChestPain_TreatmentPCIInfo/GetByPatientGuid?patientGuid=" + patient));
-            Close(page);
-        }
     }
 }
