@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using HL_FristAidPlatform_Public;
 using HL_FristAidPlatform_DTO;
 using System.Collections.Generic;

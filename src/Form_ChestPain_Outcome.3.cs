@@ -5,10 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_Public;
-using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Controls;
-using Newtonsoft.Json.Linq;
-using DevExpress.XtraCharts;
 
 namespace HL_FristAidPlatform_ChestPain
 {
@@ -76,7 +73,7 @@ namespace HL_FristAidPlatform_ChestPain
                 if (CP_Diagnosis_Code == "1" || CP_Diagnosis_Code == "2" || CP_Diagnosis_Code == "3")
                 {
                     settingDTO.Is_Heart_Failure = PublicClass.ToString(radioGroup_Is_Heart_Failure.EditValue);
-                    settingDTO.HEART_FAILURE_NYHA_LEVEL = PublicClass.ToString(radioGroup1.EditValue);
+                    settingDTO.HEART_FAILURE_KILLIP_LEVEL = PublicClass.ToString(radioGroup1.EditValue);
                     string SelectValue_Code = string.Empty;
                     string SelectValue_Name = string.Empty;
                     // Checked item codes are joined with "|", the same separator used for the

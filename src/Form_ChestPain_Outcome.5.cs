@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Newtonsoft.Json;
 
 namespace HL_FristAidPlatform_ChestPain
 {

@@ -410,7 +410,7 @@ namespace HL_FristAidPlatform_ChestPain
 			time_Death_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
 			time_Death_Time.Font = new System.Drawing.Font("Tahoma", 11F);
 			time_Death_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-			time_Death_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+			time_Death_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
 			time_Death_Time.Location = new System.Drawing.Point(186, 6);
 			time_Death_Time.Margin = new System.Windows.Forms.Padding(6);
 			time_Death_Time.Name = "time_Death_Time";
@@ -495,7 +495,7 @@ namespace HL_FristAidPlatform_ChestPain
 			time_Transfer_Date.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
 			time_Transfer_Date.Font = new System.Drawing.Font("Tahoma", 11F);
 			time_Transfer_Date.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-			time_Transfer_Date.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+			time_Transfer_Date.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
 			time_Transfer_Date.Location = new System.Drawing.Point(186, 6);
 			time_Transfer_Date.Margin = new System.Windows.Forms.Padding(6);
 			time_Transfer_Date.Name = "time_Transfer_Date";

@@ -1,23 +1,7 @@
-using DevExpress.Utils.VisualEffects;
-using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using HL_FristAidPlatform_DTO.CardiovascularEmergencyManagementDTO.ChestPainDTO;
-using HL_FristAidPlatform_DTO.CardiovascularEmergencyManagementDTO.ChestPainDTO.QueryBasicDataCollectionConditionDTO;
-using HL_FristAidPlatform_DTO.ConfigDTO;
 using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_Public.GridControlEx;
-using HL_FristAidPlatform_Public.ReportViewer;
-using HL_FristAidPlatform_Public.Share;
-using HL_FristAidPlatform_Public.Thread;
-using HL_FristAidPlatform_Public.TimeControl;
-using Microsoft.AspNetCore.SignalR.Client;
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -37,7 +21,7 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         private void InitializeComponentPart5()
         {
-            time_Start_Radiography_Time.FormatString_Time = TimeControl.TimeFormat.yyyyMMdd_HHmmss;
+            time_Start_Radiography_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_Start_Radiography_Time.Location = new System.Drawing.Point(783, 3);
             time_Start_Radiography_Time.Margin = new System.Windows.Forms.Padding(5);
             time_Start_Radiography_Time.Name = "time_Start_Radiography_Time";
@@ -87,7 +71,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_BALLOON_EXPANSION_TIME.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_BALLOON_EXPANSION_TIME.Font = new System.Drawing.Font("Tahoma", 11F);
             time_BALLOON_EXPANSION_TIME.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_BALLOON_EXPANSION_TIME.FormatString_Time = TimeControl.TimeFormat.yyyyMMdd_HHmmss;
+            time_BALLOON_EXPANSION_TIME.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_BALLOON_EXPANSION_TIME.Location = new System.Drawing.Point(783, 71);
             time_BALLOON_EXPANSION_TIME.Margin = new System.Windows.Forms.Padding(5);
             time_BALLOON_EXPANSION_TIME.Name = "time_BALLOON_EXPANSION_TIME";
@@ -149,7 +133,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_Trans_ECG_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Trans_ECG_Time.Font = new System.Drawing.Font("Tahoma", 11F);
             time_Trans_ECG_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Trans_ECG_Time.FormatString_Time = TimeControl.TimeFormat.yyyyMMdd_HHmmss;
+            time_Trans_ECG_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_Trans_ECG_Time.Location = new System.Drawing.Point(783, 103);
             time_Trans_ECG_Time.Margin = new System.Windows.Forms.Padding(6);
             time_Trans_ECG_Time.Name = "time_Trans_ECG_Time";
@@ -164,7 +148,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_Decision_Operation_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Decision_Operation_Time.Font = new System.Drawing.Font("Tahoma", 11F);
             time_Decision_Operation_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Decision_Operation_Time.FormatString_Time = TimeControl.TimeFormat.yyyyMMdd_HHmmss;
+            time_Decision_Operation_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_Decision_Operation_Time.Location = new System.Drawing.Point(783, 39);
             time_Decision_Operation_Time.Margin = new System.Windows.Forms.Padding(6);
             time_Decision_Operation_Time.Name = "time_Decision_Operation_Time";
@@ -179,7 +163,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_Hand_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Hand_Time.Font = new System.Drawing.Font("Tahoma", 11F);
             time_Hand_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Hand_Time.FormatString_Time = TimeControl.TimeFormat.yyyyMMdd_HHmmss;
+            time_Hand_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_Hand_Time.Location = new System.Drawing.Point(186, 6);
             time_Hand_Time.Margin = new System.Windows.Forms.Padding(6);
             time_Hand_Time.Name = "time_Hand_Time";
@@ -410,7 +394,7 @@ namespace HL_FristAidPlatform_ChestPain
             time_Leave_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             time_Leave_Time.Font = new System.Drawing.Font("Tahoma", 11F);
             time_Leave_Time.FormatString_Date = TimeControl.DateFormat.yyyyMMdd;
-            time_Leave_Time.FormatString_Time = TimeControl.TimeFormat.yyyyMMdd_HHmmss;
+            time_Leave_Time.FormatString_Time = TimeControl.TimeFormat.HH_mm_ss;
             time_Leave_Time.Location = new System.Drawing.Point(186, 4);
             time_Leave_Time.Margin = new System.Windows.Forms.Padding(4);
             time_Leave_Time.Name = "time_Leave_Time";

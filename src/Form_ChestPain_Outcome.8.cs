@@ -1,14 +1,7 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
-using HL_FristAidPlatform_ChestPain.HL_FristAidPlatform_ChestPain__Public.System_Public;
-using HL_FristAidPlatform_ChestPain.ViewModel;
 using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_DTO.ChestPain;
-using HL_FristAidPlatform_DTO.ChestPain.结局;
-using HL_FristAidPlatform_Public.Forms.HIS;
-using HL_FristAidPlatform_MultiSystemPublic.MultiSystem;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -38,7 +38,7 @@ namespace HL_FristAidPlatform_ChestPain
                         if (Strdiagnose_Code == "1" || Strdiagnose_Code == "2" || Strdiagnose_Code == "3")
                         {
                             radioGroup_Is_Heart_Failure.EditValue = PublicClass.ToString(Cur_OutComeInfoDT.Rows[0]["Is_Heart_Failure"], "");
-                            radioGroup1.EditValue = PublicClass.ToString(Cur_OutComeInfoDT.Rows[0]["HEART_FAILURE_NYHA_LEVEL"], "");
+                            radioGroup1.EditValue = PublicClass.ToString(Cur_OutComeInfoDT.Rows[0]["HEART_FAILURE_KILLIP_LEVEL"], "");
                             PublicClass.SetItemChecked(checkedListBox_Complication, PublicClass.ToString(Cur_OutComeInfoDT.Rows[0]["Complication"], ""), '|');
                             // Unlike most fields here, this reads the raw cell; a database null
                             // gives a DBNull whose ToString is an empty string, so the fallback ""
@@ -299,6 +299,8 @@ namespace HL_FristAidPlatform_ChestPain
                                 time_Trans_ECG_Time.TimeValue = Cur_OutComeInfoDT.Rows[0]["Trans_ECG_Time"].ToString();
                                 comboBox_Trans_Way.SelectedIndex = PublicClass.ToInt32(Cur_OutComeInfoDT.Rows[0]["Trans_Way"], 0);
                             }
+                            radioGroup_After_Thrombolysis_Radiography.EditValue = PublicClass.ToString(Cur_OutComeInfoDT.Rows[0]["After_Thrombolysis_Radiography"], "");
+                            time_Start_Radiography_Time.TimeValue = PublicClass.ToString(Cur_OutComeInfoDT.Rows[0]["Start_Radiography_Time"], "");
                         }
 
                         if (Strval_OutCome_Code == "3")

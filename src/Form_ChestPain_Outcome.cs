@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_Public.Enumerate;
+using static HL_FristAidPlatform_Public.Enumerate;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -66,9 +66,6 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         public string[] arrctni = ctni.Split(',');
         public string[] arrctnt = ctnt.Split(',');
-
-        public static string ctni;
-        public static string ctnt;
         /// <summary>
         /// 获取ST段诊断时间
         /// </summary>
@@ -97,6 +94,7 @@ namespace HL_FristAidPlatform_ChestPain
         private void BindData(string _patientGuid)
         {
             BindTimeAxisDT(_patientGuid);
+            BindOutDrug();
         }
         /// <summary>
         /// 绑定初步诊断数据

@@ -45,6 +45,7 @@ namespace HL_FristAidPlatform_DTO
         public string MobilePhone { get; set; }
         public string Name { get; set; }
         public string Nation { get; set; }
+        public string Note { get; set; }
         public string Operation_Log { get; set; }
         public string OutpatientNumber { get; set; }
         public byte[] Portrait { get; set; }

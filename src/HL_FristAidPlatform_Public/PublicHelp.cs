@@ -35,7 +35,8 @@ namespace HL_FristAidPlatform_Public
                 Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == assemblyName)
                     ?? Assembly.Load(assemblyName);
                 Type type = assembly.GetType(assemblyName + "." + className, true);
-                return (Form)Activator.CreateInstance(type, args);
+                // 未给出的可选构造参数取其默认值（如 Form_X(string patientGuid = "")）
+                return (Form)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.CreateInstance | BindingFlags.OptionalParamBinding, null, args, null);
             }
             catch (Exception ex)
             {

@@ -1,9 +1,6 @@
 using DevExpress.XtraEditors;
-using PriveZa_Interface_CCPC;
-using DalneTro_DTO;
-using DalneTro_MultiSystemPublic;
-using DalneTro_Print;
-using DalneTro_Public;
+using HL_FristAidPlatform_DTO;
+using HL_FristAidPlatform_Public;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,7 +8,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-namespace PriveZa
+namespace HL_FristAidPlatform_ChestPain
 {
     public partial class Form_ChestPain_Outcome : DevExpress.XtraEditors.XtraForm
     {
@@ -179,32 +176,28 @@ namespace PriveZa
 
                     if (panel_CYDY_TZYW_2.Visible)
                     {
-                        OutdrugModel.GUID = tzguid2;
                         OutdrugModel = new T_Service_ChestPain_OutDrugDetailDTO();
+                        OutdrugModel.GUID = tzguid2;
                         OutdrugModel.ID = PublicClass.ToInt64(lbl_Out_Drug_Statins_2.Tag, 0);
                         OutdrugModel.PatientGuid = Cur_PatientGuid;
                         OutdrugModel.Type = "3";
-                        // The detail fields of an extra statin row are filled only when that row
-                        // already has a GUID. If it has none, the record is posted with only ID,
-                        // patient and type set.
-                        if (!string.IsNullOrEmpty(tzguid2))
+                        // The detail fields of an extra statin row are filled whether the row is
+                        // new or already saved, as for the second antiplatelet row.
+                        string Name = PublicClass.ToString(lookUp_Out_Drug_Statins_2.EditValue, "-1");
+                        OutdrugModel.Name = Name == "-1" ? "" : Name;
+                        if (OutdrugModel.Name == "99")
                         {
-                            string Name = PublicClass.ToString(lookUp_Out_Drug_Statins_2.EditValue, "-1");
-                            OutdrugModel.Name = Name == "-1" ? "" : Name;
-                            if (OutdrugModel.Name == "99")
-                            {
-                                OutdrugModel.Other_Drug_Name = txt_Out_Drug_Statins_Other_2.Text.Trim();
-                            }
-                            OutdrugModel.Rete_Count = comboBox_Out_Drug_Statins_Rete_Count_2.SelectedIndex == 0 ? "" : comboBox_Out_Drug_Statins_Rete_Count_2.SelectedIndex.ToString();
-                            OutdrugModel.Rete_Time = comboBox_Out_Drug_Statins_Rete_Time_2.SelectedIndex == 0 ? "" : comboBox_Out_Drug_Statins_Rete_Time_2.SelectedIndex.ToString(); ;
-                            OutdrugModel.Dose = txt_Out_Drug_Statins_Dose_2.Text;
+                            OutdrugModel.Other_Drug_Name = txt_Out_Drug_Statins_Other_2.Text.Trim();
                         }
+                        OutdrugModel.Rete_Count = comboBox_Out_Drug_Statins_Rete_Count_2.SelectedIndex == 0 ? "" : comboBox_Out_Drug_Statins_Rete_Count_2.SelectedIndex.ToString();
+                        OutdrugModel.Rete_Time = comboBox_Out_Drug_Statins_Rete_Time_2.SelectedIndex == 0 ? "" : comboBox_Out_Drug_Statins_Rete_Time_2.SelectedIndex.ToString(); ;
+                        OutdrugModel.Dose = txt_Out_Drug_Statins_Dose_2.Text;
                         IsSucceed = Save_OutDrugInfo(OutdrugModel);
                     }
                     if (radioGroup_Out_Drug_Is_Statins.SelectedIndex == 0 && !string.IsNullOrEmpty(tzguid2))
                     {
-                        OutdrugModel.GUID = tzguid2;
                         OutdrugModel = new T_Service_ChestPain_OutDrugDetailDTO();
+                        OutdrugModel.GUID = tzguid2;
                         OutdrugModel.ID = PublicClass.ToInt64(lbl_Out_Drug_Statins_2.Tag, 0);
                         OutdrugModel.PatientGuid = Cur_PatientGuid;
                         OutdrugModel.Type = "3";
@@ -222,24 +215,21 @@ namespace PriveZa
                         OutdrugModel.ID = PublicClass.ToInt64(lbl_Out_Drug_Statins_3.Tag, 0);
                         OutdrugModel.PatientGuid = Cur_PatientGuid;
                         OutdrugModel.Type = "3";
-                        if (!string.IsNullOrEmpty(tzguid3))
+                        string Name = PublicClass.ToString(lookUp_Out_Drug_Statins_3.EditValue, "-1");
+                        OutdrugModel.Name = Name == "-1" ? "" : Name;
+                        if (OutdrugModel.Name == "99")
                         {
-                            string Name = PublicClass.ToString(lookUp_Out_Drug_Statins_3.EditValue, "-1");
-                            OutdrugModel.Name = Name == "-1" ? "" : Name;
-                            if (OutdrugModel.Name == "99")
-                            {
-                                OutdrugModel.Other_Drug_Name = txt_Out_Drug_Statins_Other_3.Text.Trim();
-                            }
-                            OutdrugModel.Rete_Count = comboBox_Out_Drug_Statins_Rete_Count_3.SelectedIndex == 0 ? "" : comboBox_Out_Drug_Statins_Rete_Count_3.SelectedIndex.ToString();
-                            OutdrugModel.Rete_Time = comboBox_Out_Drug_Statins_Rete_Time_3.SelectedIndex == 0 ? "" : comboBox_Out_Drug_Statins_Rete_Time_3.SelectedIndex.ToString(); ;
-                            OutdrugModel.Dose = txt_Out_Drug_Statins_Dose_3.Text;
+                            OutdrugModel.Other_Drug_Name = txt_Out_Drug_Statins_Other_3.Text.Trim();
                         }
+                        OutdrugModel.Rete_Count = comboBox_Out_Drug_Statins_Rete_Count_3.SelectedIndex == 0 ? "" : comboBox_Out_Drug_Statins_Rete_Count_3.SelectedIndex.ToString();
+                        OutdrugModel.Rete_Time = comboBox_Out_Drug_Statins_Rete_Time_3.SelectedIndex == 0 ? "" : comboBox_Out_Drug_Statins_Rete_Time_3.SelectedIndex.ToString(); ;
+                        OutdrugModel.Dose = txt_Out_Drug_Statins_Dose_3.Text;
                         IsSucceed = Save_OutDrugInfo(OutdrugModel);
                     }
                     if (radioGroup_Out_Drug_Is_Statins.SelectedIndex == 0 && !string.IsNullOrEmpty(tzguid3))
                     {
-                        OutdrugModel.GUID = tzguid3;
                         OutdrugModel = new T_Service_ChestPain_OutDrugDetailDTO();
+                        OutdrugModel.GUID = tzguid3;
                         OutdrugModel.ID = PublicClass.ToInt64(lbl_Out_Drug_Statins_3.Tag, 0);
                         OutdrugModel.PatientGuid = Cur_PatientGuid;
                         OutdrugModel.Type = "3";

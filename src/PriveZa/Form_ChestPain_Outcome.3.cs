@@ -1,12 +1,8 @@
 using DevExpress.XtraEditors;
-using PriveZa.UCSubs;
-using PriveZa_Interface_CCPC;
-using DalneTro_Print;
-using DalneTro_Public;
-using DalneTro_RealTimeVideo.SystemVideoFrom;
+using HL_FristAidPlatform_Public;
 using System.Windows.Forms;
 
-namespace PriveZa
+namespace HL_FristAidPlatform_ChestPain
 {
     public partial class Form_ChestPain_Outcome : XtraForm
     {

@@ -1,8 +1,8 @@
 using DevExpress.XtraEditors;
-using DalneTro_Public;
+using HL_FristAidPlatform_Public;
 using System.Windows.Forms;
 
-namespace PriveZa
+namespace HL_FristAidPlatform_ChestPain
 {
 
     public partial class Form_ChestPain_Outcome : XtraForm

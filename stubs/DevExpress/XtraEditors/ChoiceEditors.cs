@@ -197,17 +197,26 @@ namespace DevExpress.XtraEditors
             int lineHeight = Math.Max(Font.Height + 6, 18);
             int n = buttons.Count;
             var layout = Properties.ItemsLayout;
-            if (layout == RadioGroupItemsLayout.Flow)
+            // Without a column count, a group one line high keeps its items side by side on that line too.
+            if (layout == RadioGroupItemsLayout.Flow || (layout != RadioGroupItemsLayout.Column && Properties.Columns <= 0 && area.Height < 2 * lineHeight))
             {
                 var widths = new int[n];
                 for (int i = 0; i < n; i++) widths[i] = TextRenderer.MeasureText(buttons[i].Text, Font).Width + 24;
+                // A group one line high keeps its items on that line (a wrapped item would be out of
+                // sight): the room beside each glyph shrinks first.
+                int gap = 6;
+                if (area.Height < 2 * lineHeight && System.Linq.Enumerable.Sum(widths) + gap * (n - 1) > area.Width)
+                {
+                    for (int i = 0; i < n; i++) widths[i] -= 7;
+                    gap = 0;
+                }
                 // Break into rows that fit the width, then centre the rows vertically.
                 var rows = new List<int> { 0 };
                 int x = 0;
                 for (int i = 0; i < n; i++)
                 {
                     if (x > 0 && x + widths[i] > area.Width) { rows.Add(i); x = 0; }
-                    x += widths[i] + 6;
+                    x += widths[i] + gap;
                 }
                 int top = area.Top + Math.Max(0, (area.Height - rows.Count * lineHeight) / 2);
                 for (int r = 0; r < rows.Count; r++)
@@ -217,7 +226,7 @@ namespace DevExpress.XtraEditors
                     for (int i = rows[r]; i < end; i++)
                     {
                         buttons[i].SetBounds(x, top + r * lineHeight, widths[i], lineHeight);
-                        x += widths[i] + 6;
+                        x += widths[i] + gap;
                     }
                 }
                 return;

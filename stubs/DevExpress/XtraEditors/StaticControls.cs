@@ -243,6 +243,13 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+
+        /// <summary>
+        /// Kept but not applied: the forms size their groups themselves (CalculateGroupControlHeight,
+        /// collapse to the caption row), while Mono would shrink an auto-sized docked group to its
+        /// children and leave the caption out.
+        /// </summary>
+        public new bool AutoSize { get; set; }
         public bool ShowCaption { get => showCaption; set { showCaption = value; PerformLayout(); Invalidate(); } }
 
         Font CaptionFont => AppearanceCaption.Options.UseFont && AppearanceCaption.Font != null ? AppearanceCaption.Font : Font;
