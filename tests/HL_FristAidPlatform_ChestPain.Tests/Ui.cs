@@ -22,7 +22,11 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             {
                 Program.Start();
                 form = new Form { ShowInTaskbar = false, Opacity = 0 };
-                form.Load += (s, e) => ready.Set();
+                // ready once the message loop runs: Load comes while Mono is still showing the host, and calls
+                // from the test thread then race that show (lost BeginInvoke calls, Xlib crashes)
+                EventHandler idle = null;
+                idle = (s, e) => { Application.Idle -= idle; ready.Set(); };
+                Application.Idle += idle;
                 Application.Run(form);
             });
             thread.SetApartmentState(ApartmentState.STA);
