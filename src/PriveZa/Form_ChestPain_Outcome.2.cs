@@ -601,6 +601,9 @@ namespace HL_FristAidPlatform_ChestPain
             groupControl_CYDY.Dock = DockStyle.Top;
             groupControl_CYDY.BringToFront();
 
+            groupControl_ZYYY.Dock = DockStyle.Top;
+            groupControl_ZYYY.BringToFront();
+
             groupControl_HZQKBZ.Dock = DockStyle.Top;
             groupControl_HZQKBZ.BringToFront();
 
