@@ -89,12 +89,11 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         private void btn_Out_Drug_DAPT_Dose_Click(object sender, EventArgs e)
         {
-            Form form = PublicHelp.GetReflection("HL_FristAidPlatform_ChestPain", "Form_ChestPain_OutDrug", Cur_PatientGuid);
-            if (form != null)
+            using (Form_ChestPain_OutDrug form = new Form_ChestPain_OutDrug(Cur_PatientGuid))
             {
                 form.ShowDialog();
-                BindOutDrugInfo();
             }
+            BindOutDrugInfo();
         }
         #endregion
 

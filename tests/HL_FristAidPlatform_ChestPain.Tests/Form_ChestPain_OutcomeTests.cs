@@ -174,6 +174,15 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal(Color.Black, Ui.Run(() => F<TextEdit>(form, "txt_LDL_C_Value").ForeColor));
             Ui.Run(() => F<TextEdit>(form, "txt_TC_Value").Text = "4.0");
             Assert.Equal(Color.Black, Ui.Run(() => F<TextEdit>(form, "txt_TC_Value").ForeColor));
+            // troponin I against its reference value, here entered in ng/L
+            Ui.Run(() =>
+            {
+                F<RadioGroup>(form, "radioGroup_Troponin_72h").EditValue = "1";
+                F<RadioGroup>(form, "radioGroup_Troponin_72h_Type").EditValue = "2";
+                F<ComboBoxEdit>(form, "comboBox_CTNI_Max_Value_Unit").SelectedIndex = 3;
+                F<TextEdit>(form, "txt_CTNI_Max_Value").Text = "60";
+            });
+            Assert.Equal(Color.Red, Ui.Run(() => F<TextEdit>(form, "txt_CTNI_Max_Value").ForeColor));
             Ui.Run(form.Close);
         }
 
