@@ -197,7 +197,8 @@ namespace DevExpress.XtraEditors
             int lineHeight = Math.Max(Font.Height + 6, 18);
             int n = buttons.Count;
             var layout = Properties.ItemsLayout;
-            if (layout == RadioGroupItemsLayout.Flow)
+            // Without a column count, a group one line high keeps its items side by side on that line too.
+            if (layout == RadioGroupItemsLayout.Flow || (layout != RadioGroupItemsLayout.Column && Properties.Columns <= 0 && area.Height < 2 * lineHeight))
             {
                 var widths = new int[n];
                 for (int i = 0; i < n; i++) widths[i] = TextRenderer.MeasureText(buttons[i].Text, Font).Width + 24;
