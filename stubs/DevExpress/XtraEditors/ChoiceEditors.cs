@@ -200,14 +200,24 @@ namespace DevExpress.XtraEditors
             if (layout == RadioGroupItemsLayout.Flow)
             {
                 var widths = new int[n];
-                for (int i = 0; i < n; i++) widths[i] = TextRenderer.MeasureText(buttons[i].Text, Font).Width + 24;
-                // Break into rows that fit the width, then centre the rows vertically.
-                var rows = new List<int> { 0 };
-                int x = 0;
-                for (int i = 0; i < n; i++)
+                List<int> rows = null;
+                int x = 0, gap = 6;
+                // Break into rows that fit the width; when those rows overflow the height, lay the
+                // items out tighter (glyph and text only), as the designer sized them.
+                for (int pass = 0; pass < 2; pass++)
                 {
-                    if (x > 0 && x + widths[i] > area.Width) { rows.Add(i); x = 0; }
-                    x += widths[i] + 6;
+                    for (int i = 0; i < n; i++)
+                        widths[i] = pass == 0 ? TextRenderer.MeasureText(buttons[i].Text, Font).Width + 24
+                            : TextRenderer.MeasureText(buttons[i].Text, Font, Size.Empty, TextFormatFlags.NoPadding).Width + 24;
+                    gap = pass == 0 ? 6 : 2;
+                    rows = new List<int> { 0 };
+                    x = 0;
+                    for (int i = 0; i < n; i++)
+                    {
+                        if (x > 0 && x + widths[i] > area.Width) { rows.Add(i); x = 0; }
+                        x += widths[i] + gap;
+                    }
+                    if (rows.Count * lineHeight <= Math.Max(area.Height, lineHeight)) break;
                 }
                 int top = area.Top + Math.Max(0, (area.Height - rows.Count * lineHeight) / 2);
                 for (int r = 0; r < rows.Count; r++)
@@ -217,7 +227,7 @@ namespace DevExpress.XtraEditors
                     for (int i = rows[r]; i < end; i++)
                     {
                         buttons[i].SetBounds(x, top + r * lineHeight, widths[i], lineHeight);
-                        x += widths[i] + 6;
+                        x += widths[i] + gap;
                     }
                 }
                 return;
@@ -254,6 +264,7 @@ namespace DevExpress.XtraEditors
         bool syncing;
         object dataSource;
         string displayMember = "", valueMember = "";
+        int columnWidth;
 
         public CheckedListBoxControl()
         {
@@ -283,8 +294,9 @@ namespace DevExpress.XtraEditors
 
         public int CheckedItemsCount => CheckedItems.Count;
         public bool CheckOnClick { get => List.CheckOnClick; set => List.CheckOnClick = value; }
-        public bool MultiColumn { get => List.MultiColumn; set => List.MultiColumn = value; }
-        public int ColumnWidth { get => List.ColumnWidth; set => List.ColumnWidth = value; }
+        public bool MultiColumn { get => List.MultiColumn; set { List.MultiColumn = value; FitColumns(); } }
+        /// <summary>Column width in MultiColumn mode; 0 (the default) fits the widest item.</summary>
+        public int ColumnWidth { get => columnWidth; set { columnWidth = value; FitColumns(); } }
         public bool ItemAutoHeight { get; set; }
         public int ItemHeight { get; set; }
         public int SelectedIndex { get => List.SelectedIndex; set => List.SelectedIndex = value; }
@@ -331,6 +343,7 @@ namespace DevExpress.XtraEditors
                     List.Items.Clear();
                     foreach (var item in Items) List.Items.Add(item);
                     List.EndUpdate();
+                    FitColumns();
                 }
                 for (int i = 0; i < Items.Count; i++)
                     if (List.GetItemCheckState(i) != Items[i].CheckState) List.SetItemCheckState(i, Items[i].CheckState);
@@ -338,6 +351,16 @@ namespace DevExpress.XtraEditors
             }
             finally { syncing = false; }
         }
+
+        void FitColumns()
+        {
+            if (!List.MultiColumn) return;
+            int widest = 1;
+            foreach (var item in Items) widest = Math.Max(widest, TextRenderer.MeasureText(item.ToString(), Font).Width + 24);
+            List.ColumnWidth = columnWidth > 0 ? columnWidth : widest;
+        }
+
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitColumns(); }
 
         void ListItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e)
         {
