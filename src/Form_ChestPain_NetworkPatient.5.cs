@@ -58,7 +58,7 @@ namespace HL_FristAidPlatform_ChestPain
 				info.PatientGuid = Cur_PatientGuid;
 
 				//远程心电图传输
-				info.Has_ECG_Image = FristECG_FileStr == "" ? "1" : "0";
+				info.Has_ECG_Image = FristECG_FileStr == "" ? "0" : "1";
 				var Remote_ECG_Transmission = PublicClass.ToString(radioGroup_Remote_ECG_Transmission.EditValue, "");
 				info.Remote_ECG_Transmission = Remote_ECG_Transmission;
 				// The transfer time and first-ECG transfer method are recorded only when remote
@@ -94,7 +94,7 @@ namespace HL_FristAidPlatform_ChestPain
 
 				// Each diagnosis writes to its own prefixed fields (STEMI_, NSTEMI_, UA_), and the
 				// drug controls are shared between them. Only codes "1" to "3" record drugs, and
-				// codes "7" and "8" fill different remark fields from the same text box.
+				// codes "6" to "8" fill different remark fields from the same text box.
 				switch (CP_Diagnosis_Code)
 				{
 					case "1"://急性ST段抬高性心肌梗死（STEMI）
@@ -209,12 +209,13 @@ namespace HL_FristAidPlatform_ChestPain
 						break;
 					case "5"://肺血栓栓塞（PTE）
 						break;
-					case "6"://气胸
+					case "6"://非ACS心源性胸痛
+						info.NACS_Patient_Remark = txt_Patient_Remark.Text;//备注
 						break;
-					case "7"://其他原因所致胸痛
+					case "7"://其它非心源性胸痛
 						info.OTHER_Patient_Remark = txt_Patient_Remark.Text;//备注
 						break;
-					case "8"://拟急诊PCI人员
+					case "8"://待查
 						info.AWAIT_Patient_Remark = txt_Patient_Remark.Text;//备注
 						break;
 					default:
@@ -351,6 +352,7 @@ namespace HL_FristAidPlatform_ChestPain
 				info.ECG_Diagnose_Time = time_ECG_Diagnose_Time.TimeValue;
 				PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_ECG_Diagnose_Time.TimeValue, PublicClassForDataBase.Config1006);
 				//心电图信息
+				info.ECGImageFiles = imageStr;
 				info.ECGImageType = FristECG_FileType;
 
 				list.Add(info);
@@ -362,7 +364,7 @@ namespace HL_FristAidPlatform_ChestPain
 			}
 			catch (Exception ex)
 			{
-				PublicClass.WriteErrorLog(this.Text, "保存 胸痛诊疗：\r\n" + ex);
+				PublicClass.WriteErrorLog(this.Text, "保存 心电图：\r\n" + ex);
 				return false;
 			}
 		}
@@ -387,8 +389,7 @@ namespace HL_FristAidPlatform_ChestPain
 					btn_Upload_ECG.Enabled = false;
 					//首份心电图时间
 					time_ECG_Time.TimeValue = Cur_ECGDT.Rows[0]["ECG_Time"].ToString();
-					// The timeline is bound after the record value is set, so the timeline's time
-					// for this milestone may replace it.
+					// The timeline fills this milestone only when the record left it empty.
 					ChestPainPublicClass.BindTimeForDT(Cur_TimeAxisDT, time_ECG_Time, PublicClassForDataBase.Config1004);
 					//首份心电图诊断时间
 					time_ECG_Diagnose_Time.TimeValue = Cur_ECGDT.Rows[0]["ECG_Diagnose_Time"].ToString();

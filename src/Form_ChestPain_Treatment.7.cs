@@ -5,11 +5,8 @@ using System;
 using System.Windows.Forms;
 using System.Timers;
 using Newtonsoft.Json;
-using HL_FristAidPlatform_RealTimeVideo;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Utils;
 using HL_FristAidPlatform_DTO;
-using DevExpress.XtraRichEdit.API.Native;
 
 namespace HL_FristAidPlatform_ChestPain
 {
@@ -416,7 +413,7 @@ namespace HL_FristAidPlatform_ChestPain
             string IsGiveUp_Code = PublicClass.ToString(radioGroup_Give_UP_Treatment.EditValue, "");
             string CP_Diagnosis_Code = PublicClass.ToString(radioGroup_CP_Diagnosis_Code.EditValue, "");
 
-            TransfEvent_Diagnosis(CP_Diagnosis_Code, IsGiveUp_Code);
+            TransfEvent_Diagnosis?.Invoke(CP_Diagnosis_Code, IsGiveUp_Code);
         }
         #endregion
 

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_Public.Enumerate;
+using static HL_FristAidPlatform_Public.Enumerate;
 using HL_FristAidPlatform_DTO;
 
 namespace HL_FristAidPlatform_ChestPain.Part
@@ -228,9 +228,9 @@ namespace HL_FristAidPlatform_ChestPain.Part
                         // Order matters: each EditValueChanged handler reloads the child list and
                         // applies a configured default. The stored city must follow the province,
                         // and the area must follow the city, or the defaults replace them.
-                        lookUp_Province.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Province"], "-1");
-                        lookUp_City.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["City"], "-1");
-                        lookUp_Area.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Area"], "-1");
+                        lookUp_Province.Text = Cur_FirstAIDInfoDT.Rows[0]["Province"].ToString();
+                        lookUp_City.Text = Cur_FirstAIDInfoDT.Rows[0]["City"].ToString();
+                        lookUp_Area.Text = Cur_FirstAIDInfoDT.Rows[0]["Area"].ToString();
                         txt_Attack_Address.Text = Cur_FirstAIDInfoDT.Rows[0]["Attack_Address"].ToString();
                         radioGroup_Medical_Insurance_Type.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Medical_Insurance_Type"], "0");
                         txt_Medical_Insurance_No.Text = Cur_FirstAIDInfoDT.Rows[0]["Medical_Insurance_No"].ToString();
@@ -675,7 +675,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             else
             {
                 lbl_Attack_Time.Text = "发病时间：";
-                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.年月日;
+                time_Attack_Time.FormatString_Date = TimeControl.DateFormat.UnicodeFormat;
                 lbl_Attack_Zone.Visible = false;
                 lookUp_Attack_Zone.Visible = false;
             }
@@ -950,6 +950,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.lookUp_Province.Properties.NullText = "请选择";
             this.lookUp_Province.Size = new System.Drawing.Size(90, 20);
             this.lookUp_Province.TabIndex = 0;
+            this.lookUp_Province.EditValueChanged += new System.EventHandler(this.lookUp_Province_EditValueChanged);
             // 
             // lookUp_Area
             // 
@@ -970,6 +971,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.lookUp_City.Properties.NullText = "请选择";
             this.lookUp_City.Size = new System.Drawing.Size(90, 20);
             this.lookUp_City.TabIndex = 1;
+            this.lookUp_City.EditValueChanged += new System.EventHandler(this.lookUp_City_EditValueChanged);
             // 
             // pan_IdentityCard
             // 
@@ -1439,8 +1441,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
             // 
             this.time_Attack_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_Attack_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_Attack_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.年月日;
-            this.time_Attack_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.时分;
+            this.time_Attack_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.UnicodeFormat;
+            this.time_Attack_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.time_Attack_Time.Location = new System.Drawing.Point(75, 5);
             this.time_Attack_Time.Name = "time_Attack_Time";
             this.time_Attack_Time.Size = new System.Drawing.Size(140, 22);

@@ -200,24 +200,22 @@ namespace DevExpress.XtraEditors
             if (layout == RadioGroupItemsLayout.Flow)
             {
                 var widths = new int[n];
-                List<int> rows = null;
-                int x = 0, gap = 6;
-                // Break into rows that fit the width; when those rows overflow the height, lay the
-                // items out tighter (glyph and text only), as the designer sized them.
-                for (int pass = 0; pass < 2; pass++)
+                for (int i = 0; i < n; i++) widths[i] = TextRenderer.MeasureText(buttons[i].Text, Font).Width + 24;
+                // A group one line high keeps its items on that line (a wrapped item would be out of
+                // sight): the room beside each glyph shrinks first.
+                int gap = 6;
+                if (area.Height < 2 * lineHeight && System.Linq.Enumerable.Sum(widths) + gap * (n - 1) > area.Width)
                 {
-                    for (int i = 0; i < n; i++)
-                        widths[i] = pass == 0 ? TextRenderer.MeasureText(buttons[i].Text, Font).Width + 24
-                            : TextRenderer.MeasureText(buttons[i].Text, Font, Size.Empty, TextFormatFlags.NoPadding).Width + 24;
-                    gap = pass == 0 ? 6 : 2;
-                    rows = new List<int> { 0 };
-                    x = 0;
-                    for (int i = 0; i < n; i++)
-                    {
-                        if (x > 0 && x + widths[i] > area.Width) { rows.Add(i); x = 0; }
-                        x += widths[i] + gap;
-                    }
-                    if (rows.Count * lineHeight <= Math.Max(area.Height, lineHeight)) break;
+                    for (int i = 0; i < n; i++) widths[i] -= 7;
+                    gap = 0;
+                }
+                // Break into rows that fit the width, then centre the rows vertically.
+                var rows = new List<int> { 0 };
+                int x = 0;
+                for (int i = 0; i < n; i++)
+                {
+                    if (x > 0 && x + widths[i] > area.Width) { rows.Add(i); x = 0; }
+                    x += widths[i] + gap;
                 }
                 int top = area.Top + Math.Max(0, (area.Height - rows.Count * lineHeight) / 2);
                 for (int r = 0; r < rows.Count; r++)
