@@ -638,9 +638,10 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         private void Form_ChestPain_ECG_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Opened from the treatment page (Form_ChestPain_Treatment, Owner set), its ECG list is
-            // reloaded; opened without an owner (patient window, pre-hospital page) nothing is done.
-            this.Owner?.GetType().GetMethod("Bind_ECGList", Type.EmptyTypes)?.Invoke(this.Owner, null);
+            // The treatment page sets itself as Owner and reloads its ECG list; opened without an
+            // owner (patient window, pre-hospital page) there is nothing to refresh.
+            if (this.Owner is Form_ChestPain_Treatment frm)
+                frm.Bind_ECGList();
             this.Close();
         }
         #endregion

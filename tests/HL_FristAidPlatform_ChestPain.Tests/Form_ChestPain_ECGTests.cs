@@ -237,25 +237,22 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Ui.Run(form.Close);
         }
 
-        /// <summary>Stands for the treatment page: the form that opens the ECG list as its owner.</summary>
-        public class OwnerForm : Form
-        {
-            public int Refreshed;
-            public void Bind_ECGList() => Refreshed++;
-        }
-
         [Fact]
-        public void Closing_refreshes_the_owners_ECG_list_and_closes_without_an_owner()
+        public void Closing_refreshes_the_treatment_pages_ECG_count_and_closes_without_an_owner()
         {
             string patient = Server.NewPatient();
-            var owner = Ui.Run(() => { var f = new OwnerForm { ShowInTaskbar = false }; f.Show(); return f; });
-            var owned = Open(patient, owner);
+            var treatment = Ui.Run(() => { var f = new Form_ChestPain_Treatment(System.Configuration.ConfigurationManager.AppSettings["HospitalGuid"], patient); f.Show(); return f; });
+            Ui.Pump(300);
+            var count = Ui.Field<TextEdit>(treatment, "txt_ECGNumber");
+            Assert.DoesNotContain("共上传", Ui.Run(() => count.Text));
+            var owned = Open(patient, treatment);
+            AddRecord(patient, "2026-12-01 08:10:00", "1");
             Ui.Run(owned.Close);
-            Assert.Equal(1, owner.Refreshed);
+            Assert.Equal("共上传【1】份心电图", Ui.Run(() => count.Text));
             var alone = Open(patient);
             Ui.Run(alone.Close);
             Assert.True(Ui.Run(() => alone.IsDisposed));
-            Ui.Run(owner.Close);
+            Ui.Run(treatment.Close);
         }
     }
 }
