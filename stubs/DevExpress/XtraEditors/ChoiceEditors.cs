@@ -146,6 +146,8 @@ namespace DevExpress.XtraEditors
         {
             var b = (RadioButton)sender;
             if (syncing || !b.Checked) return;
+            // Taking the focus chooses nothing (Mono's RadioButton checks itself on Enter).
+            if (((ItemButton)b).Entering) { ShowSelection(); return; }
             int idx = buttons.IndexOf(b);
             if (ReadOnly) { ShowSelection(); return; }
             if (idx != selectedIndex) SelectedIndex = idx;
@@ -164,7 +166,7 @@ namespace DevExpress.XtraEditors
             }
             while (buttons.Count < items.Count)
             {
-                var b = new RadioButton { AutoSize = false, UseMnemonic = false, TextAlign = ContentAlignment.MiddleLeft, Name = "radio" + buttons.Count, TabStop = true };
+                var b = new ItemButton { AutoSize = false, UseMnemonic = false, TextAlign = ContentAlignment.MiddleLeft, Name = "radio" + buttons.Count, TabStop = true };
                 b.CheckedChanged += ButtonCheckedChanged;
                 b.KeyDown += (s, e) => OnKeyDown(e);
                 b.KeyPress += (s, e) => OnKeyPress(e);
@@ -187,6 +189,19 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); foreach (var b in buttons) b.ForeColor = ForeColor; }
+
+        /// <summary>The button of one item; tells when it is being entered (focused).</summary>
+        sealed class ItemButton : RadioButton
+        {
+            internal bool Entering;
+
+            protected override void OnEnter(EventArgs e)
+            {
+                Entering = true;
+                try { base.OnEnter(e); }
+                finally { Entering = false; }
+            }
+        }
 
         /// <summary>Lays the buttons out side by side (Flow), in one column (Column) or in an even grid (Default/Columns).</summary>
         protected override void OnLayout(LayoutEventArgs levent)
