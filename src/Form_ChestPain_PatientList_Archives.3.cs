@@ -17,7 +17,7 @@ namespace HL_FristAidPlatform_ChestPain
             if (!string.IsNullOrEmpty(patientGuid))
             {
                 // The wait message is shown before any table or server work starts. It is hidden
-                // again only on the path where a patient is found.
+                // again before the report opens, or when no patient is found.
                 loading.ShowMessage("请稍后", "正在为您准备报表数据...");
                 //检索报表，向报表中添加数据
                 DataTable dt = new DataTable();
@@ -3545,6 +3545,7 @@ namespace HL_FristAidPlatform_ChestPain
                 {
                     // Returned when the patient lookup gives no row. In that case nothing is
                     // printed and no counter changes.
+                    loading.HideMessage();
                     return "未获取到患者信息！";
                 }
             }

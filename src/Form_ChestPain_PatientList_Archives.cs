@@ -168,8 +168,8 @@ namespace HL_FristAidPlatform_ChestPain
                     Form_ChestPain_PatientMain f = new Form_ChestPain_PatientMain(0, id, hospitalGuid, PatientMainState.Edit, false, PreliminaryDiagnosis, Give_UP_Treatment, "", 1);
                   
                     f.Owner = this;
-                    // The dialog is modal with this form as owner. The list is not reloaded after
-                    // it closes, so edits made there stay hidden until the next query.
+                    // The dialog is modal with this form as owner. With FormFlag 1 its FormClosed
+                    // reloads this list through the owner, so edits made there show on closing.
                     f.ShowDialog();
                 }
             }
@@ -328,16 +328,12 @@ namespace HL_FristAidPlatform_ChestPain
         }
         private void userControlForPage_exportEvents(bool singlePage)
         {
-            // Each call adds another handler, so repeated invocation makes the export run once per
-            // subscription.
-            this.userControlForPage.exportEvents += new UserControlForPage.ExportEvents(ExportEvents);
+            ExportEvents(singlePage);
         }
 
         private void userControlForPage_myPagerEvents(int curPage, int pageSize)
         {
-            // Each call subscribes MyPagerEvents again, so one page change would then reload the
-            // grid once per subscription.
-            this.userControlForPage.myPagerEvents += new UserControlForPage.MyPagerEvents(MyPagerEvents);
+            MyPagerEvents(curPage, pageSize);
         }
 
         private void gridView_Time_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)

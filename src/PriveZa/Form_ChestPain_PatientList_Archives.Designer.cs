@@ -1,12 +1,7 @@
-namespace PriveZa
+namespace HL_FristAidPlatform_ChestPain
 {
     partial class Form_ChestPain_PatientList_Archives
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -102,7 +97,7 @@ namespace PriveZa
             this.dateEdit_End.BackColor = System.Drawing.Color.Transparent;
             this.dateEdit_End.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.dateEdit_End.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.dateEdit_End.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.dateEdit_End.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.dateEdit_End.Location = new System.Drawing.Point(489, 16);
             this.dateEdit_End.Name = "dateEdit_End";
             this.dateEdit_End.Size = new System.Drawing.Size(142, 26);
@@ -115,7 +110,7 @@ namespace PriveZa
             this.dateEdit_Start.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.dateEdit_Start.Font = new System.Drawing.Font("Tahoma", 11F);
             this.dateEdit_Start.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.dateEdit_Start.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.dateEdit_Start.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
             this.dateEdit_Start.Location = new System.Drawing.Point(322, 16);
             this.dateEdit_Start.Name = "dateEdit_Start";
             this.dateEdit_Start.Size = new System.Drawing.Size(142, 26);
@@ -787,48 +782,5 @@ namespace PriveZa
         }
 
         #endregion
-
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraEditors.SimpleButton simpleButton_all;
-        private DevExpress.XtraEditors.SimpleButton simpleButton_Search;
-        private DevExpress.XtraEditors.SimpleButton simpleButton_SixMonth;
-        private DevExpress.XtraEditors.SimpleButton simpleButton_ThisMonth;
-        private DevExpress.XtraEditors.SimpleButton simpleButton_ThreeMonth;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.PanelControl panelControl2;
-        private DevExpress.XtraGrid.GridControl gridControl_Timeview;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView_Time;
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit1;
-        private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.TextEdit txt_Key;
-        private DevExpress.XtraGrid.Columns.GridColumn P_ID;
-        private DevExpress.XtraGrid.Columns.GridColumn P_GUID;
-        private DevExpress.XtraGrid.Columns.GridColumn P_Name;
-        private DevExpress.XtraGrid.Columns.GridColumn P_GenderName;
-        private DevExpress.XtraGrid.Columns.GridColumn P_Age;
-        private DevExpress.XtraGrid.Columns.GridColumn P_EmergencyState;
-        private DevExpress.XtraGrid.Columns.GridColumn P_EmergencyStateCase;
-        private DevExpress.XtraGrid.Columns.GridColumn P_PreliminaryDiagnosis;
-        private DevExpress.XtraGrid.Columns.GridColumn P_PreliminaryDiagnosisCase;
-        private DevExpress.XtraGrid.Columns.GridColumn P_MobilePhone;
-        private DevExpress.XtraGrid.Columns.GridColumn P_IdentityCard;
-        private DevExpress.XtraGrid.Columns.GridColumn P_Attack_Address;
-        private DevExpress.XtraGrid.Columns.GridColumn P_Status;
-        private DevExpress.XtraGrid.Columns.GridColumn P_OutpatientNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn P_AdmissionNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn P_RegisterTime;
-        private DevExpress.XtraGrid.Columns.GridColumn P_Attack_Time;
-        private DevExpress.XtraGrid.Columns.GridColumn P_Give_UP_Treatment;
-        private DevExpress.XtraGrid.Columns.GridColumn P_First_MC_Time;
-        private DevExpress.XtraGrid.Columns.GridColumn P_HospitalName;
-        private DevExpress.XtraGrid.Columns.GridColumn P_HospitalGuid;
-        private HL_FristAidPlatform_Public.UserControlForPage userControlForPage;
-        private DevExpress.XtraEditors.SimpleButton simpleButton_ToDay;
-        private DevExpress.XtraEditors.SimpleButton simpleButton_ThisWeek;
-        private DevExpress.XtraEditors.LabelControl labelControl14;
-        private HL_FristAidPlatform_Public.TimeControl dateEdit_End;
-        private HL_FristAidPlatform_Public.TimeControl dateEdit_Start;
-        private DevExpress.XtraEditors.SimpleButton btn_Print;
-        private DevExpress.XtraEditors.CheckEdit ckb_IsPrintPreview;
     }
 }
