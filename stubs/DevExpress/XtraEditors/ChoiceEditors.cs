@@ -146,6 +146,8 @@ namespace DevExpress.XtraEditors
         {
             var b = (RadioButton)sender;
             if (syncing || !b.Checked) return;
+            // Taking the focus chooses nothing (Mono's RadioButton checks itself on Enter).
+            if (((ItemButton)b).Entering) { ShowSelection(); return; }
             int idx = buttons.IndexOf(b);
             if (ReadOnly) { ShowSelection(); return; }
             if (idx != selectedIndex) SelectedIndex = idx;
@@ -164,7 +166,7 @@ namespace DevExpress.XtraEditors
             }
             while (buttons.Count < items.Count)
             {
-                var b = new RadioButton { AutoSize = false, UseMnemonic = false, TextAlign = ContentAlignment.MiddleLeft, Name = "radio" + buttons.Count, TabStop = true };
+                var b = new ItemButton { AutoSize = false, UseMnemonic = false, TextAlign = ContentAlignment.MiddleLeft, Name = "radio" + buttons.Count, TabStop = true };
                 b.CheckedChanged += ButtonCheckedChanged;
                 b.KeyDown += (s, e) => OnKeyDown(e);
                 b.KeyPress += (s, e) => OnKeyPress(e);
@@ -188,6 +190,19 @@ namespace DevExpress.XtraEditors
 
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); foreach (var b in buttons) b.ForeColor = ForeColor; }
 
+        /// <summary>The button of one item; tells when it is being entered (focused).</summary>
+        sealed class ItemButton : RadioButton
+        {
+            internal bool Entering;
+
+            protected override void OnEnter(EventArgs e)
+            {
+                Entering = true;
+                try { base.OnEnter(e); }
+                finally { Entering = false; }
+            }
+        }
+
         /// <summary>Lays the buttons out side by side (Flow), in one column (Column) or in an even grid (Default/Columns).</summary>
         protected override void OnLayout(LayoutEventArgs levent)
         {
@@ -197,7 +212,8 @@ namespace DevExpress.XtraEditors
             int lineHeight = Math.Max(Font.Height + 6, 18);
             int n = buttons.Count;
             var layout = Properties.ItemsLayout;
-            if (layout == RadioGroupItemsLayout.Flow)
+            // Without a column count, a group one line high keeps its items side by side on that line too.
+            if (layout == RadioGroupItemsLayout.Flow || (layout != RadioGroupItemsLayout.Column && Properties.Columns <= 0 && area.Height < 2 * lineHeight))
             {
                 var widths = new int[n];
                 for (int i = 0; i < n; i++) widths[i] = TextRenderer.MeasureText(buttons[i].Text, Font).Width + 24;
@@ -262,6 +278,7 @@ namespace DevExpress.XtraEditors
         bool syncing;
         object dataSource;
         string displayMember = "", valueMember = "";
+        int columnWidth;
 
         public CheckedListBoxControl()
         {
@@ -291,8 +308,9 @@ namespace DevExpress.XtraEditors
 
         public int CheckedItemsCount => CheckedItems.Count;
         public bool CheckOnClick { get => List.CheckOnClick; set => List.CheckOnClick = value; }
-        public bool MultiColumn { get => List.MultiColumn; set => List.MultiColumn = value; }
-        public int ColumnWidth { get => List.ColumnWidth; set => List.ColumnWidth = value; }
+        public bool MultiColumn { get => List.MultiColumn; set { List.MultiColumn = value; FitColumns(); } }
+        /// <summary>Column width in MultiColumn mode; 0 (the default) fits the widest item.</summary>
+        public int ColumnWidth { get => columnWidth; set { columnWidth = value; FitColumns(); } }
         public bool ItemAutoHeight { get; set; }
         public int ItemHeight { get; set; }
         public int SelectedIndex { get => List.SelectedIndex; set => List.SelectedIndex = value; }
@@ -339,6 +357,7 @@ namespace DevExpress.XtraEditors
                     List.Items.Clear();
                     foreach (var item in Items) List.Items.Add(item);
                     List.EndUpdate();
+                    FitColumns();
                 }
                 for (int i = 0; i < Items.Count; i++)
                     if (List.GetItemCheckState(i) != Items[i].CheckState) List.SetItemCheckState(i, Items[i].CheckState);
@@ -346,6 +365,16 @@ namespace DevExpress.XtraEditors
             }
             finally { syncing = false; }
         }
+
+        void FitColumns()
+        {
+            if (!List.MultiColumn) return;
+            int widest = 1;
+            foreach (var item in Items) widest = Math.Max(widest, TextRenderer.MeasureText(item.ToString(), Font).Width + 24);
+            List.ColumnWidth = columnWidth > 0 ? columnWidth : widest;
+        }
+
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitColumns(); }
 
         void ListItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e)
         {
