@@ -726,15 +726,23 @@ namespace HL_FristAidPlatform_ChestPain
         }
 
         /// <summary>
-        /// FormFlag selects the type of the owning list: 0 is the in-hospital patient list, whose
-        /// grid is refreshed when an owner is set. Other flag values skip the refresh. An owner of
-        /// a different type makes the cast throw.
+        /// FormFlag selects the type of the owning list: 0 is the in-hospital patient list and 1 the
+        /// archive list, whose grid is refreshed when an owner is set. Other flag values skip the
+        /// refresh. An owner of a different type makes the cast throw.
         /// </summary>
         private void Form_ChestPain_PatientMain_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (FormFlag == 0)
             {
                 HL_FristAidPlatform_ChestPain.Form_ChestPain_PatientList frm = (Form_ChestPain_PatientList)this.Owner;
+                if (frm != null)
+                {
+                    frm.RefreshGridList();
+                }
+            }
+            else if (FormFlag == 1)
+            {
+                HL_FristAidPlatform_ChestPain.Form_ChestPain_PatientList_Archives frm = (Form_ChestPain_PatientList_Archives)this.Owner;
                 if (frm != null)
                 {
                     frm.RefreshGridList();

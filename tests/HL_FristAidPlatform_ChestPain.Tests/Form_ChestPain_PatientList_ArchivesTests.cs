@@ -1,0 +1,206 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using HL_FristAidPlatform_Public;
+using System;
+using System.Configuration;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace HL_FristAidPlatform_ChestPain.Tests
+{
+    /// <summary>
+    /// The patient archive list (Form_ChestPain_PatientList_Archives) opened by name as the program opens it: list, dates,
+    /// keyword, pager and the printed time-record sheet, on patients stored in the stand-in server.
+    /// </summary>
+    public class Form_ChestPain_PatientList_ArchivesTests
+    {
+        static readonly string HospitalGuid = ConfigurationManager.AppSettings["HospitalGuid"];
+
+        /// <summary>A name part no other test uses, so that the keyword finds only this test's patients.</summary>
+        static string NewKey() => "档" + new Random().Next(100000, 999999);
+
+        static string AddPatient(string name, int daysAgo)
+        {
+            string guid = Guid.NewGuid().ToString();
+            Server.Post("api/service/T_Service_Patient/AddNotNullColumns", new[] { new {
+                GUID = guid, Name = name, Gender = 1, Age = 60, HospitalGuid, SystemModuleID = 1, Status = 1, Give_UP_Treatment = "0",
+                RegisterTime = DateTime.Now.AddDays(-daysAgo).ToString("yyyy-MM-dd HH:mm:ss") } });
+            return guid;
+        }
+
+        static Form_ChestPain_PatientList_Archives Open()
+        {
+            var form = Ui.Run(() => { var f = new Form_ChestPain_PatientList_Archives(); f.Show(); return f; });
+            Ui.Pump();
+            return form;
+        }
+
+        /// <summary>Types the keyword and presses Enter in it (the designer-wired KeyDown).</summary>
+        static void Search(Form_ChestPain_PatientList_Archives form, string key) => Ui.Run(() =>
+        {
+            var box = Ui.Field<TextEdit>(form, "txt_Key");
+            box.Text = key;
+            typeof(Form_ChestPain_PatientList_Archives).GetMethod("txt_Key_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(form, new object[] { box, new KeyEventArgs(Keys.Enter) });
+        });
+
+        static string[] Names(Form_ChestPain_PatientList_Archives form) => Ui.Run(() =>
+        {
+            var view = Ui.Field<GridView>(form, "gridView_Time");
+            return Enumerable.Range(0, view.DataRowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "Name"))).ToArray();
+        });
+
+        static void Click(Form_ChestPain_PatientList_Archives form, string button) => Ui.Run(() => Ui.Field<SimpleButton>(form, button).PerformClick());
+
+        /// <summary>Clicks 打印时间管理节点表 and closes the preview it opens; returns the preview's caption and page count.</summary>
+        static Tuple<string, int> PrintWithPreview(Form_ChestPain_PatientList_Archives form)
+        {
+            string caption = null;
+            int pages = 0;
+            Ui.Run(() =>
+            {
+                Ui.Field<CheckEdit>(form, "ckb_IsPrintPreview").Checked = false;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var preview = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (preview == null) return;
+                    caption = preview.Text;
+                    pages = Ui.AllControls(preview).OfType<PictureBox>().Count();
+                    preview.Close();
+                };
+                timer.Start();
+                try { Ui.Field<SimpleButton>(form, "btn_Print").PerformClick(); }
+                finally { timer.Dispose(); }
+            });
+            return Tuple.Create(caption, pages);
+        }
+
+        [Fact]
+        public void The_list_shows_the_last_seven_days_and_the_date_buttons_keyword_and_pager_move_it()
+        {
+            string key = NewKey();
+            AddPatient(key + "今天", 0);
+            AddPatient(key + "三天", 3);
+            AddPatient(key + "二十天", 20);
+            AddPatient(key + "百天", 100);
+            AddPatient(key + "四百天", 400);
+            var form = Open();
+            Assert.Contains(key + "三天", Names(form));
+            Assert.DoesNotContain(key + "二十天", Names(form));
+
+            Search(form, key);
+            Assert.Equal(new[] { key + "今天", key + "三天" }, Names(form));
+            Click(form, "simpleButton_ToDay");
+            Assert.Equal(new[] { key + "今天" }, Names(form));
+            Click(form, "simpleButton_ThisWeek");
+            Assert.Contains(key + "今天", Names(form));
+            Assert.DoesNotContain(key + "二十天", Names(form));
+            Click(form, "simpleButton_ThisMonth");
+            Assert.Contains(key + "今天", Names(form));
+            Assert.DoesNotContain(key + "百天", Names(form));
+            Click(form, "simpleButton_ThreeMonth");
+            Assert.Equal(new[] { key + "今天", key + "三天", key + "二十天" }, Names(form));
+            Click(form, "simpleButton_SixMonth");
+            Assert.Equal(new[] { key + "今天", key + "三天", key + "二十天", key + "百天" }, Names(form));
+            Click(form, "simpleButton_all");
+            Assert.Equal(5, Names(form).Length);
+
+            // 20 a page: one click on 下一页 shows the second page
+            for (int i = 0; i < 18; i++) AddPatient(key + "翻页" + i, 1);
+            Click(form, "simpleButton_Search");
+            Assert.Equal(23, Names(form).Length);
+            var pager = Ui.Field<UserControlForPage>(form, "userControlForPage");
+            Ui.Run(() => Ui.Field<ComboBox>(pager, "cmb_PageSize").SelectedItem = 20);
+            Assert.Equal(20, Names(form).Length);
+            Ui.Run(() => Ui.Field<Button>(pager, "btn_Next").PerformClick());
+            Assert.Equal(new[] { key + "二十天", key + "百天", key + "四百天" }, Names(form));
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
+        public void A_double_click_opens_the_patient_window_and_closing_it_refreshes_the_list()
+        {
+            string key = NewKey();
+            string patient = AddPatient(key + "双击", 0);
+            var form = Open();
+            Search(form, key);
+            string shown = null;
+            Ui.Run(() =>
+            {
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var main = Application.OpenForms.OfType<Form_ChestPain_PatientMain>().FirstOrDefault(f => f.Visible);
+                    if (main == null) return;
+                    timer.Stop();
+                    shown = Ui.Field<LabelControl>(main, "lbl_PatientName").Text;
+                    Server.Post("api/service/T_Service_Patient/UpdateNotNullColumns", new[] { new { GUID = patient, Name = key + "改名" } });
+                    main.Close();
+                };
+                timer.Start();
+                try
+                {
+                    typeof(Form_ChestPain_PatientList_Archives).GetMethod("gridControl_Timeview_MouseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { Ui.Field<Control>(form, "gridControl_Timeview"), new MouseEventArgs(MouseButtons.Left, 2, 60, 50, 0) });
+                }
+                finally { timer.Dispose(); }
+            });
+            Assert.Equal(key + "双击", shown);
+            Assert.Equal(new[] { key + "改名" }, Names(form));
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
+        public void Printing_the_time_record_sheet_previews_the_selected_patient_and_counts_the_print()
+        {
+            string key = NewKey();
+            string patient = AddPatient(key + "打印", 0);
+            Server.Post("api/service/T_Service_ChestPain_FirstAIDInfo", new[] { new {
+                PatientGuid = patient, Medical_Insurance_Type = 1, CW_Coming_Way_Code = "1", Attack_Time = DateTime.Now.AddHours(-3).ToString("yyyy-MM-dd HH:mm:ss") } });
+            Server.Post("api/service/T_Service_ChestPain_TreatmentInfo", new[] { new { PatientGuid = patient, CP_Diagnosis_Code = "1" } });
+            var form = Open();
+            Search(form, key);
+
+            var preview = PrintWithPreview(form);
+            Assert.Equal("打印预览 - 胸痛中心时间管理节点表", preview.Item1);
+            Assert.True(preview.Item2 >= 2);
+            var stored = Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient);
+            Assert.Equal(1, (int)stored["Print_CPTRS_Num"]);
+            Assert.Equal("管理员", (string)stored["Print_CPTRS_Person"]);
+            PrintWithPreview(form);
+            Assert.Equal(2, (int)Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient)["Print_CPTRS_Num"]);
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
+        public void Printing_with_no_patient_in_the_chosen_row_ends_in_the_forms_message()
+        {
+            string key = NewKey();
+            string patient = AddPatient(key + "无编号", 0);
+            var form = Open();
+            Search(form, key);
+            Ui.Run(() => Ui.Field<GridView>(form, "gridView_Time").SetRowCellValue(0, "GUID", ""));
+            var texts = Ui.Answering(DialogResult.OK, () => Click(form, "btn_Print"));
+            Assert.Contains("请先在列表中先选择患者信息再打印时间管理节点表！", Assert.Single(texts));
+            Assert.Null((string)Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient)["Print_CPTRS_Num"]);
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
+        public void Printing_a_patient_no_longer_stored_shows_why_and_takes_the_wait_box_down()
+        {
+            string key = NewKey();
+            string patient = AddPatient(key + "已删", 0);
+            var form = Open();
+            Search(form, key);
+            Server.Post("api/service/T_Service_Patient/Delete", new[] { new { GUID = patient } });
+            var texts = Ui.Answering(DialogResult.OK, () => Click(form, "btn_Print"));
+            Assert.Contains(texts, t => t.Contains("未获取到患者信息！"));
+            Assert.DoesNotContain(Ui.Run(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible).SelectMany(f => Ui.AllControls(f)).Select(c => c.Text).ToList()),
+                t => t == "正在为您准备报表数据...");
+            Ui.Run(form.Close);
+        }
+    }
+}
