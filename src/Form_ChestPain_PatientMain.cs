@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_ChestPain.Part;
 using HL_FristAidPlatform_ChestPain.Properties;
+using HL_FristAidPlatform_ChestPain_Interface_CCPC;
 using HL_FristAidPlatform_DynamicElectrocardiogram;
 using HL_FristAidPlatform_MultiSystemPublic;
 using HL_FristAidPlatform_Public;
@@ -743,6 +744,22 @@ namespace HL_FristAidPlatform_ChestPain
             else if (FormFlag == 1)
             {
                 HL_FristAidPlatform_ChestPain.Form_ChestPain_PatientList_Archives frm = (Form_ChestPain_PatientList_Archives)this.Owner;
+                if (frm != null)
+                {
+                    frm.RefreshGridList();
+                }
+            }
+            else if (FormFlag == 2)
+            {
+                HL_FristAidPlatform_ChestPain.Form_ChestPain_PatientList_QualityControl frm = (Form_ChestPain_PatientList_QualityControl)this.Owner;
+                if (frm != null)
+                {
+                    frm.RefreshGridList();
+                }
+            }
+            else if (FormFlag == 3)
+            {
+                HL_FristAidPlatform_ChestPain_Interface_CCPC.Form_ChestPain_CCPC_PatientList frm = (Form_ChestPain_CCPC_PatientList)this.Owner;
                 if (frm != null)
                 {
                     frm.RefreshGridList();
