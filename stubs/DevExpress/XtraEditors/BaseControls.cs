@@ -1,6 +1,8 @@
 // Stand-in for the DevExpress WinForms controls (DevExpress.XtraEditors: control bases, XtraForm,
 // XtraScrollableControl, XtraMessageBox). Written from the program's own use, built on System.Windows.Forms.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -165,11 +167,26 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
 
+        private Form mdiParent;
+        private readonly List<Form> mdiChildren = new List<Form>();
+
         /// <summary>
-        /// The MDI parent is only recorded: the callers make a page an MDI child and then dock it in a panel
-        /// of that window as a non-top-level form, which .NET allows and Mono's MDI window manager does not.
+        /// The MDI parent is only recorded, with the parent's list of children: the callers make a page an MDI
+        /// child and then dock it in a panel of that window as a non-top-level form, which .NET allows and
+        /// Mono's MDI window manager does not. The parent closes its pages through MdiChildren.
         /// </summary>
-        public new Form MdiParent { get; set; }
+        public new Form MdiParent
+        {
+            get => mdiParent;
+            set
+            {
+                (mdiParent as XtraForm)?.mdiChildren.Remove(this);
+                mdiParent = value;
+                (mdiParent as XtraForm)?.mdiChildren.Add(this);
+            }
+        }
+
+        public new Form[] MdiChildren => mdiChildren.Where(f => !f.IsDisposed).ToArray();
     }
 
     /// <summary>A panel that scrolls its content.</summary>
