@@ -187,6 +187,17 @@ namespace DevExpress.XtraEditors
         }
 
         public new Form[] MdiChildren => mdiChildren.Where(f => !f.IsDisposed).ToArray();
+
+        /// <summary>
+        /// A non-top-level page shown Maximized before it is docked: Mono's Show then reads Handle, so the page
+        /// gets a window of its own, and docking it into the panel makes a new one, leaving its controls' old X
+        /// windows mapped and unpainted over the next page. Docked, the page fills the panel anyway: shown Normal.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (value && !TopLevel && Parent == null) WindowState = FormWindowState.Normal;
+            base.SetVisibleCore(value);
+        }
     }
 
     /// <summary>A panel that scrolls its content.</summary>
