@@ -46,9 +46,6 @@ namespace DevExpress.StandIn.Internal
         /// <summary>True when text is the beginning of some string the mask accepts.</summary>
         public bool IsPrefix(string text) => Run(text).Count > 0;
 
-        /// <summary>True when the whole text is accepted.</summary>
-        public bool IsMatch(string text) { foreach (var s in Run(text)) if (s.IsEnd) return true; return false; }
-
         List<State> Run(string text)
         {
             var cur = Closure(new[] { start });

@@ -11,23 +11,21 @@ namespace DevExpress.Utils
 
     public enum HorzAlignment { Default, Near, Center, Far }
 
-    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum VertAlignment { Default, Top, Bottom }
 
-    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum WordWrap { Default, Wrap }
 
-    public enum ToolTipAnchor { Default, BoundsCenter, Cursor, Object }
+    public enum ToolTipAnchor { Default }
 
     /// <summary>Which appearance values are in force.</summary>
     public class AppearanceOptions
     {
         internal event EventHandler Changed;
-        bool useFont, useForeColor, useBackColor, useTextOptions, useBorderColor, useImage;
+        bool useFont, useForeColor, useBackColor, useTextOptions;
         public bool UseFont { get => useFont; set { useFont = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool UseForeColor { get => useForeColor; set { useForeColor = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool UseBackColor { get => useBackColor; set { useBackColor = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool UseTextOptions { get => useTextOptions; set { useTextOptions = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public bool UseBorderColor { get => useBorderColor; set { useBorderColor = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public bool UseImage { get => useImage; set { useImage = value; Changed?.Invoke(this, EventArgs.Empty); } }
     }
 
     /// <summary>Text layout of an appearance.</summary>
@@ -58,7 +56,7 @@ namespace DevExpress.Utils
     public class AppearanceObject
     {
         Font font;
-        Color foreColor = Color.Empty, backColor = Color.Empty, backColor2 = Color.Empty, borderColor = Color.Empty;
+        Color foreColor = Color.Empty, backColor = Color.Empty, backColor2 = Color.Empty;
         LinearGradientMode gradientMode;
 
         public AppearanceObject()
@@ -78,25 +76,18 @@ namespace DevExpress.Utils
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = !value.IsEmpty; } }
         public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = !value.IsEmpty; } }
         public Color BackColor2 { get => backColor2; set { backColor2 = value; OnChanged(); } }
-        public Color BorderColor { get => borderColor; set { borderColor = value; Options.UseBorderColor = !value.IsEmpty; } }
         public LinearGradientMode GradientMode { get => gradientMode; set { gradientMode = value; OnChanged(); } }
 
         public void Assign(AppearanceObject source)
         {
             if (source == null) return;
             font = source.font; foreColor = source.foreColor; backColor = source.backColor;
-            backColor2 = source.backColor2; borderColor = source.borderColor; gradientMode = source.gradientMode;
+            backColor2 = source.backColor2; gradientMode = source.gradientMode;
             TextOptions.HAlignment = source.TextOptions.HAlignment;
             TextOptions.VAlignment = source.TextOptions.VAlignment;
             TextOptions.WordWrap = source.TextOptions.WordWrap;
             Options.UseFont = source.Options.UseFont; Options.UseForeColor = source.Options.UseForeColor;
             Options.UseBackColor = source.Options.UseBackColor; Options.UseTextOptions = source.Options.UseTextOptions;
-        }
-
-        public void Reset()
-        {
-            font = null; foreColor = backColor = backColor2 = borderColor = Color.Empty;
-            Options.UseFont = Options.UseForeColor = Options.UseBackColor = Options.UseTextOptions = false;
         }
 
         protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
@@ -132,10 +123,8 @@ namespace DevExpress.Utils
     /// <summary>A keyboard shortcut.</summary>
     public class KeyShortcut
     {
-        public KeyShortcut() : this(Keys.None) { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; }
-        public bool IsExist => Key != Keys.None;
         public static readonly KeyShortcut Empty = new KeyShortcut(Keys.None);
         public override string ToString() => Key == Keys.None ? "" : Key.ToString();
     }
@@ -143,7 +132,7 @@ namespace DevExpress.Utils
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageAlignToText { None, LeftCenter, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
     public class SimpleButtonImageOptions : DevExpress.Utils.ImageOptions
     {
@@ -169,8 +158,6 @@ namespace DevExpress.XtraBars
 {
     public class BarItemImageOptions : DevExpress.Utils.ImageOptions
     {
-        Image largeImage;
-        public Image LargeImage { get => largeImage; set { largeImage = value; OnChanged(); } }
     }
 }
 

@@ -7,12 +7,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils.Layout
 {
-    public enum TablePanelEntityStyle { AutoSize, Absolute, Relative }
+    public enum TablePanelEntityStyle { Absolute, Relative }
 
     /// <summary>A column of a TablePanel: absolute pixels or a relative share.</summary>
     public class TablePanelColumn
     {
-        public TablePanelColumn() : this(TablePanelEntityStyle.Relative, 1F) { }
         public TablePanelColumn(TablePanelEntityStyle style, float width) { Style = style; Width = width; }
         public TablePanelEntityStyle Style { get; set; }
         public float Width { get; set; }
@@ -22,7 +21,6 @@ namespace DevExpress.Utils.Layout
     /// <summary>A row of a TablePanel: absolute pixels or a relative share.</summary>
     public class TablePanelRow
     {
-        public TablePanelRow() : this(TablePanelEntityStyle.Relative, 1F) { }
         public TablePanelRow(TablePanelEntityStyle style, float height) { Style = style; Height = height; }
         public TablePanelEntityStyle Style { get; set; }
         public float Height { get; set; }
@@ -62,12 +60,10 @@ namespace DevExpress.Utils.Layout
         public TablePanelColumnCollection Columns { get; } = new TablePanelColumnCollection();
         public TablePanelRowCollection Rows { get; } = new TablePanelRowCollection();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool UseSkinIndents { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { PerformLayout(); }
 
-        static SizeType Map(TablePanelEntityStyle s) => s == TablePanelEntityStyle.Absolute ? SizeType.Absolute
-            : s == TablePanelEntityStyle.Relative ? SizeType.Percent : SizeType.AutoSize;
+        static SizeType Map(TablePanelEntityStyle s) => s == TablePanelEntityStyle.Absolute ? SizeType.Absolute : SizeType.Percent;
 
         void ApplyColumns()
         {

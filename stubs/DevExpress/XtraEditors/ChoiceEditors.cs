@@ -276,9 +276,6 @@ namespace DevExpress.XtraEditors
     {
         internal readonly CheckedListBox List;
         bool syncing;
-        object dataSource;
-        string displayMember = "", valueMember = "";
-        int columnWidth;
 
         public CheckedListBoxControl()
         {
@@ -308,39 +305,16 @@ namespace DevExpress.XtraEditors
 
         public int CheckedItemsCount => CheckedItems.Count;
         public bool CheckOnClick { get => List.CheckOnClick; set => List.CheckOnClick = value; }
+        /// <summary>Columns as wide as the widest item.</summary>
         public bool MultiColumn { get => List.MultiColumn; set { List.MultiColumn = value; FitColumns(); } }
-        /// <summary>Column width in MultiColumn mode; 0 (the default) fits the widest item.</summary>
-        public int ColumnWidth { get => columnWidth; set { columnWidth = value; FitColumns(); } }
         public bool ItemAutoHeight { get; set; }
         public int ItemHeight { get; set; }
         public int SelectedIndex { get => List.SelectedIndex; set => List.SelectedIndex = value; }
-        public object SelectedItem => SelectedIndex >= 0 && SelectedIndex < Items.Count ? Items[SelectedIndex] : null;
-        public object SelectedValue => (SelectedItem as CheckedListBoxItem)?.Value;
         public new bool Focus() => List.Focus();
 
-        /// <summary>Bound mode: the rows of the data source become the items (value from ValueMember, text from DisplayMember).</summary>
-        public object DataSource { get => dataSource; set { dataSource = value; FillFromDataSource(); } }
-        public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; FillFromDataSource(); } }
-        public string ValueMember { get => valueMember; set { valueMember = value ?? ""; FillFromDataSource(); } }
-
-        public bool GetItemChecked(int index) => Items[index].CheckState == CheckState.Checked;
-        public CheckState GetItemCheckState(int index) => Items[index].CheckState;
         public void SetItemChecked(int index, bool value) => SetItemCheckState(index, value ? CheckState.Checked : CheckState.Unchecked);
         public void SetItemCheckState(int index, CheckState state) => Items[index].CheckState = state;
         public object GetItemValue(int index) => Items[index].Value;
-        public string GetItemText(int index) => Items[index].ToString();
-        public void CheckAll() { foreach (var i in Items) i.CheckState = CheckState.Checked; }
-        public void UnCheckAll() { foreach (var i in Items) i.CheckState = CheckState.Unchecked; }
-
-        void FillFromDataSource()
-        {
-            if (dataSource == null) return;
-            var entries = LookUpEntry.Read(dataSource, valueMember, displayMember);
-            var items = new List<CheckedListBoxItem>();
-            foreach (var e in entries) items.Add(new CheckedListBoxItem(e.Value, e.Text));
-            Items.Clear();
-            Items.AddRange(items.ToArray());
-        }
 
         /// <summary>Shows the items and their check states in the hosted list.</summary>
         void Sync()
@@ -371,7 +345,7 @@ namespace DevExpress.XtraEditors
             if (!List.MultiColumn) return;
             int widest = 1;
             foreach (var item in Items) widest = Math.Max(widest, TextRenderer.MeasureText(item.ToString(), Font).Width + 24);
-            List.ColumnWidth = columnWidth > 0 ? columnWidth : widest;
+            List.ColumnWidth = widest;
         }
 
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitColumns(); }

@@ -8,15 +8,15 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, Style3D }
 
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, Minus, Plus, Redo, Undo, Delete, Search, Clear, OK, DropDown, SpinUp, SpinDown, SpinRight, SpinLeft, Separator }
+    public enum ButtonPredefines { Glyph, Ellipsis, Combo, Search, Clear }
 
     public enum TextEditStyles { Standard, HideTextEditor, DisableTextEditor }
 
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum PictureSizeMode { Clip, Zoom, Squeeze }
 
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
+    public enum CameraMenuItemVisibility { Auto }
 
     /// <summary>One choice of a RadioGroup: the value it stands for and the text it shows.</summary>
     public class RadioGroupItem
@@ -26,14 +26,11 @@ namespace DevExpress.XtraEditors.Controls
         bool enabled = true;
         internal event EventHandler Changed;
 
-        public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { this.value = value; this.description = description; }
-        public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { this.enabled = enabled; }
 
         public object Value { get => value; set { this.value = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public string Description { get => description; set { description = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool Enabled { get => enabled; set { enabled = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public object Tag { get; set; }
         public override string ToString() => description ?? Convert.ToString(value);
     }
 
@@ -64,19 +61,13 @@ namespace DevExpress.XtraEditors.Controls
         bool enabled = true;
         internal event EventHandler Changed;
 
-        public CheckedListBoxItem() { }
         public CheckedListBoxItem(object value) { this.value = value; }
-        public CheckedListBoxItem(object value, bool isChecked) : this(value) { checkState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
-        public CheckedListBoxItem(object value, CheckState checkState) : this(value) { this.checkState = checkState; }
         public CheckedListBoxItem(object value, string description) : this(value) { this.description = description; }
-        public CheckedListBoxItem(object value, string description, CheckState checkState) : this(value, description) { this.checkState = checkState; }
-        public CheckedListBoxItem(object value, string description, CheckState checkState, bool enabled) : this(value, description, checkState) { this.enabled = enabled; }
 
         public object Value { get => value; set { this.value = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public string Description { get => description; set { description = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public CheckState CheckState { get => checkState; set { if (checkState == value) return; checkState = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool Enabled { get => enabled; set { enabled = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public object Tag { get; set; }
         public override string ToString() => description ?? Convert.ToString(value) ?? "";
     }
 
@@ -84,8 +75,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler Changed;
         public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Items.Add(Hook(i)); Raise(); }
-        public CheckedListBoxItem Add(object value, string description) { var i = new CheckedListBoxItem(value, description); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, description, state, enabled); Add(i); return i; }
         CheckedListBoxItem Hook(CheckedListBoxItem i) { if (i != null) { i.Changed -= ItemChanged; i.Changed += ItemChanged; } return i; }
         void ItemChanged(object s, EventArgs e) => Raise();
         void Raise() => Changed?.Invoke(this, EventArgs.Empty);
@@ -99,11 +88,8 @@ namespace DevExpress.XtraEditors.Controls
     public class ComboBoxItemCollection : Collection<object>
     {
         internal event EventHandler Changed;
-        int updates;
         public void AddRange(object[] items) { foreach (var i in items) Items.Add(i); Raise(); }
-        public void BeginUpdate() => updates++;
-        public void EndUpdate() { if (--updates <= 0) { updates = 0; Raise(); } }
-        void Raise() { if (updates == 0) Changed?.Invoke(this, EventArgs.Empty); }
+        void Raise() => Changed?.Invoke(this, EventArgs.Empty);
         protected override void InsertItem(int index, object item) { base.InsertItem(index, item); Raise(); }
         protected override void SetItem(int index, object item) { base.SetItem(index, item); Raise(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Raise(); }
@@ -152,12 +138,6 @@ namespace DevExpress.XtraEditors.Controls
         public ToolTipAnchor ToolTipAnchor { get; set; }
         public int Index { get; internal set; } = -1;
 
-        /// <summary>What the button shows: its caption, or a sign for its kind.</summary>
-        internal string DisplayText => caption.Length > 0 || kind == ButtonPredefines.Glyph ? caption
-            : kind == ButtonPredefines.Ellipsis ? "…" : kind == ButtonPredefines.Combo || kind == ButtonPredefines.DropDown ? "▾"
-            : kind == ButtonPredefines.Clear || kind == ButtonPredefines.Delete || kind == ButtonPredefines.Close ? "×"
-            : kind == ButtonPredefines.Search ? "⌕" : kind == ButtonPredefines.Plus ? "+" : kind == ButtonPredefines.Minus ? "-" : "";
-
         void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
     }
 
@@ -165,7 +145,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler Changed;
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Items.Add(Hook(b)); Raise(); }
-        public int VisibleCount { get { int n = 0; foreach (var b in this) if (b.Visible) n++; return n; } }
         EditorButton Hook(EditorButton b) { if (b != null) { b.Changed -= ButtonChanged; b.Changed += ButtonChanged; } return b; }
         void ButtonChanged(object s, EventArgs e) => Raise();
         void Raise()
@@ -187,7 +166,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public enum PopupCloseMode { Normal, Immediate, Cancel, CloseUpKey, ButtonClick }
+    public enum PopupCloseMode { Normal }
 
     public class ClosedEventArgs : EventArgs
     {

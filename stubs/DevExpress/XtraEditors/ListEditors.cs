@@ -39,16 +39,11 @@ namespace DevExpress.XtraEditors
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
         }
 
-        public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
-
         public override string Text
         {
             get => Combo.SelectedIndex >= 0 || Combo.DropDownStyle == ComboBoxStyle.DropDown ? Combo.Text : (Values.IsNull(editValue) ? "" : Convert.ToString(editValue));
             set => EditValue = value;
         }
-
-        public void ShowPopup() { if (!ReadOnly) Combo.DroppedDown = true; }
-        public void ClosePopup() => Combo.DroppedDown = false;
 
         void SetEditValue(object value)
         {
@@ -164,31 +159,11 @@ namespace DevExpress.XtraEditors
 
         public override object EditValue { get => editValue; set => SetEditValue(value); }
 
-        /// <summary>The index of the chosen row in the data source, -1 for none.</summary>
-        public int ItemIndex
-        {
-            get => Combo.SelectedIndex;
-            set { var entries = Properties.Entries; EditValue = value >= 0 && value < entries.Count ? entries[value].Value : null; }
-        }
-
         public override string Text
         {
             get => Combo.SelectedIndex >= 0 ? Properties.Entries[Combo.SelectedIndex].Text : "";
             set { object key = Properties.GetKeyValueByDisplayText(value); if (key != null || string.IsNullOrEmpty(value)) EditValue = key; }
         }
-
-        /// <summary>The data-source row (a DataRowView for a DataTable) of the chosen value, or null.</summary>
-        public object GetSelectedDataRow() => Combo.SelectedIndex >= 0 ? Properties.Entries[Combo.SelectedIndex].Row : null;
-
-        public object GetColumnValue(string fieldName)
-        {
-            var row = GetSelectedDataRow();
-            var prop = row == null ? null : System.ComponentModel.TypeDescriptor.GetProperties(row).Find(fieldName, true);
-            return prop?.GetValue(row);
-        }
-
-        public void ShowPopup() { if (!ReadOnly) Combo.DroppedDown = true; }
-        public void ClosePopup() => Combo.DroppedDown = false;
 
         void SetEditValue(object value)
         {
@@ -277,16 +252,9 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 20);
         }
 
-        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         public event ClosedEventHandler Closed;
 
         public override object EditValue { get => editValue; set => SetEditValue(value); }
-
-        public DateTime DateTime
-        {
-            get => editValue is DateTime d ? d : DateTime.MinValue;
-            set => EditValue = value;
-        }
 
         public override string Text
         {

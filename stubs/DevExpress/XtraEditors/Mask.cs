@@ -5,7 +5,7 @@ using DevExpress.StandIn.Internal;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan, DateOnly, TimeOnly }
+    public enum MaskType { None, RegEx, Regular }
 
     /// <summary>The input mask of a text editor.</summary>
     public class MaskProperties
@@ -17,12 +17,6 @@ namespace DevExpress.XtraEditors.Mask
 
         public MaskType MaskType { get => maskType; set { maskType = value; automaton = null; Changed?.Invoke(this, EventArgs.Empty); } }
         public string EditMask { get => editMask; set { editMask = value ?? ""; automaton = null; Changed?.Invoke(this, EventArgs.Empty); } }
-        public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool SaveLiteral { get; set; } = true;
-        public bool BeepOnError { get; set; }
 
         /// <summary>Whether the editor may hold this text after a key press (RegEx masks only; others pass all).</summary>
         internal bool Allows(string text)

@@ -32,8 +32,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoHeight { get; set; } = true;
         public string Name { get; set; } = "";
         public string AccessibleDescription { get; set; }
-        public string AccessibleName { get; set; }
-        public object Tag { get; set; }
         public BaseEdit OwnerEdit { get; internal set; }
         public bool IsLoading => initCount > 0;
 
@@ -43,8 +41,6 @@ namespace DevExpress.XtraEditors.Repository
             if (initCount > 0) initCount--;
             if (initCount == 0) OnPropertiesChanged();
         }
-        public void BeginUpdate() => BeginInit();
-        public void EndUpdate() => EndInit();
 
         protected void OnPropertiesChanged()
         {
@@ -134,28 +130,12 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get => dataSource; set { dataSource = value; entries = null; OnPropertiesChanged(); } }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; entries = null; OnPropertiesChanged(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; entries = null; OnPropertiesChanged(); } }
-        public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
-
-        /// <summary>The text shown for a value, or null when no row holds it.</summary>
-        public object GetDisplayValueByKeyValue(object keyValue)
-        {
-            foreach (var e in Entries) if (Values.Same(e.Value, keyValue)) return e.Text;
-            return null;
-        }
 
         /// <summary>The value of the first row that shows this text, or null.</summary>
         public object GetKeyValueByDisplayText(string displayText)
         {
             foreach (var e in Entries) if (e.Text == displayText) return e.Value;
-            return null;
-        }
-
-        /// <summary>The data-source row that holds this value, or null.</summary>
-        public object GetDataSourceRowByKeyValue(object keyValue)
-        {
-            foreach (var e in Entries) if (Values.Same(e.Value, keyValue)) return e.Row;
             return null;
         }
 
@@ -199,7 +179,6 @@ namespace DevExpress.XtraEditors.Repository
         PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; OnPropertiesChanged(); } }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public bool ShowMenu { get; set; } = true;
     }
 
     /// <summary>A label cell editor (used as a bar item's editor).</summary>
@@ -209,7 +188,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
     {
-        public string NullValuePrompt { get; set; }
     }
 
     public class ClearButton : EditorButton

@@ -24,7 +24,6 @@ namespace DevExpress.XtraEditors
 
         public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AdjustSize(); } }
         public bool UseMnemonic { get => useMnemonic; set { useMnemonic = value; AdjustSize(); Invalidate(); } }
-        public bool AllowHtmlString { get; set; }
 
         TextFormatFlags Flags
         {
@@ -101,7 +100,6 @@ namespace DevExpress.XtraEditors
         }
 
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public BorderStyles ButtonStyle { get; set; }
         public DefaultBoolean ShowFocusRectangle { get; set; } = DefaultBoolean.Default;
         public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
@@ -235,8 +233,6 @@ namespace DevExpress.XtraEditors
     /// <summary>A framed panel with a caption bar showing its Text.</summary>
     public class GroupControl : PanelControl
     {
-        bool showCaption = true;
-
         public GroupControl()
         {
             AppearanceCaption.Changed += (s, e) => { PerformLayout(); Invalidate(); };
@@ -250,10 +246,9 @@ namespace DevExpress.XtraEditors
         /// children and leave the caption out.
         /// </summary>
         public new bool AutoSize { get; set; }
-        public bool ShowCaption { get => showCaption; set { showCaption = value; PerformLayout(); Invalidate(); } }
 
         Font CaptionFont => AppearanceCaption.Options.UseFont && AppearanceCaption.Font != null ? AppearanceCaption.Font : Font;
-        internal int CaptionHeight => showCaption ? CaptionFont.Height + 8 : 0;
+        internal int CaptionHeight => CaptionFont.Height + 8;
 
         public override Rectangle DisplayRectangle
         {
@@ -276,15 +271,12 @@ namespace DevExpress.XtraEditors
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            if (showCaption)
-            {
-                var band = new Rectangle(0, 0, Width, CaptionHeight);
-                using (var b = new SolidBrush(Color.FromArgb(0xEC, 0xEC, 0xEC))) e.Graphics.FillRectangle(b, band);
-                var fore = AppearanceCaption.Options.UseForeColor ? AppearanceCaption.ForeColor : ForeColor;
-                TextRenderer.DrawText(e.Graphics, Text, CaptionFont, new Rectangle(6, 0, Width - 12, band.Height), fore,
-                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
-                using (var pen = new Pen(Color.FromArgb(0xC0, 0xC0, 0xC0))) e.Graphics.DrawLine(pen, 0, band.Bottom - 1, Width, band.Bottom - 1);
-            }
+            var band = new Rectangle(0, 0, Width, CaptionHeight);
+            using (var b = new SolidBrush(Color.FromArgb(0xEC, 0xEC, 0xEC))) e.Graphics.FillRectangle(b, band);
+            var fore = AppearanceCaption.Options.UseForeColor ? AppearanceCaption.ForeColor : ForeColor;
+            TextRenderer.DrawText(e.Graphics, Text, CaptionFont, new Rectangle(6, 0, Width - 12, band.Height), fore,
+                TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            using (var pen = new Pen(Color.FromArgb(0xC0, 0xC0, 0xC0))) e.Graphics.DrawLine(pen, 0, band.Bottom - 1, Width, band.Bottom - 1);
             base.OnPaint(e);
         }
     }
@@ -293,8 +285,6 @@ namespace DevExpress.XtraEditors
     public class SeparatorControl : BaseControl
     {
         Color lineColor = Color.FromArgb(0xC0, 0xC0, 0xC0);
-        int lineThickness = 1;
-        Orientation lineOrientation = Orientation.Horizontal;
 
         public SeparatorControl()
         {
@@ -304,18 +294,13 @@ namespace DevExpress.XtraEditors
         }
 
         public Color LineColor { get => lineColor; set { lineColor = value; Invalidate(); } }
-        public int LineThickness { get => lineThickness; set { lineThickness = Math.Max(1, value); Invalidate(); } }
-        public Orientation LineOrientation { get => lineOrientation; set { lineOrientation = value; Invalidate(); } }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             using (var b = new SolidBrush(lineColor))
             {
-                if (lineOrientation == Orientation.Horizontal)
-                    e.Graphics.FillRectangle(b, Padding.Left, (Height - lineThickness) / 2, Width - Padding.Horizontal, lineThickness);
-                else
-                    e.Graphics.FillRectangle(b, (Width - lineThickness) / 2, Padding.Top, lineThickness, Height - Padding.Vertical);
+                e.Graphics.FillRectangle(b, Padding.Left, (Height - 1) / 2, Width - Padding.Horizontal, 1);
             }
         }
     }

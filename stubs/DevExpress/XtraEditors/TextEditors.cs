@@ -66,13 +66,6 @@ namespace DevExpress.XtraEditors
             OnEditValueChanged();
         }
 
-        public int SelectionStart { get => Box.SelectionStart; set => Box.SelectionStart = value; }
-        public int SelectionLength { get => Box.SelectionLength; set => Box.SelectionLength = value; }
-        public string SelectedText { get => Box.SelectedText; set => Box.SelectedText = value; }
-        public void SelectAll() => Box.SelectAll();
-        public void Select(int start, int length) => Box.Select(start, length);
-        public void DeselectAll() => Box.DeselectAll();
-
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); if (Box != null) Box.ForeColor = ForeColor; }
         protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); if (Box != null) Box.BackColor = BackColor; }
 
@@ -98,10 +91,6 @@ namespace DevExpress.XtraEditors
         }
 
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
-
-        public string[] Lines { get => Box.Lines; set => Box.Lines = value; }
-
-        public void ScrollToCaret() => Box.ScrollToCaret();
 
         protected override void OnLayout(LayoutEventArgs levent)
         {

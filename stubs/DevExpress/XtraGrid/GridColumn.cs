@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace DevExpress.XtraGrid.Columns
 {
     /// <summary>Side a column is pinned to.</summary>
-    public enum FixedStyle { None, Left, Right }
+    public enum FixedStyle { Left, Right }
 
     /// <summary>Per-column behaviour options.</summary>
     public class OptionsColumn

@@ -10,11 +10,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraNavBar
 {
-    public enum LinkSelectionModeType { None, OneInGroup, OneInControl }
+    public enum LinkSelectionModeType { None, OneInGroup }
 
-    public enum NavBarViewKind { Default, ExplorerBar, SideBar, NavigationPane }
+    public enum NavBarViewKind { NavigationPane }
 
-    public enum NavBarGroupStyle { Default, LargeIconsText, SmallIconsText, LargeIconsList, SmallIconsList, ControlContainer }
+    public enum NavBarGroupStyle { LargeIconsList }
 
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
 
