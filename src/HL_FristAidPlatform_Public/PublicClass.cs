@@ -165,16 +165,6 @@ namespace HL_FristAidPlatform_Public
         }
 
         /// <summary>
-        /// 转为时间（转换失败为 DefaultTime）
-        /// </summary>
-        /// <param name="value">值</param>
-        /// <returns>时间</returns>
-        public static DateTime ToDateTime(object value)
-        {
-            return ToDateTime(value, DefaultTime);
-        }
-
-        /// <summary>
         /// 转为时间
         /// </summary>
         /// <param name="value">值（DateTime 或时间文字）</param>

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -66,20 +65,6 @@ namespace HL_FristAidPlatform_Public
             textBox.AutoCompleteCustomSource = source;
             textBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             textBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
-        }
-
-        /// <summary>
-        /// 设置编辑框的自动完成候选
-        /// </summary>
-        /// <param name="textEdit">编辑框</param>
-        public void InitAutoCompleteCustomSource(TextEdit textEdit)
-        {
-            if (textEdit == null)
-            {
-                return;
-            }
-            Control control = textEdit;
-            InitAutoCompleteCustomSource(control as TextBox ?? control.Controls.OfType<TextBox>().FirstOrDefault());
         }
 
         /// <summary>

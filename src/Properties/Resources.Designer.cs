@@ -10,8 +10,6 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
 
         private static global::System.Resources.ResourceManager resourceMan;
 
-        private static global::System.Globalization.CultureInfo resourceCulture;
-
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         internal Resources() {
         }
@@ -31,25 +29,11 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         }
 
         /// <summary>
-        ///   重写当前线程的 CurrentUICulture 属性，对
-        ///   使用此强类型资源类的所有资源查找执行重写。
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Globalization.CultureInfo Culture {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
-
-        /// <summary>
         /// 查找 System.Drawing.Bitmap 类型的本地化资源 add_32x32。
         /// </summary>
         internal static global::System.Drawing.Bitmap add_32x32 {
             get {
-                object obj = ResourceManager.GetObject("add_32x32", resourceCulture);
+                object obj = ResourceManager.GetObject("add_32x32");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -59,7 +43,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap cancel_32x32 {
             get {
-                object obj = ResourceManager.GetObject("cancel_32x32", resourceCulture);
+                object obj = ResourceManager.GetObject("cancel_32x32");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -69,7 +53,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap cleartablestyle_32x32 {
             get {
-                object obj = ResourceManager.GetObject("cleartablestyle_32x32", resourceCulture);
+                object obj = ResourceManager.GetObject("cleartablestyle_32x32");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -79,7 +63,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap save_32x32 {
             get {
-                object obj = ResourceManager.GetObject("save_32x32", resourceCulture);
+                object obj = ResourceManager.GetObject("save_32x32");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -89,7 +73,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap save_32x321 {
             get {
-                object obj = ResourceManager.GetObject("save_32x321", resourceCulture);
+                object obj = ResourceManager.GetObject("save_32x321");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -99,7 +83,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap showdetail_32x32 {
             get {
-                object obj = ResourceManager.GetObject("showdetail_32x32", resourceCulture);
+                object obj = ResourceManager.GetObject("showdetail_32x32");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -109,7 +93,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap position {
             get {
-                object obj = ResourceManager.GetObject("position", resourceCulture);
+                object obj = ResourceManager.GetObject("position");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -119,7 +103,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 正常28 {
             get {
-                object obj = ResourceManager.GetObject("正常28", resourceCulture);
+                object obj = ResourceManager.GetObject("正常28");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -129,7 +113,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 错误28 {
             get {
-                object obj = ResourceManager.GetObject("错误28", resourceCulture);
+                object obj = ResourceManager.GetObject("错误28");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -139,7 +123,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 未填28 {
             get {
-                object obj = ResourceManager.GetObject("未填28", resourceCulture);
+                object obj = ResourceManager.GetObject("未填28");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -149,7 +133,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 一键通知 {
             get {
-                object obj = ResourceManager.GetObject("一键通知", resourceCulture);
+                object obj = ResourceManager.GetObject("一键通知");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -159,7 +143,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 实时监测 {
             get {
-                object obj = ResourceManager.GetObject("实时监测", resourceCulture);
+                object obj = ResourceManager.GetObject("实时监测");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -169,7 +153,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 实时视频 {
             get {
-                object obj = ResourceManager.GetObject("实时视频", resourceCulture);
+                object obj = ResourceManager.GetObject("实时视频");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -179,7 +163,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 影像信息 {
             get {
-                object obj = ResourceManager.GetObject("影像信息", resourceCulture);
+                object obj = ResourceManager.GetObject("影像信息");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -189,7 +173,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 急诊轨迹 {
             get {
-                object obj = ResourceManager.GetObject("急诊轨迹", resourceCulture);
+                object obj = ResourceManager.GetObject("急诊轨迹");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -199,7 +183,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 检查 {
             get {
-                object obj = ResourceManager.GetObject("检查", resourceCulture);
+                object obj = ResourceManager.GetObject("检查");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -209,7 +193,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 病例 {
             get {
-                object obj = ResourceManager.GetObject("病例", resourceCulture);
+                object obj = ResourceManager.GetObject("病例");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -219,7 +203,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 救护车 {
             get {
-                object obj = ResourceManager.GetObject("救护车", resourceCulture);
+                object obj = ResourceManager.GetObject("救护车");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -229,7 +213,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 分诊 {
             get {
-                object obj = ResourceManager.GetObject("分诊", resourceCulture);
+                object obj = ResourceManager.GetObject("分诊");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -239,7 +223,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 药品 {
             get {
-                object obj = ResourceManager.GetObject("药品", resourceCulture);
+                object obj = ResourceManager.GetObject("药品");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -249,7 +233,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 转归 {
             get {
-                object obj = ResourceManager.GetObject("转归", resourceCulture);
+                object obj = ResourceManager.GetObject("转归");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -259,7 +243,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 专家会诊 {
             get {
-                object obj = ResourceManager.GetObject("专家会诊", resourceCulture);
+                object obj = ResourceManager.GetObject("专家会诊");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -269,7 +253,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 急救信息 {
             get {
-                object obj = ResourceManager.GetObject("急救信息", resourceCulture);
+                object obj = ResourceManager.GetObject("急救信息");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -279,7 +263,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 手术 {
             get {
-                object obj = ResourceManager.GetObject("手术", resourceCulture);
+                object obj = ResourceManager.GetObject("手术");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -289,7 +273,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 抢救时间轴 {
             get {
-                object obj = ResourceManager.GetObject("抢救时间轴", resourceCulture);
+                object obj = ResourceManager.GetObject("抢救时间轴");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -299,7 +283,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 溶栓核查 {
             get {
-                object obj = ResourceManager.GetObject("溶栓核查", resourceCulture);
+                object obj = ResourceManager.GetObject("溶栓核查");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -309,7 +293,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 疫情服务_ {
             get {
-                object obj = ResourceManager.GetObject("疫情服务_", resourceCulture);
+                object obj = ResourceManager.GetObject("疫情服务_");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -319,7 +303,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 患者转归 {
             get {
-                object obj = ResourceManager.GetObject("患者转归", resourceCulture);
+                object obj = ResourceManager.GetObject("患者转归");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
@@ -329,7 +313,7 @@ namespace HL_FristAidPlatform_ChestPain.Properties {
         /// </summary>
         internal static global::System.Drawing.Bitmap 胸痛诊疗 {
             get {
-                object obj = ResourceManager.GetObject("胸痛诊疗", resourceCulture);
+                object obj = ResourceManager.GetObject("胸痛诊疗");
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
