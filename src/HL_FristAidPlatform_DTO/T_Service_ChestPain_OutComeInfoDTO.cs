@@ -54,7 +54,6 @@ namespace HL_FristAidPlatform_DTO
         public string HbA1C_VALUE { get; set; }
         public string HDL_C { get; set; }
         public string HDL_C_Value { get; set; }
-        public string HEART_FAILURE_NYHA_LEVEL { get; set; }
         public string HEART_FAILURE_KILLIP_LEVEL { get; set; }
         public string HOD { get; set; }
         public string Hospital_Name { get; set; }
