@@ -31,15 +31,7 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         private void btn_Print_Click(object sender, EventArgs e)
         {
-            try
-            {
-                TextPrint.Print(lbl_Card.Text);
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show("打印失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                PublicClass.WriteErrorLog(this.Text, "打印床头卡：\r\n" + ex);
-            }
+            TextPrint.Print(lbl_Card.Text, "床头卡");
         }
 
         #region 界面

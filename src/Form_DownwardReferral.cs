@@ -85,15 +85,7 @@ namespace HL_FristAidPlatform_ChestPain
 
         private void btn_Print_Click(object sender, EventArgs e)
         {
-            try
-            {
-                TextPrint.Print(txt_Content.Text);
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show("打印失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                PublicClass.WriteErrorLog(this.Text, "打印下转单：\r\n" + ex);
-            }
+            TextPrint.Print(txt_Content.Text, "下转单");
         }
 
         #region 界面

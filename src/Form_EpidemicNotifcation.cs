@@ -65,15 +65,7 @@ namespace HL_FristAidPlatform_ChestPain
 
         private void btn_Print_Click(object sender, EventArgs e)
         {
-            try
-            {
-                TextPrint.Print(txt_Content.Text);
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show("打印失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                PublicClass.WriteErrorLog(this.Text, "打印疫情告知书：\r\n" + ex);
-            }
+            TextPrint.Print(txt_Content.Text, "疫情告知书");
         }
 
         #region 界面

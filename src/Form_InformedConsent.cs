@@ -66,15 +66,7 @@ namespace HL_FristAidPlatform_ChestPain
 
         private void btn_Print_Click(object sender, EventArgs e)
         {
-            try
-            {
-                TextPrint.Print(txt_Content.Text);
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show("打印失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                PublicClass.WriteErrorLog(this.Text, "打印知情同意书：\r\n" + ex);
-            }
+            TextPrint.Print(txt_Content.Text, "知情同意书");
         }
 
         #region 界面

@@ -1,5 +1,9 @@
+using DevExpress.XtraEditors;
+using HL_FristAidPlatform_Public;
+using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Windows.Forms;
 
 namespace HL_FristAidPlatform_ChestPain
 {
@@ -9,10 +13,24 @@ namespace HL_FristAidPlatform_ChestPain
     public static class TextPrint
     {
         /// <summary>
-        /// 打印文字，第一行为标题（加大居中）
+        /// 打印文字，第一行为标题（加大居中）；打印失败时提示并记录日志
         /// </summary>
         /// <param name="text">文书文字</param>
-        public static void Print(string text)
+        /// <param name="documentName">文书名称（日志用）</param>
+        public static void Print(string text, string documentName)
+        {
+            try
+            {
+                PrintText(text);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("打印失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                PublicClass.WriteErrorLog(documentName, "打印" + documentName + "：\r\n" + ex);
+            }
+        }
+
+        private static void PrintText(string text)
         {
             string[] lines = text.Replace("\r\n", "\n").Split('\n');
             int next = 0;
