@@ -17,10 +17,19 @@ namespace ApiServer
         [Action("GET", Table, "GetPatientTime")]
         public static Answer GetPatientTime(ActionContext c)
         {
-            string patientGuid = c.Q("patientGuid");
-            var records = Records(c.Store, patientGuid);
-            var rows = new List<JsonObject>();
-            foreach (var node in c.Store.Rows(NodeTable).Where(n => Row.Str(n, "DeleteFlag") != "1").OrderBy(n => Row.Long(n, "OrderBy")))
+            var rows = NodeTimes(c.Store, c.Q("patientGuid"), node => true).Select(p => p.Row).ToList();
+            return Answer.List(rows, rows.Count);
+        }
+
+        /// <summary>
+        /// 时间节点（未删除、符合条件，按 OrderBy）各一行：节点的列（ID = 节点 ID），该患者的 RecordingTime、NormalTime（未记录为 ""）；
+        /// 同时给出节点本身
+        /// </summary>
+        public static List<(JsonObject Node, JsonObject Row)> NodeTimes(TableStore store, string patientGuid, Func<JsonObject, bool> where)
+        {
+            var records = Records(store, patientGuid);
+            var rows = new List<(JsonObject, JsonObject)>();
+            foreach (var node in store.Rows(NodeTable).Where(n => Row.Str(n, "DeleteFlag") != "1" && where(n)).OrderBy(n => Row.Long(n, "OrderBy")))
             {
                 var record = records.FirstOrDefault(r => Row.Str(r, "TimeAxisID") == Row.Str(node, "ID"));
                 var row = Row.Copy(node, false);
@@ -28,9 +37,9 @@ namespace ApiServer
                 row["PatientGuid"] = patientGuid;
                 row["RecordingTime"] = Row.Str(record, "RecordingTime");
                 row["NormalTime"] = Row.Str(record, "NormalTime");
-                rows.Add(row);
+                rows.Add((node, row));
             }
-            return Answer.List(rows, rows.Count);
+            return rows;
         }
 
         /// <summary>写某患者某节点的记录时间（null 清空），有 NormalTime 时一并写入；没有该行则添加</summary>

@@ -21,17 +21,10 @@ namespace ApiServer
             var patient = c.Store.First("T_Service_Patient", "GUID", patientGuid);
             if (patient == null || Row.Str(patient, "DeleteFlag") == "1")
                 return Answer.List(new List<JsonObject>(), 0);
-            var records = Live(c.Store, "T_Service_ChestPain_PatientsTimeAxis", patientGuid);
             string comingWay = Row.Str(Live(c.Store, "T_Service_ChestPain_FirstAIDInfo", patientGuid).FirstOrDefault(), "CW_Coming_Way_Code");
             var rows = new List<JsonObject>();
-            foreach (var node in c.Store.Rows("T_Base_TimeAxis").Where(n => Row.Str(n, "DeleteFlag") != "1" && Row.Str(n, "IsDisplayTimeAxis") == "1").OrderBy(n => Row.Long(n, "OrderBy")))
+            foreach (var (node, row) in PatientsTimeAxisActions.NodeTimes(c.Store, patientGuid, n => Row.Str(n, "IsDisplayTimeAxis") == "1"))
             {
-                var record = records.FirstOrDefault(r => Row.Str(r, "TimeAxisID") == Row.Str(node, "ID"));
-                var row = Row.Copy(node, false);
-                row["ID"] = node["ID"]?.DeepClone();
-                row["PatientGuid"] = patientGuid;
-                row["RecordingTime"] = Row.Str(record, "RecordingTime");
-                row["NormalTime"] = Row.Str(record, "NormalTime");
                 row["IsGreenChannel"] = Row.Str(patient, "IsGreenChannel");
                 row["HospitalMode"] = comingWay;
                 var root = c.Store.First("T_Base_TimeAxis", "ID", Row.Str(node, "ParentID"));
