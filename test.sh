@@ -15,6 +15,8 @@ server=$!
 trap 'kill $server' EXIT
 for i in $(seq 100); do curl -s -o /dev/null http://127.0.0.1:$port/ && break; sleep 0.2; done
 export MONO_IOMAP=all
-xvfb-run -a -s "-screen 0 1600x1000x24" mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+# A fresh home for the run: Mono's file dialog keeps its recent files and last folder in ~/.mono.
+runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+HOME=$(mktemp -d) xvfb-run -a -s "-screen 0 1600x1000x24" mono $runner \
   tests/HL_FristAidPlatform_ChestPain.Tests/bin/Debug/net48/HL_FristAidPlatform_ChestPain.Tests.dll -parallel none -noshadow "$@"
 

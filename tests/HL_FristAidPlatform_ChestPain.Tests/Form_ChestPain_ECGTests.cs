@@ -48,37 +48,6 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 ECGImageType = ".png", FirstECG = firstECG, DeleteFlag = 0 } });
         }
 
-        /// <summary>
-        /// Runs the action answering the open-file dialog with the given file and every message box with Yes,
-        /// and returns the texts of the message boxes.
-        /// </summary>
-        static List<string> Choosing(string file, Action action)
-        {
-            var texts = new List<string>();
-            Ui.Run(() =>
-            {
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
-                {
-                    var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                    if (box == null) return;
-                    var open = Ui.AllControls(box).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
-                    if (open != null)
-                    {
-                        Ui.AllControls(box).First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*")).Text = file;
-                        open.PerformClick();
-                        return;
-                    }
-                    texts.Add(string.Join(" ", Ui.AllControls(box).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t))));
-                    box.DialogResult = DialogResult.Yes;
-                };
-                timer.Start();
-                try { action(); }
-                finally { timer.Dispose(); }
-            });
-            return texts;
-        }
-
         static void ClickRow(Form_ChestPain_ECG form, int row)
         {
             Ui.Run(() =>
@@ -110,7 +79,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         {
             string patient = Server.NewPatient();
             var form = Open(patient);
-            var texts = Choosing(ImageFile(ImageFormat.Png, ".png"), () =>
+            var texts = Ui.Choosing(ImageFile(ImageFormat.Png, ".png"), () =>
             {
                 Ui.Field<SimpleButton>(form, "btn_Add").PerformClick();
                 Ui.Field<TimeControl>(form, "time_ECG_Time").TimeValue = "2026-12-02 09:00:00";
@@ -137,7 +106,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             AddRecord(patient, "2026-12-01 08:10:00", "1");
             var form = Open(patient);
             ClickRow(form, 0);
-            var texts = Choosing(ImageFile(ImageFormat.Jpeg, ".jpg"), () =>
+            var texts = Ui.Choosing(ImageFile(ImageFormat.Jpeg, ".jpg"), () =>
             {
                 Ui.Field<SimpleButton>(form, "btn_Update").PerformClick();
                 Ui.Field<TimeControl>(form, "time_ECG_Time").TimeValue = "2026-12-01 08:12:00";
@@ -159,7 +128,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             AddRecord(patient, "2026-12-01 08:10:00", "1");
             PublicClassForDataBase.UpdateTime_ChestPain(patient, "2026-12-01 08:10:00", "1004");
             var form = Open(patient);
-            Choosing(ImageFile(ImageFormat.Png, ".png"), () =>
+            Ui.Choosing(ImageFile(ImageFormat.Png, ".png"), () =>
             {
                 Ui.Field<SimpleButton>(form, "btn_Add").PerformClick();
                 Ui.Field<TimeControl>(form, "time_ECG_Time").TimeValue = "2026-12-01 10:00:00";

@@ -101,26 +101,6 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         /// <summary>Answers the open-file dialog with the given file.</summary>
-        static void ChooseFile(Action action, string path)
-        {
-            Ui.Run(() =>
-            {
-                var timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    var controls = Ui.AllControls(dialog).ToList();
-                    controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                    controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-                };
-                timer.Start();
-                try { action(); }
-                finally { timer.Dispose(); }
-            });
-        }
-
         [Fact]
         public void A_new_patient_is_saved_with_its_records_times_and_wristband()
         {
@@ -179,7 +159,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open("");
             string patient = Ui.Field<string>(form, "Cur_PatientGuid");
             Ui.Run(() => Fill(form, "-1"));
-            ChooseFile(() => Ui.Field<SimpleButton>(form, "btn_Upload_ECG").PerformClick(), picture);
+            Ui.Choosing(picture, () => Ui.Field<SimpleButton>(form, "btn_Upload_ECG").PerformClick());
             Save(form);
 
             var ecg = One("T_Service_ChestPain_ECG", patient);

@@ -84,6 +84,42 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             return texts;
         }
 
+        /// <summary>
+        /// Runs the action answering the open-file dialog with the given file and every message box with Yes,
+        /// and returns the texts of the message boxes.
+        /// </summary>
+        public static List<string> Choosing(string file, Action action)
+        {
+            var texts = new List<string>();
+            Ui.Run(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                Form answered = null;
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (box == null) return;
+                    var open = Ui.AllControls(box).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+                    if (open != null)
+                    {
+                        // a file dialog still open after its answer refused it: cancel it, so the test fails instead of hanging
+                        if (box == answered) { box.DialogResult = DialogResult.Cancel; return; }
+                        answered = box;
+                        Ui.AllControls(box).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        // clicked after this tick, so that a box the dialog shows is answered by the next tick
+                        box.BeginInvoke(new Action(open.PerformClick));
+                        return;
+                    }
+                    texts.Add(string.Join(" ", Ui.AllControls(box).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t))));
+                    box.DialogResult = DialogResult.Yes;
+                };
+                timer.Start();
+                try { action(); }
+                finally { timer.Dispose(); }
+            });
+            return texts;
+        }
+
         public static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control child in parent.Controls)
