@@ -39,6 +39,7 @@ namespace HL_FristAidPlatform_ChestPain
             this.radioGroup_IS_HbA1C.Properties.Padding = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.radioGroup_IS_HbA1C.Size = new System.Drawing.Size(157, 24);
             this.radioGroup_IS_HbA1C.TabIndex = 123;
+            this.radioGroup_IS_HbA1C.SelectedIndexChanged += new System.EventHandler(this.radioGroup_IS_HbA1C_SelectedIndexChanged);
             // 
             // labelControl16
             // 

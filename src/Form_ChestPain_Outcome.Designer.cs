@@ -369,5 +369,11 @@ namespace HL_FristAidPlatform_ChestPain
                 this.comboBoxEdit_LIPOPROTEIN_UNIT.Visible = false;
             }
         }
+
+        private void radioGroup_IS_HbA1C_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.labelControl18.Visible = this.radioGroup_IS_HbA1C.SelectedIndex == 1;
+            this.textEdit_HbA1C_VALUE.Visible = this.radioGroup_IS_HbA1C.SelectedIndex == 1;
+        }
     }
 }

@@ -568,7 +568,7 @@ namespace HL_FristAidPlatform_Public
         }
 
         /// <summary>
-        /// 清空容器内各编辑控件的值
+        /// 清空容器内各编辑控件的值，下拉框回到首项（“请选择”）
         /// </summary>
         private static void ClearValue(Control parent)
         {
@@ -584,7 +584,7 @@ namespace HL_FristAidPlatform_Public
                 }
                 else if (control is ComboBoxEdit)
                 {
-                    ((ComboBoxEdit)control).SelectedIndex = -1;
+                    ((ComboBoxEdit)control).SelectedIndex = 0;
                 }
                 else if (control is RadioGroup)
                 {

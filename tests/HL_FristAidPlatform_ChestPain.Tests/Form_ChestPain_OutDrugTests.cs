@@ -67,9 +67,17 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var texts = Ui.Answering(DialogResult.OK, () =>
             {
                 Ui.Field<SimpleButton>(form, "btn_Add").PerformClick();
+                // after 新增 the checks answer as on a fresh form: nothing chosen is refused
+                Ui.Field<SimpleButton>(form, "btn_Save").PerformClick();
+                Ui.Field<ComboBoxEdit>(form, "comboBox_Type").SelectedIndex = 1;
+                Ui.Field<LookUpEdit>(form, "lookUp_Name").EditValue = "3";
+                Ui.Field<TextEdit>(form, "txt_Dose").Text = "100";
+                Ui.Field<SimpleButton>(form, "btn_Save").PerformClick();
                 Fill(form, 1, "3", "100");
                 Ui.Field<SimpleButton>(form, "btn_Save").PerformClick();
             });
+            Assert.Contains("请选择药物类型", texts[0]);
+            Assert.Contains("请选择服用频次", texts[1]);
             Assert.Contains(texts, t => t.Contains("保存出院带药记录成功"));
             var stored = Stored(patient).Single();
             Assert.Equal(new[] { "1", "3", "2", "1", "100", "阿司匹林" },

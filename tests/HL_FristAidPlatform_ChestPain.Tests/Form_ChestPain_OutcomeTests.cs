@@ -96,6 +96,10 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 F<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue = "1";
                 F<RadioGroup>(form, "radioGroup_Is_Heart_Failure").EditValue = "1";
                 F<RadioGroup>(form, "radioGroup1").EditValue = "3";
+                // HbA1c, as 脂蛋白 beside it: 是 shows its value box
+                F<RadioGroup>(form, "radioGroup_IS_HbA1C").EditValue = "1";
+                Assert.True(F<TextEdit>(form, "textEdit_HbA1C_VALUE").Visible);
+                F<TextEdit>(form, "textEdit_HbA1C_VALUE").Text = "6.5";
                 F<RadioGroup>(form, "radioGroup_OutCome_Code").EditValue = "4";
                 F<TimeControl>(form, "time_Death_Time").TimeValue = "2026-01-03 06:30:00";
                 F<RadioGroup>(form, "radioGroup_Death_Cause_Code").EditValue = "1";
@@ -110,6 +114,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal("4", (string)stored["OutCome_Code"]);
             Assert.Equal("2026-01-03 06:30:00", (string)stored["Death_Time"]);
             Assert.Equal("3", (string)stored["HEART_FAILURE_KILLIP_LEVEL"]);
+            Assert.Equal("6.5", (string)stored["HbA1C_VALUE"]);
             var patientRow = Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient);
             Assert.Contains("更新了患者转归", (string)patientRow["Operation_Log"]);
             var node = Server.Get("api/service/T_Service_ChestPain_PatientsTimeAxis/GetPatientTime?patientGuid=" + patient)
@@ -119,6 +124,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             form = Open(patient);
             Assert.Equal(0, Ui.Run(() => F<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").SelectedIndex));
             Assert.Equal("3", Ui.Run(() => F<RadioGroup>(form, "radioGroup1").EditValue?.ToString()));
+            Assert.True(Ui.Run(() => F<TextEdit>(form, "textEdit_HbA1C_VALUE").Visible));
+            Assert.Equal("6.5", Ui.Run(() => F<TextEdit>(form, "textEdit_HbA1C_VALUE").Text));
             Assert.True(Ui.Run(() => F<Control>(form, "panel_CYXX_SW").Visible));
             Assert.Equal("2026-01-03 06:30", Ui.Run(() => F<TimeControl>(form, "time_Death_Time").TimeValue).Substring(0, 16));
             // a second save updates the same record
