@@ -465,6 +465,7 @@ namespace HL_FristAidPlatform_ChestPain
             dateEdit_End.TimeValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).Date.AddMonths(1).AddSeconds(-1).ToString(PublicClass.TimeToString);
             if (patientDT != null)
                 patientDT.Clear();
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -483,6 +484,7 @@ namespace HL_FristAidPlatform_ChestPain
             // On that Wednesday the end is 6 - 3 = 3 days ahead, on Saturday at 23:59:59.
             dateEdit_End.TimeValue = DateTime.Now.AddDays(Convert.ToDouble(6 - Convert.ToInt16(DateTime.Now.DayOfWeek))).ToShortDateString() + " 23:59:59";
             patientDT.Clear();
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -498,6 +500,7 @@ namespace HL_FristAidPlatform_ChestPain
             dateEdit_Start.TimeValue = DateTime.Now.Date.ToShortDateString() + " 00:00:00";
             dateEdit_End.TimeValue = DateTime.Now.Date.ToShortDateString() + " 23:59:59";
             patientDT.Clear();
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -517,6 +520,7 @@ namespace HL_FristAidPlatform_ChestPain
             {
                 patientDT.Clear();
             }
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -546,6 +550,7 @@ namespace HL_FristAidPlatform_ChestPain
             dateEdit_Start.TimeValue = "1990-01-01 00:00:00";
             dateEdit_End.TimeValue = DateTime.Now.ToShortDateString() + " 23:59:59";
             patientDT.Clear();
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -561,6 +566,7 @@ namespace HL_FristAidPlatform_ChestPain
             dateEdit_Start.TimeValue = "1990-01-01 00:00:00";
             dateEdit_End.TimeValue = DateTime.Now.ToShortDateString() + " 23:59:59";
             patientDT.Clear();
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -573,6 +579,7 @@ namespace HL_FristAidPlatform_ChestPain
         {
             emergencyState = -1;
             patientDT.Clear();
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -690,8 +697,8 @@ namespace HL_FristAidPlatform_ChestPain
                         default:
                             break;
                     }
-                    // Reloads the list after the view closes, then reselects the same patient by
-                    // ID so the cursor does not jump.
+                    // Reloads the list after the view closes (from page 1, as 查询 does), then
+                    // reselects the same patient by ID when it is on that page.
                     simpleButton_Search_Click(null, null);
                     PublicClass.LocationForGridView(gridView_Time, id.ToString(), 0);
                 }
@@ -720,9 +727,11 @@ namespace HL_FristAidPlatform_ChestPain
                 if (form_PublisAddPatient.ShowDialog() == DialogResult.OK)
                 {
                     simpleButton_Search_Click(null, null);
-                    // Runs right after the search reload, so it opens whichever row is selected
-                    // once the grid has been filled again.
-                    ShowDetail(PatientMainState.Action);
+                    // Opens the patient just saved, by the GUID the add form stored; closing the
+                    // window reloads this list through its owner.
+                    Form_ChestPain_PatientMain form_PatientMain = new Form_ChestPain_PatientMain(0, form_PublisAddPatient.PatientGuid, Information.Hospital.GUID, PatientMainState.Action, false, "", "", "0", 0);
+                    form_PatientMain.Owner = this;
+                    form_PatientMain.ShowDialog();
                 }
                 else
                 {

@@ -62,6 +62,7 @@ namespace HL_FristAidPlatform_ChestPain
             // still apply.
             this.dateEdit_Start.TimeValue = "1990-01-01 00:00:00";
             this.dateEdit_End.TimeValue = DateTime.Now.ToShortDateString() + " 23:59:59";
+            curPage = 1;
             RefreshGridList();
         }
         /// <summary>
@@ -80,6 +81,7 @@ namespace HL_FristAidPlatform_ChestPain
             // being the 15th of March gives the last day of March at 23:59:59. The end can
             // therefore lie later than today.
             this.dateEdit_End.TimeValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).Date.AddMonths(1).AddSeconds(-1).ToString();
+            curPage = 1;
             RefreshGridList();
         }
         /// <summary>
@@ -91,6 +93,7 @@ namespace HL_FristAidPlatform_ChestPain
         {
             this.dateEdit_Start.TimeValue = DateTime.Now.Date.AddMonths(-3).ToString();
             this.dateEdit_End.TimeValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).Date.AddMonths(1).AddSeconds(-1).ToString();
+            curPage = 1;
             RefreshGridList();
         }
         /// <summary>
@@ -104,6 +107,7 @@ namespace HL_FristAidPlatform_ChestPain
             // on the 1st and 30 days back on the 31st.
             this.dateEdit_Start.TimeValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).Date.ToString();
             this.dateEdit_End.TimeValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).Date.AddMonths(1).AddSeconds(-1).ToString();
+            curPage = 1;
             RefreshGridList();
         }
         /// <summary>
@@ -118,6 +122,7 @@ namespace HL_FristAidPlatform_ChestPain
             // Saturday.
             this.dateEdit_Start.TimeValue = DateTime.Now.AddDays(0 - Convert.ToInt16(DateTime.Now.DayOfWeek)).ToShortDateString() + " 00:00:00";
             this.dateEdit_End.TimeValue = DateTime.Now.AddDays(6 - Convert.ToInt16(DateTime.Now.DayOfWeek)).ToShortDateString() + " 23:59:59";
+            curPage = 1;
             RefreshGridList();
         }
         /// <summary>
@@ -129,10 +134,12 @@ namespace HL_FristAidPlatform_ChestPain
         {
             this.dateEdit_Start.TimeValue = DateTime.Now.Date.ToShortDateString() + " 00:00:00";
             this.dateEdit_End.TimeValue = DateTime.Now.Date.ToShortDateString() + " 23:59:59";
+            curPage = 1;
             RefreshGridList();
         }
         private void simpleButton_Search_Click(object sender, EventArgs e)
         {
+            curPage = 1;
             RefreshGridList();
         }
 
@@ -140,6 +147,7 @@ namespace HL_FristAidPlatform_ChestPain
         {
             if (e.KeyCode == Keys.Enter)
             {
+                curPage = 1;
                 RefreshGridList();
             }
         }
@@ -259,8 +267,8 @@ namespace HL_FristAidPlatform_ChestPain
         }
 
         /// <summary>
-        /// This re-queries the current page, so changing the range or keyword does not reset to
-        /// page 1. A page past the new total can come back empty.
+        /// This re-queries the current page. The date buttons, 查询 and the keyword's Enter set
+        /// page 1 first, so a new query never asks for a page past its total.
         /// </summary>
         public void RefreshGridList()
         {

@@ -30,6 +30,14 @@ namespace HL_FristAidPlatform_MultiSystemPublic
         #endregion
 
         /// <summary>
+        /// 患者GUID（保存新患者后为其GUID）
+        /// </summary>
+        public string PatientGuid
+        {
+            get { return Cur_PatientGuid; }
+        }
+
+        /// <summary>
         /// 新建/修改患者
         /// </summary>
         /// <param name="_type">类型（胸痛患者列表传 2）</param>
@@ -139,7 +147,7 @@ namespace HL_FristAidPlatform_MultiSystemPublic
                 }
                 else
                 {
-                    //--新增：与网络医院登记相同的初始状态（填报中、未上报、未结束）
+                    //--新增：与网络医院登记相同的初始状态（填报中、未上报、未结束；登记了姓名，不是三无人员）
                     url = "api/service/T_Service_Patient/AddNotNullColumns";
                     patient.GUID = Guid.NewGuid().ToString();
                     patient.HospitalGuid = Information.Hospital.GUID;
@@ -149,6 +157,7 @@ namespace HL_FristAidPlatform_MultiSystemPublic
                     patient.CreationDate = PublicClass.DateTimeNow();
                     patient.SystemModuleID = PublicClass.ToInt64(PublicClassForDataBase.Config10001, 0);
                     patient.Specified_Archiving_Time = PublicClass.ToDateTime(time_RegisterTime.TimeValue, DateTime.Now).AddDays(PublicClass.ToInt32(PublicClassForDataBase.Config123, 14)).ToString(PublicClass.TimeToString);
+                    patient.Category = 0;
                     patient.IsGreenChannel = 1;
                     patient.CCPC_State = 0;
                     patient.Status = 1;

@@ -6,7 +6,7 @@ namespace ApiServer
     /// <summary>
     /// 每张表都有的通用操作。
     /// GET: 无操作名（按列过滤）、{id}、GetModelByIdOrGuid?id=&amp;guid=、GetByPatientGuid?patientGuid=、GetList?列=值…，
-    ///      以及 Get[List|Model]By…?列=值…（按名字与列相同的查询参数过滤；GetModel… 返回第一行）。
+    ///      以及 Get[List|Model]By…?列=值…（按名字与列相同的查询参数过滤；GetModel… 返回第一行，有参数值为空时没有行）。
     /// POST: 无操作名（添加）、AddNotNullColumns、UpdateNotNullColumns、Update、LogicalDelete、Delete。
     /// 过滤：查询参数名与某列同名（不区分大小写）时生效，空值与 "-1" 不过滤；
     ///       未给 deleteFlag 参数时不含 DeleteFlag=1 的行；给出 pageIndex 与 pageSize 时分页。
@@ -36,8 +36,9 @@ namespace ApiServer
             if (Is(action, "GetList") || ByName.IsMatch(action))
             {
                 var rows = Filter(c);
+                // GetModel… 按值查一行：给出的值为空时没有行（不当作“不过滤”）
                 if (action.StartsWith("GetModel", StringComparison.OrdinalIgnoreCase))
-                    return Answer.Ok(rows.FirstOrDefault());
+                    return Answer.Ok(c.Query.Any(q => q.Value.All(string.IsNullOrEmpty)) ? null : rows.FirstOrDefault());
                 return Page(c, rows);
             }
             return Answer.Fail($"未知操作：GET {c.Table}/{action}");

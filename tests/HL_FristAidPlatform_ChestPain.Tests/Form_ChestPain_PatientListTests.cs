@@ -118,6 +118,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal(21, DBHelpClass.TotalNumber);
             Ui.Run(() => Call(form, "userControlForPage_myPagerEvents", 2, 20));
             Assert.Equal(new[] { many + "20" }, Names(form));
+            Search(form, tag);
+            Assert.Equal(2, Names(form).Count);
             Ui.Run(form.Close);
         }
 
@@ -125,6 +127,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         public void New_patient_is_stored_and_opened_in_the_patient_window()
         {
             string name = Tag();
+            AddPatient(Tag(), DateTime.Now.AddMinutes(1));
             var form = Open();
             string header = null;
             Handling(box =>
@@ -144,6 +147,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal(name, header);
             var stored = Server.Get("api/service/T_Service_Patient/GetList?name=" + name).Single();
             Assert.Equal("1", (string)stored["Status"]);
+            Assert.Equal("0", (string)stored["Category"]);
             Assert.Contains(name, Names(form));
             Ui.Run(form.Close);
         }

@@ -53,10 +53,10 @@ namespace HL_FristAidPlatform_ChestPain.Tests
 
         static void Click(Form_ChestPain_PatientList_Archives form, string button) => Ui.Run(() => Ui.Field<SimpleButton>(form, button).PerformClick());
 
-        /// <summary>Clicks 打印时间管理节点表 and closes the preview it opens; returns the preview's caption and page count.</summary>
-        static Tuple<string, int> PrintWithPreview(Form_ChestPain_PatientList_Archives form)
+        /// <summary>Clicks 打印时间管理节点表 and closes the preview it opens; returns the preview's caption, page count and first page (as PNG).</summary>
+        static Tuple<string, int, string> PrintWithPreview(Form_ChestPain_PatientList_Archives form)
         {
-            string caption = null;
+            string caption = null, first = null;
             int pages = 0;
             Ui.Run(() =>
             {
@@ -67,14 +67,16 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                     var preview = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                     if (preview == null) return;
                     caption = preview.Text;
-                    pages = Ui.AllControls(preview).OfType<PictureBox>().Count();
+                    var images = Ui.AllControls(preview).OfType<PictureBox>().Select(p => p.Image).ToList();
+                    pages = images.Count;
+                    using (var png = new System.IO.MemoryStream()) { images[0].Save(png, System.Drawing.Imaging.ImageFormat.Png); first = Convert.ToBase64String(png.ToArray()); }
                     preview.Close();
                 };
                 timer.Start();
                 try { Ui.Field<SimpleButton>(form, "btn_Print").PerformClick(); }
                 finally { timer.Dispose(); }
             });
-            return Tuple.Create(caption, pages);
+            return Tuple.Create(caption, pages, first);
         }
 
         [Fact]
@@ -116,6 +118,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal(20, Names(form).Length);
             Ui.Run(() => Ui.Field<Button>(pager, "btn_Next").PerformClick());
             Assert.Equal(new[] { key + "二十天", key + "百天", key + "四百天" }, Names(form));
+            Click(form, "simpleButton_ToDay");
+            Assert.Equal(new[] { key + "今天" }, Names(form));
             Ui.Run(form.Close);
         }
 
@@ -169,7 +173,9 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var stored = Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient);
             Assert.Equal(1, (int)stored["Print_CPTRS_Num"]);
             Assert.Equal("管理员", (string)stored["Print_CPTRS_Person"]);
-            PrintWithPreview(form);
+            // no nation stored prints the same blank 民族 as a code no nation row has
+            Server.Post("api/service/T_Service_Patient/UpdateNotNullColumns", new[] { new { GUID = patient, Nation = "98" } });
+            Assert.Equal(preview.Item3, PrintWithPreview(form).Item3);
             Assert.Equal(2, (int)Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient)["Print_CPTRS_Num"]);
             Ui.Run(form.Close);
         }
