@@ -25,6 +25,16 @@ namespace HL_FristAidPlatform_ChestPain.Part
             InitializeComponent();
             Cur_PatientGuid = _patientGuid;
         }
+        /// <summary>
+        /// Scales the table's absolute row heights with the control, as .NET's TableLayoutPanel does
+        /// itself and Mono's does not.
+        /// </summary>
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            foreach (RowStyle style in table_JZFZ.RowStyles)
+                if (style.SizeType == SizeType.Absolute && Type.GetType("Mono.Runtime") != null) style.Height *= factor.Height;
+        }
         #region 加载显示数据
         private void UC_EmergencyTriage_Load(object sender, EventArgs e)
         {

@@ -100,6 +100,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal("王医生", Ui.Run(() => Ui.Field<TextEdit>(preHospital, "txt_Doctor_Name").Text));
             var triage = Section(form, "急诊分诊");
             Assert.Equal("李护士", Ui.Run(() => Ui.Field<TextEdit>(triage, "txt_TriageNurse").Text));
+            // The last table row (分诊去向, 分诊护士), scaled with the section, holds the nurse box whole.
+            Assert.True(Ui.Run(() => Ui.Field<Panel>(triage, "pan_DirectionOfTriage").Height >= Ui.Field<TextEdit>(triage, "txt_TriageNurse").Bottom));
             var treatment = Section(form, "急诊科/心内科诊疗");
             Assert.Equal("88", Ui.Run(() => Ui.Field<TextEdit>(treatment, "txt_CR_Value").Text));
             Assert.IsType<Part.UC_TreatmentPCI>(Section(form, "导管室"));

@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Configuration;
@@ -72,6 +73,34 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal("0", (string)receiving["ReadState"]);
             Assert.Equal(1, Ui.Run(() => Ui.Field<GridView>(form, "grv_Notice").DataRowCount));
             Ui.Run(form.Close);
+        }
+
+        /// <summary>Whether anything is drawn in the first row's cell under the caption, read from the grid drawn to a bitmap.</summary>
+        static bool Drawn(GridControl grid, string caption)
+        {
+            var cell = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == caption).Index, 0, false);
+            using (var bitmap = new Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                var back = bitmap.GetPixel(cell.Right - 3, cell.Top + 3);
+                return Enumerable.Range(cell.Left + 2, cell.Width - 4).Any(x => Enumerable.Range(cell.Top + 2, cell.Height - 4).Any(y => bitmap.GetPixel(x, y) != back));
+            }
+        }
+
+        [Fact]
+        public void Patient_window_image_and_notification_pages_show_the_uploader_and_the_sender()
+        {
+            string patient = Server.NewPatient();
+            Server.Post("api/service/T_Service_ImageInformation", new[] { new { PatientGuid = patient, SystemModuleID = "1", Image_Name = "CT.png", Creator = "管理员", DeleteFlag = 0 } });
+            Server.Post("api/service/T_Service_Notice", new[] { new { PatientGuid = patient, Content = "请到位", Creator = "管理员", DeleteFlag = 0 } });
+            var main = Open(() => new Form_ChestPain_PatientMain(0, patient, ConfigurationManager.AppSettings["HospitalGuid"]));
+            foreach (var (button, grid, caption) in new[] { ("btn_ImageInformation", "gridControl_Image", "上传人"), ("btn_OneClickNotification", "gridControl_Notice", "发送人") })
+            {
+                Ui.Run(() => Ui.Field<SimpleButton>(main, button).PerformClick());
+                Ui.Pump();
+                Assert.True(Ui.Run(() => Drawn(Ui.Field<GridControl>(Ui.Field<PanelControl>(main, "panelControl3").Controls[0], grid), caption)), caption);
+            }
+            Ui.Run(main.Close);
         }
 
         [Fact]

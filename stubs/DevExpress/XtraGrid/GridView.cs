@@ -277,9 +277,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
                 g.ColumnHeadersHeight = ColumnPanelRowHeight;
             }
-            if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
             ApplyStyle(g.DefaultCellStyle, Appearance.Row);
             ApplyStyle(g.ColumnHeadersDefaultCellStyle, Appearance.HeaderPanel);
+            // With no RowHeight a row is as tall as its font's text, Chinese included: Mono draws
+            // nothing of a text taller than its cell.
+            g.RowTemplate.Height = RowHeight > 0 ? RowHeight : Math.Max(22, TextRenderer.MeasureText("国", g.DefaultCellStyle.Font ?? g.Font).Height + 4);
             foreach (var col in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
                 var dc = new DataGridViewTextBoxColumn
