@@ -763,9 +763,11 @@ namespace HL_FristAidPlatform_ChestPain
         private void btn_CTNT_Click(object sender, EventArgs e)
         {
             Form_ChestPain_CTNT fccContent = new Form_ChestPain_CTNT(Cur_PatientGuid);
-            // Owner is set so the troponin dialog can reach this form while it is open modally.
+            // Once the dialog closes the page reloads its troponin part, so that a save updates the stored row
+            // instead of adding an empty one.
             fccContent.Owner = this;
             fccContent.ShowDialog();
+            Bind_CTNTList();
         }
 
         protected override void Dispose(bool disposing)

@@ -29,7 +29,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             return form;
         }
 
-        static T F<T>(Form_ChestPain_Treatment form, string name) => Ui.Field<T>(form, name);
+        static T F<T>(object form, string name) => Ui.Field<T>(form, name);
 
         static void Set(Form_ChestPain_Treatment form, string radioGroup, string value) => Ui.Run(() => F<RadioGroup>(form, radioGroup).EditValue = value);
 
@@ -178,6 +178,63 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Contains("Form_ChestPain_ECG", ModalsOpenedBy(() => F<SimpleButton>(form, "btn_Upload_MoreECG").PerformClick()));
             Assert.Contains("Form_ChestPain_CTNT", ModalsOpenedBy(() => F<SimpleButton>(form, "btn_CTNT").PerformClick()));
             Ui.Run(form.Close);
+        }
+
+        [Fact]
+        public void Troponin_added_in_its_form_shows_on_the_page_and_the_page_save_keeps_one_row()
+        {
+            string patient = Server.NewPatient();
+            var form = Open(patient);
+            Set(form, "radioGroup_Is_CTNT", "1");
+            Ui.Run(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (!(box is Form_ChestPain_CTNT)) { if (box != null) box.DialogResult = DialogResult.OK; return; }
+                    if (box.Tag != null) { box.Close(); return; }
+                    box.Tag = "added";
+                    F<SimpleButton>(box, "btn_Add").PerformClick();
+                    F<RadioGroup>(box, "radioGroup_CTNT").EditValue = "2";
+                    F<TextEdit>(box, "txt_CTNT_Value").Text = "0.5";
+                    F<ComboBoxEdit>(box, "comboBox_CTNT_Unit").SelectedIndex = 1;
+                    F<ComboBoxEdit>(box, "comboBox_CTNT_Status").SelectedIndex = 2;
+                    F<TimeControl>(box, "time_CTNT_Blood_Time").TimeValue = "2026-12-01 08:10:00";
+                    F<TimeControl>(box, "time_CTNT_Report_Time").TimeValue = "2026-12-01 08:40:00";
+                    // saved after this tick, so that the next tick answers the box the save shows
+                    box.BeginInvoke(new Action(F<SimpleButton>(box, "btn_Save").PerformClick));
+                };
+                timer.Start();
+                try { F<SimpleButton>(form, "btn_CTNT").PerformClick(); }
+                finally { timer.Dispose(); }
+            });
+            Assert.Equal("0.5", Ui.Run(() => F<TextEdit>(form, "txt_CTNT_Value").Text));
+            Save(form);
+            var stored = Server.Get("api/service/T_Service_ChestPain_CTNT/GetByPatientGuid?patientGuid=" + patient).Single();
+            Assert.Equal("0.5", (string)stored["Value"]);
+            Assert.Equal("2026-12-01 08:10:00", AxisTime(patient, 1009));
+            Assert.Equal("2026-12-01 08:40:00", AxisTime(patient, 1010));
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
+        public void In_the_patient_window_the_troponin_yes_option_is_not_under_its_button()
+        {
+            string patient = Server.NewPatient();
+            var main = Ui.Run(() => { var f = new Form_ChestPain_PatientMain(0, patient, Hospital); f.Show(); return f; });
+            Ui.Pump();
+            Ui.Run(() => F<SimpleButton>(main, "btn_Treatment").PerformClick());
+            Ui.Pump();
+            var bounds = Ui.Run(() =>
+            {
+                var page = (Form_ChestPain_Treatment)F<PanelControl>(main, "panelControl3").Controls[0];
+                var yes = Ui.AllControls(F<RadioGroup>(page, "radioGroup_Is_CTNT")).First(c => c.Text == "是");
+                var button = F<SimpleButton>(page, "btn_CTNT");
+                return new[] { yes.RectangleToScreen(yes.ClientRectangle), button.RectangleToScreen(button.ClientRectangle) };
+            });
+            Assert.False(bounds[0].IntersectsWith(bounds[1]), bounds[0] + " under " + bounds[1]);
+            Ui.Run(main.Close);
         }
 
         [Fact]

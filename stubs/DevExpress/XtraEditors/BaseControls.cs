@@ -161,6 +161,13 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
+
+        /// <summary>
+        /// The form's own font (Appearance.Font) or the default one, never the font of a panel it is docked in:
+        /// a page docked in the patient window keeps its designed size instead of scaling to that window's font.
+        /// </summary>
+        public override Font Font { get => font ?? DefaultFont; set { font = value; base.Font = value; } }
+        private Font font;
         public void BeginInit() { }
         public void EndInit() { }
 
