@@ -435,6 +435,9 @@ namespace HL_FristAidPlatform_ChestPain
             _TreatmentPCI.TopLevel = false;
             _TreatmentPCI.FormBorderStyle = FormBorderStyle.None;
             _TreatmentPCI.Visible = true;
+            // 与其他页一样由外层滚动区滚动：页不自带滚动条，高度放下全部分组
+            _TreatmentPCI.AutoScroll = false;
+            _TreatmentPCI.Height = _TreatmentPCI.PreferredSize.Height;
             Save_Main = _TreatmentPCI;
             Xsc_Control.Controls.Add(_TreatmentPCI);
         }

@@ -615,6 +615,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.btn_Save_Position.Size = new System.Drawing.Size(199, 32);
             this.btn_Save_Position.TabIndex = 56;
             this.btn_Save_Position.Text = "保存第一个冠脉造影部位记录";
+            this.btn_Save_Position.Click += new System.EventHandler(this.btn_Save_Position_Click);
             // 
             // btn_Add_MorePosition
             // 
@@ -954,6 +955,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             this.radioGroup_PCI.Properties.ItemsLayout = DevExpress.XtraEditors.RadioGroupItemsLayout.Flow;
             this.radioGroup_PCI.Size = new System.Drawing.Size(95, 24);
             this.radioGroup_PCI.TabIndex = 27;
+            this.radioGroup_PCI.SelectedIndexChanged += new System.EventHandler(this.radioGroup_PCI_SelectedIndexChanged);
             // 
             // radioGroup_CTO
             // 

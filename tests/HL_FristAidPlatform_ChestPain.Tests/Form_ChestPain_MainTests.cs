@@ -232,6 +232,52 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Ui.Run(form.Close);
         }
 
+        /// <summary>Whether the control's rows show in the section panel as it is scrolled now (Mono's scroll bars lie inside the client area).</summary>
+        static bool Shown(FlowLayoutPanel panel, Control control) => Ui.Run(() =>
+        {
+            var r = panel.RectangleToClient(control.RectangleToScreen(control.ClientRectangle));
+            return r.Top >= 0 && r.Bottom <= panel.ClientSize.Height - (panel.HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0);
+        });
+
+        [Fact]
+        public void CathLab_groups_are_reached_by_Tab_and_scroll_bar_and_devices_and_complications_are_saved_and_reloaded()
+        {
+            string patient = NewPatient();
+            var form = Open(patient);
+            var page = Section(form, "导管室");
+            var panel = Ui.Field<FlowLayoutPanel>(form, "Xsc_Control");
+            var complications = Ui.Field<CheckedListBoxControl>(page, "checkedListBox_Complication");
+            Assert.True(Ui.Run(() => Ui.Field<Control>(page, "groupControl_DGS_GMZY_BW").Height) > 0);
+            Assert.False(Shown(panel, complications));
+            // Tab from the first editor on to the complications, as the page's window passes Tab to it
+            var tab = typeof(Form).GetMethod("ProcessTabKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            Ui.Run(() => Ui.Field<TextBox>(page, "txt_Intervention_Person").Focus());
+            for (int i = 0; i < 60 && !Ui.Run(() => complications.ContainsFocus); i++)
+                Ui.Run(() => tab.Invoke(page, new object[] { true }));
+            Assert.True(Ui.Run(() => complications.ContainsFocus));
+            Assert.True(Shown(panel, Ui.Run(() => ((Form)page).ActiveControl)));
+            // the scroll bar's end shows the last group too
+            Ui.Run(() => { panel.VerticalScroll.Value = 0; panel.VerticalScroll.Value = panel.VerticalScroll.Maximum - panel.VerticalScroll.LargeChange + 1; });
+            Assert.True(Shown(panel, Ui.Field<Control>(page, "groupControl_DGS_SZBFZ")));
+
+            Ui.Run(() =>
+            {
+                Ui.Field<RadioGroup>(page, "radioGroup_ECMO").EditValue = "1";
+                Ui.Field<RadioGroup>(page, "radioGroup_Function_Test").EditValue = "4";
+                complications.Items[2].CheckState = CheckState.Checked;
+            });
+            Assert.Contains(Click(form, "btn_Save"), t => t.Contains("保存导管室信息成功"));
+            Assert.Equal("1", Stored("T_Service_ChestPain_TreatmentPCIInfo", patient, "ECMO"));
+            Assert.Equal("08", Stored("T_Service_ChestPain_TreatmentPCIInfo", patient, "Complication"));
+            Ui.Run(form.Close);
+
+            form = Open(patient);
+            page = Section(form, "导管室");
+            Assert.Equal("4", Ui.Run(() => Ui.Field<RadioGroup>(page, "radioGroup_Function_Test").EditValue));
+            Assert.Equal(CheckState.Checked, Ui.Run(() => Ui.Field<CheckedListBoxControl>(page, "checkedListBox_Complication").Items[2].CheckState));
+            Ui.Run(form.Close);
+        }
+
         [Fact]
         public void Treatment_saves_the_PE_CT_arrival_time_in_the_PE_column()
         {

@@ -81,6 +81,57 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         [Fact]
+        public void First_position_is_checked_saved_and_reloaded_and_D2W_is_the_minutes_from_door_to_guidewire()
+        {
+            string patient = Server.NewPatient();
+            Server.Post("api/service/T_Service_ChestPain_PatientsTimeAxis/UpdateRecordingTimeByPatientIDAndTimeAxisID", new[] { new {
+                PatientGuid = patient, TimeAxisID = 1007, RecordingTime = "2026-12-01 08:00:00" } });
+            var page = Open(patient);
+            string positions = "api/service/T_Service_ChestPain_CoronaryAngiographie/GetByPatientGuid?patientGuid=" + patient;
+            var save = Ui.Field<SimpleButton>(page, "btn_Save_Position");
+            Assert.Contains(Ui.Answering(DialogResult.OK, save.PerformClick), t => t.Contains("请选择【冠状动脉造影部位】"));
+            Ui.Run(() =>
+            {
+                Ui.Field<RadioGroup>(page, "radioGroup_Position").EditValue = "7";
+                Ui.Field<RadioGroup>(page, "radioGroup_Narrow_Level").EditValue = "4";
+                foreach (var name in new[] { "radioGroup_Preoperative_TIMI_Level", "radioGroup_Bracket_Thrombus", "radioGroup_Branching_Sick", "radioGroup_CTO", "radioGroup_CA_Sick" })
+                    Ui.Field<RadioGroup>(page, name).EditValue = "0";
+                Ui.Field<RadioGroup>(page, "radioGroup_Criminal_Sick").EditValue = "1";
+                Ui.Field<RadioGroup>(page, "radioGroup_PCI").EditValue = "1";
+                Ui.Field<CheckedListBoxControl>(page, "checkedListBox_Intraoperative_Handle").Items[0].CheckState = CheckState.Checked;
+                Ui.Field<RadioGroup>(page, "radioGroup_TIMI").EditValue = "4";
+                Ui.Field<RadioGroup>(page, "radioGroup_Bracket_Num").EditValue = "2";
+                Ui.Field<RadioGroup>(page, "radioGroup_Braket_Type").EditValue = "2";
+            });
+            // PCI 是 shows the guidewire time, which a PCI position needs
+            Assert.True(Ui.Run(() => Ui.Field<Control>(page, "panel_DGS_GMZY_BW_2").Visible));
+            Assert.Contains(Ui.Answering(DialogResult.OK, save.PerformClick), t => t.Contains("请填写导丝通过时间"));
+            Assert.Empty(Server.Get(positions));
+            Ui.Run(() => Ui.Field<TimeControl>(page, "time_Balloon_Expansion_Time").TimeValue = "2026-12-01 09:10");
+            Assert.Contains(Ui.Answering(DialogResult.OK, save.PerformClick), t => t.Contains("保存冠状动脉造影成功"));
+            var stored = Server.Get(positions).Single();
+            Assert.Equal("7", (string)stored["Position"]);
+            Assert.Equal("1", (string)stored["Intraoperative_Handle"]);
+            Assert.Equal("2026-12-01 09:10:00", (string)stored["Balloon_expansion_Time"]);
+            Assert.Equal("70", Ui.Run(() => Ui.Field<TextEdit>(page, "txt_DTwoB_Time").Text));
+            // the page's save keeps D2W in the PCI row the archive sheet prints
+            Ui.Answering(DialogResult.OK, ((ISave)page).Save);
+            Assert.Equal("70", (string)Server.Get("api/service/T_Service_ChestPain_TreatmentPCIInfo/GetByPatientGuid?patientGuid=" + patient).Single()["DTwoB_TIME"]);
+            Close(page);
+
+            page = Open(patient);
+            Assert.Equal("7", Ui.Run(() => Ui.Field<RadioGroup>(page, "radioGroup_Position").EditValue));
+            Assert.Equal("2", Ui.Run(() => Ui.Field<RadioGroup>(page, "radioGroup_Braket_Type").EditValue));
+            Assert.True(Ui.Run(() => Ui.Field<Control>(page, "panel_DGS_GMZY_BW_2").Visible));
+            Assert.Equal("70", Ui.Run(() => Ui.Field<TextEdit>(page, "txt_DTwoB_Time").Text));
+            // saving again updates the first position instead of adding one
+            Ui.Run(() => Ui.Field<RadioGroup>(page, "radioGroup_Narrow_Level").EditValue = "5");
+            Ui.Answering(DialogResult.OK, Ui.Field<SimpleButton>(page, "btn_Save_Position").PerformClick);
+            Assert.Equal("5", (string)Server.Get(positions).Single()["Narrow_Level"]);
+            Close(page);
+        }
+
+        [Fact]
         public void More_positions_opens_the_coronary_angiography_form()
         {
             var page = Open(Server.NewPatient());

@@ -195,6 +195,25 @@ namespace DevExpress.XtraEditors
             if (value && !TopLevel && Parent == null) WindowState = FormWindowState.Normal;
             base.SetVisibleCore(value);
         }
+
+        /// <summary>
+        /// A page docked in a scrolling panel: .NET scrolls every scrolling parent to the control that Tab selects,
+        /// Mono only the page itself and by the control's place in its own parent, so the panel is scrolled here.
+        /// </summary>
+        protected override bool ProcessTabKey(bool forward)
+        {
+            bool selected = base.ProcessTabKey(forward);
+            if (selected && !TopLevel && ActiveControl != null && Parent is ScrollableControl panel && panel.AutoScroll && panel.VerticalScroll.Visible)
+            {
+                Rectangle r = panel.RectangleToClient(ActiveControl.RectangleToScreen(ActiveControl.ClientRectangle));
+                // Mono's scroll bars lie inside the client area
+                int height = panel.ClientSize.Height - (panel.HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0);
+                int shift = r.Top < 0 ? r.Top : Math.Max(0, r.Bottom - height);
+                var bar = panel.VerticalScroll;
+                bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum - bar.LargeChange + 1, bar.Value + shift));
+            }
+            return selected;
+        }
     }
 
     /// <summary>A panel that scrolls its content.</summary>

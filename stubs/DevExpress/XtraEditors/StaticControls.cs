@@ -211,6 +211,14 @@ namespace DevExpress.XtraEditors
 
         internal int FrameWidth => borderStyle == BorderStyles.NoBorder ? 0 : 1;
 
+        /// <summary>An auto-sized panel grows to its children but, with .NET's default AutoSizeMode.GrowOnly, never shrinks
+        /// below the size it is given: Mono would shrink it to nothing around a child docked to fill it.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            var size = base.GetPreferredSize(proposedSize);
+            return AutoSizeMode == AutoSizeMode.GrowOnly ? new Size(Math.Max(size.Width, Width), Math.Max(size.Height, Height)) : size;
+        }
+
         public override Rectangle DisplayRectangle
         {
             get
