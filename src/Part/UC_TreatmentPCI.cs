@@ -107,7 +107,21 @@ namespace HL_FristAidPlatform_ChestPain.Part
                     radioGroup_Function_Test.EditValue = PublicClass.ToString(row["Function_Test"], "");
                     PublicClass.SetItemChecked(checkedListBox_Complication, PublicClass.ToString(row["Complication"], ""), '|');
                 }
+            }
+            catch (Exception ex)
+            {
+                PublicClass.WriteErrorLog(this.Text, "绑定导管室信息：\r\n" + ex);
+            }
+            BindPosition();
+        }
 
+        /// <summary>
+        /// 绑定第一个冠脉造影部位与D2W时间
+        /// </summary>
+        private void BindPosition()
+        {
+            try
+            {
                 // 第一个冠脉造影部位，代码与冠脉造影记录窗体相同
                 Cur_PositionDT = DBHelpClass.Get(string.Format("api/service/T_Service_ChestPain_CoronaryAngiographie/GetByPatientGuid?patientGuid={0}", Cur_PatientGuid));
                 DataRow position = Cur_PositionDT != null && Cur_PositionDT.Rows.Count > 0 ? Cur_PositionDT.Rows[0] : null;
@@ -137,7 +151,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             }
             catch (Exception ex)
             {
-                PublicClass.WriteErrorLog(this.Text, "绑定导管室信息：\r\n" + ex);
+                PublicClass.WriteErrorLog(this.Text, "绑定第一个冠脉造影部位：\r\n" + ex);
             }
         }
         #endregion
@@ -171,7 +185,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
             if (Save_Position())
             {
                 XtraMessageBox.Show("保存冠状动脉造影成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                BindInfo();
+                BindPosition();
             }
             else
             {
