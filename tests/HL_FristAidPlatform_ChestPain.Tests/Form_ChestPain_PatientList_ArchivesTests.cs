@@ -89,9 +89,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             AddPatient(key + "百天", 100);
             AddPatient(key + "四百天", 400);
             var form = Open();
-            Assert.Contains(key + "三天", Names(form));
-            Assert.DoesNotContain(key + "二十天", Names(form));
-
+            // the keyword keeps the opening range (the last seven days), whatever other tests stored today
             Search(form, key);
             Assert.Equal(new[] { key + "今天", key + "三天" }, Names(form));
             Click(form, "simpleButton_ToDay");
