@@ -663,7 +663,7 @@ namespace HL_FristAidPlatform_ChestPain
                                 {
                                     Form_ChestPain_NetworkPatient form_NetworkPatient = new Form_ChestPain_NetworkPatient(GUID);
                                     form_NetworkPatient.ShowDialog();
-                                    simpleButton_Search_Click(null, null);
+                                    RefreshGridList();
                                 }
                                 else
                                 {
@@ -697,9 +697,9 @@ namespace HL_FristAidPlatform_ChestPain
                         default:
                             break;
                     }
-                    // Reloads the list after the view closes (from page 1, as 查询 does), then
-                    // reselects the same patient by ID when it is on that page.
-                    simpleButton_Search_Click(null, null);
+                    // Reloads the current page after the view closes, then reselects the same
+                    // patient by ID so the cursor does not jump.
+                    RefreshGridList();
                     PublicClass.LocationForGridView(gridView_Time, id.ToString(), 0);
                 }
             }

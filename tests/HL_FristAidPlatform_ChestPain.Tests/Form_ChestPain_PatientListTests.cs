@@ -94,7 +94,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         static JToken Patient(string guid) => Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?id=0&guid=" + guid);
 
         [Fact]
-        public void Opens_on_the_last_week_and_the_dates_name_combos_and_pager_narrow_it()
+        public void Opens_on_the_last_week_and_the_dates_name_combos_and_pager_narrow_it_and_a_viewed_case_keeps_its_page()
         {
             string tag = Tag();
             AddPatient(tag + "近", DateTime.Now);
@@ -112,12 +112,19 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Ui.Run(() => Ui.Field<ComboBoxEdit>(form, "cmb_Status").Text = "全部");
 
             string many = Tag();
-            for (int i = 0; i < 21; i++) AddPatient(many + i, DateTime.Now.AddMinutes(-i));
+            for (int i = 0; i < 22; i++) AddPatient(many + i, DateTime.Now.AddMinutes(-i));
             Search(form, many);
             Assert.Equal(20, Names(form).Count);
-            Assert.Equal(21, DBHelpClass.TotalNumber);
+            Assert.Equal(22, DBHelpClass.TotalNumber);
             Ui.Run(() => Call(form, "userControlForPage_myPagerEvents", 2, 20));
-            Assert.Equal(new[] { many + "20" }, Names(form));
+            Assert.Equal(new[] { many + "20", many + "21" }, Names(form));
+            // 查看病例 on the second row of page 2 (once the hub's reloads for the new patients, which focus the first row again, are done):
+            // after the window closes the list is still on page 2, on that patient
+            Ui.Pump(1000);
+            var view = Ui.Field<GridView>(form, "gridView_Time");
+            Handling(box => box.Close(), () => { view.FocusedRowHandle = 1; Press(Cell(form, "P_Operate"), "查看病例"); });
+            Assert.Equal(new[] { many + "20", many + "21" }, Names(form));
+            Assert.Equal(many + "21", Ui.Run(() => PublicClass.ToString(view.GetRowCellValue(view.FocusedRowHandle, "Name"))));
             Search(form, tag);
             Assert.Equal(2, Names(form).Count);
             Ui.Run(form.Close);
