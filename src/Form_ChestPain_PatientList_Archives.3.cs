@@ -3218,7 +3218,8 @@ namespace HL_FristAidPlatform_ChestPain
                                     dr["Preoperative_TIMI_Level"] = isnotcp + "0级 " + isnotcp + "1级 " + isnotcp + "2级 " + isnotcp + "3级";
                                     break;
                             }
-                            int TIMI = PublicClass.ToInt32(coronaryDT.Rows[0]["TIMI"], -1);
+                            //术后TIMI {0级:1 1级:2 2级:3 3级:4}，减一后按 0–3 勾选
+                            int TIMI = PublicClass.ToInt32(coronaryDT.Rows[0]["TIMI"], 0) - 1;
                             switch (TIMI)
                             {
                                 case 0:

@@ -53,11 +53,11 @@ namespace HL_FristAidPlatform_ChestPain.Tests
 
         static void Click(Form_ChestPain_PatientList_Archives form, string button) => Ui.Run(() => Ui.Field<SimpleButton>(form, button).PerformClick());
 
-        /// <summary>Clicks 打印时间管理节点表 and closes the preview it opens; returns the preview's caption, page count and first page (as PNG).</summary>
-        static Tuple<string, int, string> PrintWithPreview(Form_ChestPain_PatientList_Archives form)
+        /// <summary>Clicks 打印时间管理节点表 and closes the preview it opens; returns the preview's caption and pages (as PNG).</summary>
+        static Tuple<string, string[]> PrintWithPreview(Form_ChestPain_PatientList_Archives form)
         {
-            string caption = null, first = null;
-            int pages = 0;
+            string caption = null;
+            string[] pages = null;
             Ui.Run(() =>
             {
                 Ui.Field<CheckEdit>(form, "ckb_IsPrintPreview").Checked = false;
@@ -67,17 +67,20 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                     var preview = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                     if (preview == null) return;
                     caption = preview.Text;
-                    var images = Ui.AllControls(preview).OfType<PictureBox>().Select(p => p.Image).ToList();
-                    pages = images.Count;
-                    using (var png = new System.IO.MemoryStream()) { images[0].Save(png, System.Drawing.Imaging.ImageFormat.Png); first = Convert.ToBase64String(png.ToArray()); }
+                    pages = Ui.AllControls(preview).OfType<PictureBox>().Select(p =>
+                    {
+                        using (var png = new System.IO.MemoryStream()) { p.Image.Save(png, System.Drawing.Imaging.ImageFormat.Png); return Convert.ToBase64String(png.ToArray()); }
+                    }).ToArray();
                     preview.Close();
                 };
                 timer.Start();
                 try { Ui.Field<SimpleButton>(form, "btn_Print").PerformClick(); }
                 finally { timer.Dispose(); }
             });
-            return Tuple.Create(caption, pages, first);
+            return Tuple.Create(caption, pages);
         }
+
+        static System.Drawing.Bitmap Png(string base64) => new System.Drawing.Bitmap(new System.IO.MemoryStream(Convert.FromBase64String(base64)));
 
         [Fact]
         public void The_list_shows_the_last_seven_days_and_the_date_buttons_keyword_and_pager_move_it()
@@ -162,18 +165,33 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Server.Post("api/service/T_Service_ChestPain_FirstAIDInfo", new[] { new {
                 PatientGuid = patient, Medical_Insurance_Type = 1, CW_Coming_Way_Code = "1", Attack_Time = DateTime.Now.AddHours(-3).ToString("yyyy-MM-dd HH:mm:ss") } });
             Server.Post("api/service/T_Service_ChestPain_TreatmentInfo", new[] { new { PatientGuid = patient, CP_Diagnosis_Code = "1" } });
+            Server.Post("api/service/T_Service_ChestPain_TreatmentPCIInfo", new[] { new { PatientGuid = patient } });
+            // 造影时 TIMI stored 0–3 and 术后 TIMI 1–4, as the angiography form stores them: 2级 both
+            string position = (string)Server.Post("api/service/T_Service_ChestPain_CoronaryAngiographie", new[] { new {
+                PatientGuid = patient, Preoperative_TIMI_Level = "2", TIMI = "3" } })[0]["GUID"];
             var form = Open();
             Search(form, key);
 
             var preview = PrintWithPreview(form);
             Assert.Equal("打印预览 - 胸痛中心时间管理节点表", preview.Item1);
-            Assert.True(preview.Item2 >= 2);
+            Assert.True(preview.Item2.Length >= 2);
             var stored = Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient);
             Assert.Equal(1, (int)stored["Print_CPTRS_Num"]);
             Assert.Equal("管理员", (string)stored["Print_CPTRS_Person"]);
             // no nation stored prints the same blank 民族 as a code no nation row has
             Server.Post("api/service/T_Service_Patient/UpdateNotNullColumns", new[] { new { GUID = patient, Nation = "98" } });
-            Assert.Equal(preview.Item3, PrintWithPreview(form).Item3);
+            // and with both TIMI grades 0级 now, the boxes that change in 术后 TIMI are those of 造影时 TIMI one cell to the right (the row's two cells part at 100 + 627/2)
+            Server.Post("api/service/T_Service_ChestPain_CoronaryAngiographie/UpdateNotNullColumns", new[] { new { GUID = position, Preoperative_TIMI_Level = "0", TIMI = "1" } });
+            var again = PrintWithPreview(form).Item2;
+            Assert.Equal(preview.Item2[0], again[0]);
+            int page = Enumerable.Range(0, again.Length).Single(i => again[i] != preview.Item2[i]);
+            var before = Png(preview.Item2[page]);
+            var after = Png(again[page]);
+            var changed = (from y in Enumerable.Range(0, after.Height) from x in Enumerable.Range(0, after.Width) where before.GetPixel(x, y) != after.GetPixel(x, y) select x).ToList();
+            var preoperative = changed.Where(x => x < 413).ToList();
+            var postoperative = changed.Where(x => x >= 413).ToList();
+            Assert.InRange(postoperative.Min() - preoperative.Min(), 312, 315);
+            Assert.InRange(postoperative.Max() - preoperative.Max(), 312, 315);
             Assert.Equal(2, (int)Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient)["Print_CPTRS_Num"]);
             Ui.Run(form.Close);
         }
