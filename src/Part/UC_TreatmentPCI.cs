@@ -57,12 +57,13 @@ namespace HL_FristAidPlatform_ChestPain.Part
         }
 
         /// <summary>
-        /// 新增更多冠脉造影部位记录
+        /// 新增更多冠脉造影部位记录，关闭后重新绑定第一个部位与D2W时间
         /// </summary>
         private void btn_Add_MorePosition_Click(object sender, EventArgs e)
         {
             Form_ChestPain_CoronaryAngiographie form_ChestPain_CoronaryAngiographie = new Form_ChestPain_CoronaryAngiographie(Cur_PatientGuid);
             form_ChestPain_CoronaryAngiographie.ShowDialog();
+            BindPosition();
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_ChestPain.Part;
 using HL_FristAidPlatform_Public;
+using System;
 using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
@@ -132,9 +133,12 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         [Fact]
-        public void More_positions_opens_the_coronary_angiography_form()
+        public void More_positions_opens_the_coronary_angiography_form_and_the_page_then_shows_the_first_position()
         {
-            var page = Open(Server.NewPatient());
+            string patient = Server.NewPatient();
+            Server.Post("api/service/T_Service_ChestPain_PatientsTimeAxis/UpdateRecordingTimeByPatientIDAndTimeAxisID", new[] { new {
+                PatientGuid = patient, TimeAxisID = 1007, RecordingTime = "2026-12-01 09:00:00" } });
+            var page = Open(patient);
             string opened = null;
             Ui.Run(() =>
             {
@@ -143,7 +147,19 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 {
                     var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                     if (box == null) return;
-                    opened = box.GetType().Name;
+                    if (opened == null && box is Form_ChestPain_CoronaryAngiographie form)
+                    {
+                        opened = box.GetType().Name;
+                        // a PCI position added and saved in the form, which then closes; saved after this tick, so that
+                        // the next tick answers its message box
+                        Ui.Field<SimpleButton>(form, "btn_Add").PerformClick();
+                        foreach (var name in new[] { "Position", "Narrow_Level", "Preoperative_TIMI_Level", "Bracket_Thrombus", "Branching_Sick", "CTO", "CA_Sick", "Criminal_Sick", "PCI", "TIMI", "Bracket_Num" })
+                            Ui.Field<RadioGroup>(form, "radioGroup_" + name).EditValue = name == "Position" ? "6" : "1";
+                        Ui.Field<CheckedListBoxControl>(form, "checkedListBox_Intraoperative_Handle").SetItemChecked(0, true);
+                        Ui.Field<TimeControl>(form, "time_Balloon_expansion_Time").TimeValue = "2026-12-01 09:30";
+                        form.BeginInvoke(new Action(() => { Ui.Field<SimpleButton>(form, "btn_Save").PerformClick(); form.DialogResult = DialogResult.Cancel; }));
+                        return;
+                    }
                     box.DialogResult = DialogResult.Cancel;
                 };
                 timer.Start();
@@ -151,6 +167,11 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 timer.Dispose();
             });
             Assert.Equal("Form_ChestPain_CoronaryAngiographie", opened);
+            Assert.Equal("6", Ui.Run(() => Ui.Field<RadioGroup>(page, "radioGroup_Position").EditValue));
+            Assert.Equal("30", Ui.Run(() => Ui.Field<TextEdit>(page, "txt_DTwoB_Time").Text));
+            // the page's position save now updates the form's row
+            Ui.Answering(DialogResult.OK, Ui.Field<SimpleButton>(page, "btn_Save_Position").PerformClick);
+            Assert.Single(Server.Get("api/service/T_Service_ChestPain_CoronaryAngiographie/GetByPatientGuid?patientGuid=" + patient));
             Close(page);
         }
     }
