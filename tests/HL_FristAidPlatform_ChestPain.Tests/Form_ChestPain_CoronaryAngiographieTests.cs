@@ -30,10 +30,10 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Server.Post("api/service/T_Service_ChestPain_CoronaryAngiographie", new[] { row });
         }
 
-        /// <summary>Sets the radio groups of the editor, in the order of <see cref="Radios"/>.</summary>
-        static void Fill(Form form, params string[] values)
+        /// <summary>Sets the radio groups of a position editor (this form or the cath-lab page), in the order of <see cref="Radios"/>.</summary>
+        internal static void Fill(object editor, params string[] values)
         {
-            for (int i = 0; i < Radios.Length; i++) Ui.Field<RadioGroup>(form, "radioGroup_" + Radios[i]).EditValue = values[i];
+            for (int i = 0; i < Radios.Length; i++) Ui.Field<RadioGroup>(editor, "radioGroup_" + Radios[i]).EditValue = values[i];
         }
 
         static void ClickRow(Form_ChestPain_CoronaryAngiographie form, int row)

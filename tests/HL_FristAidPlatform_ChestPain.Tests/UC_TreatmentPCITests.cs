@@ -93,12 +93,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Contains(Ui.Answering(DialogResult.OK, save.PerformClick), t => t.Contains("请选择【冠状动脉造影部位】"));
             Ui.Run(() =>
             {
-                Ui.Field<RadioGroup>(page, "radioGroup_Position").EditValue = "7";
-                Ui.Field<RadioGroup>(page, "radioGroup_Narrow_Level").EditValue = "4";
-                foreach (var name in new[] { "radioGroup_Preoperative_TIMI_Level", "radioGroup_Bracket_Thrombus", "radioGroup_Branching_Sick", "radioGroup_CTO", "radioGroup_CA_Sick" })
-                    Ui.Field<RadioGroup>(page, name).EditValue = "0";
-                Ui.Field<RadioGroup>(page, "radioGroup_Criminal_Sick").EditValue = "1";
-                Ui.Field<RadioGroup>(page, "radioGroup_PCI").EditValue = "1";
+                Form_ChestPain_CoronaryAngiographieTests.Fill(page, "7", "4", "0", "0", "0", "0", "0", "1", "1");
                 Ui.Field<CheckedListBoxControl>(page, "checkedListBox_Intraoperative_Handle").Items[0].CheckState = CheckState.Checked;
                 Ui.Field<RadioGroup>(page, "radioGroup_TIMI").EditValue = "4";
                 Ui.Field<RadioGroup>(page, "radioGroup_Bracket_Num").EditValue = "2";
@@ -153,8 +148,9 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                         // a PCI position added and saved in the form, which then closes; saved after this tick, so that
                         // the next tick answers its message box
                         Ui.Field<SimpleButton>(form, "btn_Add").PerformClick();
-                        foreach (var name in new[] { "Position", "Narrow_Level", "Preoperative_TIMI_Level", "Bracket_Thrombus", "Branching_Sick", "CTO", "CA_Sick", "Criminal_Sick", "PCI", "TIMI", "Bracket_Num" })
-                            Ui.Field<RadioGroup>(form, "radioGroup_" + name).EditValue = name == "Position" ? "6" : "1";
+                        Form_ChestPain_CoronaryAngiographieTests.Fill(form, "6", "1", "1", "1", "1", "1", "1", "1", "1");
+                        Ui.Field<RadioGroup>(form, "radioGroup_TIMI").EditValue = "1";
+                        Ui.Field<RadioGroup>(form, "radioGroup_Bracket_Num").EditValue = "1";
                         Ui.Field<CheckedListBoxControl>(form, "checkedListBox_Intraoperative_Handle").SetItemChecked(0, true);
                         Ui.Field<TimeControl>(form, "time_Balloon_expansion_Time").TimeValue = "2026-12-01 09:30";
                         form.BeginInvoke(new Action(() => { Ui.Field<SimpleButton>(form, "btn_Save").PerformClick(); form.DialogResult = DialogResult.Cancel; }));
