@@ -224,6 +224,10 @@ namespace HL_FristAidPlatform_ChestPain
                     // Runs only after a successful save. The treatment record is flagged only when
                     // at least one troponin result was saved.
                     UpdateTreatmentInfo(Cur_PatientGuid);
+                    // The editors are cleared as well as disabled. A new record leaves
+                    // Cur_DetailDT empty, so a second Save with the values still in place would
+                    // insert the same result again.
+                    PublicClass.EnabledControl(groupControl_CTNT, true, true); //禁用编辑区
                     btn_Add.Enabled = true;
                     btn_Update.Enabled = true;
                     btn_Delete.Enabled = true;
