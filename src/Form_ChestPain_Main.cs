@@ -139,10 +139,13 @@ namespace HL_FristAidPlatform_ChestPain
         #region   拒绝审核
         private void btn_RejectAudit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The dialog is modal. Its text is read only after it closes, and the status update
-            // follows whatever text it returns.
+            // The dialog is modal. Its text is read only after it is confirmed, and the status
+            // update follows the text it returns.
             Part.Form_InpuInfo f = new Part.Form_InpuInfo();
-            f.ShowDialog();
+            if (f.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             _Audit_Refuse_Note = f.noto;
             barEditItem_Note.EditValue = _Audit_Refuse_Note;
 
@@ -181,7 +184,10 @@ namespace HL_FristAidPlatform_ChestPain
             // Asks for a reason first, then shows it in the note box before the status change.
             // UpdateStatus picks it up from _Audit_Refuse_Note.
             Part.Form_InpuInfo f = new Part.Form_InpuInfo();
-            f.ShowDialog();
+            if (f.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             _Audit_Refuse_Note = f.noto;
             barEditItem_Note.EditValue = _Audit_Refuse_Note;
             // Reject-archive posts AuditApproved, which sets the record back to the audited state
