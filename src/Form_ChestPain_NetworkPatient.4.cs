@@ -209,7 +209,7 @@ namespace HL_FristAidPlatform_ChestPain
                 // Otherwise it is sent as empty.
                 if (checkEdit_Is_Null_Attack_Detail_Time.Checked)
                 {
-                    FirstAIDInfo.Attack_Zone = lookUp_Attack_Zone.EditValue.ToString();
+                    FirstAIDInfo.Attack_Zone = PublicClass.ToString(lookUp_Attack_Zone.EditValue, "");
                 }
                 FirstAIDInfo.Province = lookUp_Province.Text ?? "";
                 FirstAIDInfo.City = lookUp_City.Text ?? "";
