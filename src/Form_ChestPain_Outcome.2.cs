@@ -46,10 +46,10 @@ namespace HL_FristAidPlatform_ChestPain
                     }
                 }
 
-                // SelectedIndex 0 counts as "not chosen". Index 0 is therefore never a valid
-                // frequency, and an index of -1 passes this test.
+                // SelectedIndex 0 or -1 counts as "not chosen". Index 0 is therefore never a valid
+                // frequency.
                 int DAPT_Rete_Count = PublicClass.ToInt32(comboBox_Out_Drug_DAPT_Rete_Count.SelectedIndex, 0);
-                if (DAPT_Rete_Count == 0)
+                if (DAPT_Rete_Count <= 0)
                 {
                     XtraMessageBox.Show("请选择【抗血小板药物】的服用频次！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     comboBox_Out_Drug_DAPT_Rete_Count.Focus();
