@@ -359,7 +359,7 @@ namespace HL_FristAidPlatform_ChestPain
             }
             // Reuses the table fetched at load and fetches only when it has no rows. Regenerating
             // always overwrites the editor, including manual edits, once the user confirms.
-            if (Cur_QualityControlDT.Rows.Count <= 0)
+            if (Cur_QualityControlDT == null || Cur_QualityControlDT.Rows.Count <= 0)
             {
                 string _url = string.Format("api/service/T_Service_ChestPain_PatientsTimeAxis/GetChestPainQualityControl?patientGuid={0}", Cur_PatientGuid);
                 Cur_QualityControlDT = DBHelpClass.GetJsonText(_url);
