@@ -1484,7 +1484,7 @@ namespace HL_FristAidPlatform_ChestPain
 
                     dr["DTwoB_Time"] = dt_ChestPainTreatment.Rows[0]["DTwoB_Time"];
 
-                    dr["Is_Delay"] = PublicClass.ToString(dt_ChestPainTreatment.Rows[0]["DTwoB_Time"], "") == "1" ? "是" : "否";
+                    dr["Is_Delay"] = PublicClass.ToString(dt_ChestPainTreatment.Rows[0]["Is_Delay"], "") == "1" ? "是" : "否";
 
                     // Delay reasons are stored joined by '#'; they are printed joined by a
                     // full-width semicolon instead. An empty value is left empty.
@@ -1653,7 +1653,7 @@ namespace HL_FristAidPlatform_ChestPain
                             break;
                     }
 
-                    dr["HOD"] = dt_ChestPainOutCome.Rows[0]["Diagnosis_Time"];
+                    dr["HOD"] = dt_ChestPainOutCome.Rows[0]["HOD"];
                     dr["Total_Cost"] = dt_ChestPainOutCome.Rows[0]["Total_Cost"];
 
 
