@@ -37,10 +37,9 @@ namespace HL_FristAidPlatform_ChestPain
                 D2B_Time_Reference_Value_NSTEMI = PublicClass.ToDouble(Cur_HospitalDT.Rows[0]["NSTEMI_D2B_DelayTime_ReferenceValue"], 0);
             }
 
-            // EditValue.ToString() throws when nothing is selected, because EditValue is then
-            // null. The ECG handler below uses PublicClass.ToString with a default to avoid that
-            // case.
-            if (this.radioGroup_CP_Diagnosis_Code.EditValue.ToString() == "1")
+            // EditValue is null when nothing is selected. PublicClass.ToString with a default
+            // turns that into an empty string, as the ECG handler below does.
+            if (PublicClass.ToString(this.radioGroup_CP_Diagnosis_Code.EditValue, "") == "1")
             {//STEMI
 
                 // This limit check runs before the reference-value check, so a time over 90
@@ -59,7 +58,7 @@ namespace HL_FristAidPlatform_ChestPain
                     IsDelay = false;                  
                 }
             }
-            else if (this.radioGroup_CP_Diagnosis_Code.EditValue.ToString() == "2")
+            else if (PublicClass.ToString(this.radioGroup_CP_Diagnosis_Code.EditValue, "") == "2")
             {//NSTEMI
 
                 // The NSTEMI branch follows the same order as STEMI, with 120 as the limit. For
