@@ -225,7 +225,7 @@ namespace HL_FristAidPlatform_ChestPain
                 }
                 DateTime dt = DateTime.Now;
                 string endTime = dt.ToString("yyyy-MM-dd") + " 23:59:59";
-                string url = String.Format("api/service/T_Service_ChestPain_Statistics/GetPatientDiagnosis?systemModuleID={0}&startTime={1}&endTime={2}"
+                string url = String.Format("api/service/T_Service_ChestPain_Statistics/GetPatientDiagnosis?systemModuleID={0}&startTime={1}&endTime={2}{3}"
                 , PublicClassForDataBase.Config10001, "", endTime, queryString);
                 PatientDiagnosisDT = DBHelpClass.GetJsonText(url);
                 if (PatientDiagnosisDT != null && PatientDiagnosisDT.Rows.Count > 0)
