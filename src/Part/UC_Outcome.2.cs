@@ -188,6 +188,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
                 model.Total_Cost = txt_Total_Cost.Text;
 
                 string outComeCode = PublicClass.ToString(radioGroup_OutCome_Code.EditValue, "");
+                bool outDrugSaved = true;
                 model.OutCome_Code = outComeCode;
                 // The outcome code decides which follow-up fields are read. Only code "1" records
                 // a leave time and saves discharge medicines. Codes "1", "2" and "3" record
@@ -212,19 +213,19 @@ namespace HL_FristAidPlatform_ChestPain.Part
                     // skipped. Previously saved rows for a skipped type are left as they are.
                     if (PublicClass.ToString(lookUp_Out_Drug_DAPT.EditValue, "-1") != "-1")
                     {
-                        Save_OutDrugInfo(1);
+                        outDrugSaved &= Save_OutDrugInfo(1);
                     }
                     if (PublicClass.ToString(lookUp_Out_Drug_AceiOrArb.EditValue, "-1") != "-1")
                     {
-                        Save_OutDrugInfo(2);
+                        outDrugSaved &= Save_OutDrugInfo(2);
                     }
                     if (PublicClass.ToString(lookUp_Out_Drug_Statins.EditValue, "-1") != "-1")
                     {
-                        Save_OutDrugInfo(3);
+                        outDrugSaved &= Save_OutDrugInfo(3);
                     }
                     if (PublicClass.ToString(lookUp_Out_Drug_Retardant.EditValue, "-1") != "-1")
                     {
-                        Save_OutDrugInfo(4);
+                        outDrugSaved &= Save_OutDrugInfo(4);
                     }
                 }
                 else if (outComeCode == "2")
@@ -270,9 +271,10 @@ namespace HL_FristAidPlatform_ChestPain.Part
 
                 HL_FristAidPlatform_Public.ClientFactory<HL_FristAidPlatform_DTO.T_Service_ChestPain_OutComeInfoDTO> cf = new HL_FristAidPlatform_Public.HttpClientFactory<HL_FristAidPlatform_DTO.T_Service_ChestPain_OutComeInfoDTO>();
                 var c = cf.VisitFactory();
-                // The result is the service's Success flag. Any exception is logged under this
+                // The result is the service's Success flag, and false if any discharge medicine
+                // save failed. Any exception is logged under this
                 // form's Text and reported as false, so callers see one failure signal.
-                return c.Post(url, list).Success;
+                return c.Post(url, list).Success && outDrugSaved;
             }
             catch (Exception ee)
             {
