@@ -66,7 +66,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
                 if (CW_Coming_Way_Code == "1")
                 {
                     if (!string.IsNullOrEmpty(time_ECG_Time_120.TimeValue) ||
-                        string.IsNullOrEmpty(time_ECG_Diagnose_Time_120.TimeValue))
+                        !string.IsNullOrEmpty(time_ECG_Diagnose_Time_120.TimeValue))
                         Save_ECG(FristECG_FileStr, 1);
                     t_Service_FirstAIDInfo.CW_120_Ambulance_Department = PublicClass.ToString(radioGroup_CW_120_Ambulance_Department.EditValue, "");
                     t_Service_FirstAIDInfo.CW_120_Help_Time = time_CW_120_Help_Time.TimeValue;
@@ -91,7 +91,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
                 else if (CW_Coming_Way_Code == "2")
                 {
                     if (!string.IsNullOrEmpty(time_ECG_Time_ZZ.TimeValue) ||
-                        string.IsNullOrEmpty(time_ECG_Time_ZZ.TimeValue))
+                        !string.IsNullOrEmpty(time_ECG_Diagnose_Time_ZZ.TimeValue))
                         Save_ECG(FristECG_FileStr, 2);
 
                     t_Service_FirstAIDInfo.CW_ZY_Trans_Type = PublicClass.ToString(radioGroup_CW_ZY_Trans_Type.EditValue, "");
@@ -473,6 +473,7 @@ namespace HL_FristAidPlatform_ChestPain.Part
                         else
                         {
                             loading.HideMessage();
+                            XtraMessageBox.Show("上传首份心电图失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
                     else
