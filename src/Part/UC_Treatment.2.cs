@@ -295,16 +295,15 @@ namespace HL_FristAidPlatform_ChestPain.Part
                                 //β-受体传阻滞剂是否使用 P 可选 是 否
                                 radioGroup_Receptor_Retardant_Using.EditValue = PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["NSTEMI_Is_Beta_Blocker"]);
 
-                                // The GRACE list is ticked from the same column twice, here and
-                                // again just below, so the checked state ends up the same as after
-                                // one call.
+                                // The estimate list and the high-risk condition list are each
+                                // ticked from their own column.
                                 PublicClass.SetItemChecked(checkedListBox_Grace_Estimate, PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["NSTEMI_Grace_Estimate"]));
 
-                                string NSTEMI_Grace_Estimate = PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["NSTEMI_Grace_Estimate"]);
-                                PublicClass.SetItemChecked(checkedListBox_Grace_Estimate, NSTEMI_Grace_Estimate);
-                                // The numeric GRACE value is loaded only when no estimate item is
-                                // stored. A saved estimate therefore hides any stored score.
-                                if (String.IsNullOrEmpty(NSTEMI_Grace_Estimate))
+                                string NSTEMI_Grace_HR_Condition = PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["NSTEMI_Grace_HR_Condition"]);
+                                PublicClass.SetItemChecked(checkedListBox_Grace_HR_Condition, NSTEMI_Grace_HR_Condition);
+                                // The numeric GRACE value is loaded only when no high-risk
+                                // condition is stored.
+                                if (String.IsNullOrEmpty(NSTEMI_Grace_HR_Condition))
                                 {
                                     txt_Grace_Value.Text = Cur_TreatmentInfoDT.Rows[0]["NSTEMI_Grace_Value"].ToString();
                                 }
@@ -526,15 +525,14 @@ namespace HL_FristAidPlatform_ChestPain.Part
                                 //β-受体传阻滞剂是否使用 P 可选 是 否
                                 radioGroup_Receptor_Retardant_Using.EditValue = PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["UA_Receptor_Retardant_Using"]);
 
-                                // UA ticks the GRACE list from two different columns, the estimate
-                                // and then the high-risk condition. Both sets of ticks stay in the
-                                // list.
+                                // The estimate list and the high-risk condition list are each
+                                // ticked from their own column.
                                 PublicClass.SetItemChecked(checkedListBox_Grace_Estimate, PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["UA_Grace_Estimate"]));
 
                                 string UA_Grace_HR_Condition = PublicClass.ToString(Cur_TreatmentInfoDT.Rows[0]["UA_Grace_HR_Condition"]);
-                                PublicClass.SetItemChecked(checkedListBox_Grace_Estimate, UA_Grace_HR_Condition);
-                                // Here the score is shown only when the high-risk condition column
-                                // is empty, not the estimate column as in NSTEMI.
+                                PublicClass.SetItemChecked(checkedListBox_Grace_HR_Condition, UA_Grace_HR_Condition);
+                                // The score is shown only when the high-risk condition column is
+                                // empty.
                                 if (String.IsNullOrEmpty(UA_Grace_HR_Condition))
                                 {
                                     txt_Grace_Value.Text = Cur_TreatmentInfoDT.Rows[0]["UA_Grace_Value"].ToString();
