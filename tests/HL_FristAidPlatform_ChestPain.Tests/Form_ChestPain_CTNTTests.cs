@@ -67,6 +67,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 Fill(form, "1.25");
                 Ui.Field<ComboBoxEdit>(form, "comboBox_CTNT_Operational").Text = "≥";
                 Ui.Field<SimpleButton>(form, "btn_Save").PerformClick();
+                // a second Save right after adds no second record
+                Ui.Field<SimpleButton>(form, "btn_Save").PerformClick();
             });
             Assert.Contains(texts, t => t.Contains("保存肌钙蛋白报告成功"));
             var stored = Server.Get("api/service/T_Service_ChestPain_CTNT/GetByPatientGuid?patientGuid=" + patient).Single();

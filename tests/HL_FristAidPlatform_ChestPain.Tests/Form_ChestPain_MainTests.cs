@@ -41,7 +41,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
 
         /// <summary>
         /// Runs the action answering every modal box with OK; the reason dialog gets the note typed and 确定
-        /// clicked. Returns the texts of the boxes.
+        /// clicked, or 取消 clicked when there is no note. Returns the texts of the boxes.
         /// </summary>
         static List<string> Answering(string note, Action action)
         {
@@ -52,7 +52,9 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 timer.Tick += (s, e) =>
                 {
                     var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                    if (box is Part.Form_InpuInfo)
+                    if (box is Part.Form_InpuInfo && note == null)
+                        Ui.Field<SimpleButton>(box, "btn_Cancel").PerformClick();
+                    else if (box is Part.Form_InpuInfo)
                     {
                         Ui.Field<MemoEdit>(box, "txt_Note").Text = note;
                         Ui.Field<SimpleButton>(box, "btn_OK").PerformClick();
@@ -168,6 +170,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var note = Ui.Field<BarEditItem>(form, "barEditItem_Note");
 
             Assert.Contains(Click(form, "btn_SubmitForReview"), t => t.Contains("提交审核"));
+            Assert.Equal("2", PatientColumn(patient, "Status"));
+            Click(form, "btn_RejectAudit");
             Assert.Equal("2", PatientColumn(patient, "Status"));
             Click(form, "btn_RejectAudit", "资料不全");
             Assert.Equal("1", PatientColumn(patient, "Status"));
@@ -298,6 +302,21 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         [Fact]
+        public void Treatment_NSTEMI_GRACE_estimate_and_high_risk_conditions_are_each_ticked_from_their_own_column()
+        {
+            string patient = NewPatient();
+            Server.Post("api/service/T_Service_ChestPain_TreatmentInfo/AddNotNullColumns", new[] { new {
+                PatientGuid = patient, CP_Diagnosis_Code = "2", NSTEMI_Grace_Estimate = "1|3", NSTEMI_Grace_HR_Condition = "2" } });
+            var form = Open(patient);
+            var treatment = Section(form, "急诊科/心内科诊疗");
+            Func<string, string> ticked = list => Ui.Run(() => string.Join("|", Ui.Field<CheckedListBoxControl>(treatment, list).Items
+                .Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value)));
+            Assert.Equal("1|3", ticked("checkedListBox_Grace_Estimate"));
+            Assert.Equal("2", ticked("checkedListBox_Grace_HR_Condition"));
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
         public void PreHospital_save_sends_the_first_ECG_image_and_keeps_the_arrival_way_set_at_triage()
         {
             string patient = NewPatient();
@@ -307,11 +326,16 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Contains(Click(form, "btn_Save"), t => t.Contains("保存院前系统(及120网络医院)信息成功"));
             Assert.Equal("3", Stored("T_Service_ChestPain_FirstAIDInfo", patient, "CW_Coming_Way_Code"));
 
-            // what UploadEcg holds after a picture is chosen
-            typeof(Part.UC_PreHospitalSystems).GetField("FristECG_FileStr", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(preHospital, "iVBORw0KGgo=");
+            // what UploadEcg holds after a picture is chosen (a save reloads it from the server)
+            Action picture = () => typeof(Part.UC_PreHospitalSystems).GetField("FristECG_FileStr", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(preHospital, "iVBORw0KGgo=");
+            picture();
+            Ui.Run(() => Ui.Field<RadioGroup>(preHospital, "radioGroup_CW_120_Ambulance_Department").EditValue = "1");
+            // with neither ECG time the image is not sent
+            Click(form, "btn_Save");
+            Assert.Empty(Server.Get("api/service/T_Service_ChestPain_ECG/GetByPatientGuid?patientGuid=" + patient + "&ecgType=1"));
+            picture();
             Ui.Run(() =>
             {
-                Ui.Field<RadioGroup>(preHospital, "radioGroup_CW_120_Ambulance_Department").EditValue = "1";
                 Ui.Field<TimeControl>(preHospital, "time_ECG_Time_120").TimeValue = "2026-12-01 08:30";
                 Ui.Field<TimeControl>(preHospital, "time_ECG_Diagnose_Time_120").TimeValue = "2026-12-01 08:40";
             });
