@@ -160,9 +160,9 @@ namespace HL_FristAidPlatform_ChestPain
                         if (!string.IsNullOrEmpty(time_ECG_Diagnose_Time.TimeValue))
                             PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_ECG_Diagnose_Time.TimeValue, PublicClassForDataBase.Config1006);
                     }
-                    // After a successful save the edit area goes back to read-only and all actions
-                    // are enabled again.
-                    PublicClass.EnabledControl(groupControl_Info, true, false);
+                    // After a successful save the edit area goes back to read-only and empty, so a
+                    // second Save does not add the report again, and all actions are enabled again.
+                    PublicClass.EnabledControl(groupControl_Info, true, true);
                     UpdateTreatmentInfo(Cur_PatientGuid);
                     btn_Add.Enabled = true;
                     btn_Update.Enabled = true;
