@@ -252,6 +252,7 @@ namespace HL_FristAidPlatform_ChestPain
                 {
                     XtraMessageBox.Show("保存出院带药记录成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     Bind_List();
+                    PublicClass.EnabledControl(groupControl_Info, true, true);
                     this.btn_Add.Enabled = true;
                     this.btn_Update.Enabled = true;
                     this.btn_Delete.Enabled = true;
