@@ -28,8 +28,8 @@ namespace HL_FristAidPlatform_ChestPain
 
         private void Form_Index_Load(object sender, EventArgs e)
         {
-            t.Elapsed += Execute;
-            t.Start();
+            refreshTimer.Elapsed += Execute;
+            refreshTimer.Start();
             // Any exception aborts the remaining load steps silently, so a failure in an early
             // chart leaves the later panels empty.
             try
@@ -55,7 +55,7 @@ namespace HL_FristAidPlatform_ChestPain
         /// <summary>
         /// The interval is 100000 ms, about 100 seconds between notice and meeting refreshes.
         /// </summary>
-        System.Timers.Timer t = new System.Timers.Timer(100000);
+        System.Timers.Timer refreshTimer = new System.Timers.Timer(100000);
         /// <summary>
         /// Timer callback: it runs on a pool thread, so the grid work is marshalled to the UI
         /// thread with BeginInvoke.
@@ -64,7 +64,7 @@ namespace HL_FristAidPlatform_ChestPain
         {
             // The timer is paused while the refresh is queued so that ticks do not pile up if a
             // call is slow; it is restarted afterwards.
-            t.Stop();
+            refreshTimer.Stop();
             this.BeginInvoke((ThreadStart)delegate
             {
                 string url = string.Format("api/service/T_Service_NoticeReceiving/getNoticeAndReadState?pageIndex={0}&pageSize={1}&UserID={2}", 1, 20, Information.User.ID);
@@ -72,7 +72,7 @@ namespace HL_FristAidPlatform_ChestPain
                 grid_Notice.DataSource = ResultDT;
                 this.BindMeeting();
             });
-            t.Start();
+            refreshTimer.Start();
         }
 
         private void BindData()
