@@ -26,11 +26,11 @@ namespace ApiServer
             if (long.TryParse(action, out long id))
                 return Answer.Ok(c.Store.Find(c.Table, id, null));
             if (Is(action, "GetModelByIdOrGuid"))
-                return Answer.Ok(c.Store.Find(c.Table, Row.Long(c.Q("id")), c.Q("guid")));
+                return Answer.Ok(c.Store.Find(c.Table, Row.Long(c.QueryValue("id")), c.QueryValue("guid")));
             if (Is(action, "GetByPatientGuid"))
             {
                 // 患者 GUID 为空时没有行（不当作“不过滤”）
-                string patientGuid = c.Q("patientGuid");
+                string patientGuid = c.QueryValue("patientGuid");
                 return Page(c, patientGuid == "" ? new List<JsonObject>() : Filter(c));
             }
             if (Is(action, "GetList") || ByName.IsMatch(action))
@@ -65,8 +65,8 @@ namespace ApiServer
         /// <summary>列表应答；给出 pageIndex（从 1 起）与 pageSize 时分页，TotalNumber 为分页前行数</summary>
         public static Answer Page(ActionContext c, List<JsonObject> rows)
         {
-            int pageIndex = (int)Row.Long(c.Q("pageIndex"));
-            int pageSize = (int)Row.Long(c.Q("pageSize"));
+            int pageIndex = (int)Row.Long(c.QueryValue("pageIndex"));
+            int pageSize = (int)Row.Long(c.QueryValue("pageSize"));
             if (pageIndex > 0 && pageSize > 0)
                 return Answer.List(rows.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList(), rows.Count);
             return Answer.List(rows, rows.Count);

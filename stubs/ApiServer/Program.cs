@@ -91,7 +91,7 @@ namespace ApiServer
         public List<JsonObject> Body { get; init; } = new List<JsonObject>();
 
         /// <summary>查询参数的第一个值，缺省为 ""</summary>
-        public string Q(string name) => Query[name].FirstOrDefault() ?? "";
+        public string QueryValue(string name) => Query[name].FirstOrDefault() ?? "";
     }
 
     /// <summary>

@@ -13,8 +13,8 @@ namespace ApiServer
         [Action("GET", Table, "GetByPatientGuid")]
         public static Answer GetByPatientGuid(ActionContext c)
         {
-            string patientGuid = c.Q("patientGuid");
-            string ecgType = c.Q("ecgType");
+            string patientGuid = c.QueryValue("patientGuid");
+            string ecgType = c.QueryValue("ecgType");
             var rows = patientGuid == "" ? new List<JsonObject>() : GenericActions.Filter(c);
             if (ecgType != "" && ecgType != "-1")
                 rows = rows.Where(r => Row.Str(r, "ECG_Type") == ecgType).ToList();
@@ -25,7 +25,7 @@ namespace ApiServer
         [Action("GET", Table, "GetECGNoImageByPatientGuid")]
         public static Answer GetECGNoImageByPatientGuid(ActionContext c)
         {
-            string patientGuid = c.Q("patientGuid");
+            string patientGuid = c.QueryValue("patientGuid");
             var rows = c.Store.Rows(Table)
                 .Where(r => patientGuid != "" && Row.Str(r, "DeleteFlag") != "1"
                     && Row.Str(r, "PatientGuid").Equals(patientGuid, StringComparison.OrdinalIgnoreCase))

@@ -9,7 +9,7 @@ namespace ApiServer
         [Action("GET", "T_Service_ChestPain_FollowUpInfo", "GetChestPainFollowUpList1")]
         public static Answer GetChestPainFollowUpList1(ActionContext c)
         {
-            string hospitalGuid = c.Q("hospitalGuid");
+            string hospitalGuid = c.QueryValue("hospitalGuid");
             var due = new List<object>();
             var seen = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             var plans = c.Store.Rows("T_Service_ChestPain_FollowUpInfo")

@@ -17,7 +17,7 @@ namespace ApiServer
         public static Answer GetList(ActionContext c)
         {
             var rows = GenericActions.Filter(c).OrderByDescending(r => StatisticsActions.Time(Row.Str(r, "MeetingTime"))).ToList();
-            int top = (int)Row.Long(c.Q("topNumber"));
+            int top = (int)Row.Long(c.QueryValue("topNumber"));
             if (top > 0)
                 rows = rows.Take(top).ToList();
             var result = new List<JsonObject>();

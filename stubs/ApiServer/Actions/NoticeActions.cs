@@ -18,7 +18,7 @@ namespace ApiServer
         public static Answer GetNoticeAndReadState(ActionContext c)
         {
             var rows = new List<JsonObject>();
-            foreach (var receiving in Receivings(c.Store).Where(r => Row.Str(r, "UserID") == c.Q("UserID")))
+            foreach (var receiving in Receivings(c.Store).Where(r => Row.Str(r, "UserID") == c.QueryValue("UserID")))
             {
                 var notice = c.Store.Rows("T_Service_Notice").FirstOrDefault(n => Row.Str(n, "DeleteFlag") != "1" && Row.Str(n, "ID") == Row.Str(receiving, "NoticeID"));
                 if (notice == null)
@@ -41,7 +41,7 @@ namespace ApiServer
         public static Answer GetReadStateByNoticeID(ActionContext c)
         {
             var rows = new List<JsonObject>();
-            foreach (var receiving in Receivings(c.Store).Where(r => Row.Str(r, "NoticeID") == c.Q("NoticeID")))
+            foreach (var receiving in Receivings(c.Store).Where(r => Row.Str(r, "NoticeID") == c.QueryValue("NoticeID")))
             {
                 var row = Row.Copy(receiving, false);
                 row["ID"] = receiving["ID"]?.DeepClone();

@@ -11,7 +11,7 @@ namespace ApiServer
         [Action("GET", "T_Service_ChestPain_OutComeInfo", "GetSTEMIDiagnosisTime")]
         public static Answer GetSTEMIDiagnosisTime(ActionContext c)
         {
-            string patientGuid = c.Q("patientGuid");
+            string patientGuid = c.QueryValue("patientGuid");
             var treatment = c.Store.Rows("T_Service_ChestPain_TreatmentInfo").FirstOrDefault(r => Row.Str(r, "DeleteFlag") != "1"
                 && patientGuid != "" && Row.Str(r, "PatientGuid").Equals(patientGuid, StringComparison.OrdinalIgnoreCase));
             return Answer.Ok(Row.Str(treatment, "STEMI_Diagnosis_Time"));

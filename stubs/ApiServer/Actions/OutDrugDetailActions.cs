@@ -20,7 +20,7 @@ namespace ApiServer
         public static Answer GetByPatientGuid(ActionContext c)
         {
             var rows = new List<JsonObject>();
-            if (c.Q("patientGuid") != "")
+            if (c.QueryValue("patientGuid") != "")
             {
                 foreach (var drug in GenericActions.Filter(c))
                 {

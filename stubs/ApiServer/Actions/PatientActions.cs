@@ -13,7 +13,7 @@ namespace ApiServer
         [Action("GET", Table, "GetModelByIdOrGuid")]
         public static Answer GetModelByIdOrGuid(ActionContext c)
         {
-            var patient = c.Store.Find(Table, Row.Long(c.Q("id")), c.Q("guid"));
+            var patient = c.Store.Find(Table, Row.Long(c.QueryValue("id")), c.QueryValue("guid"));
             if (patient == null)
                 return Answer.Ok(null);
             var row = Row.Copy(patient, false);

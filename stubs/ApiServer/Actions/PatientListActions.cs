@@ -23,9 +23,9 @@ namespace ApiServer
         public static Answer GetPatientsTime2(ActionContext c)
         {
             var hospitals = c.Query["hospitalGuid"].Where(v => !string.IsNullOrEmpty(v)).ToList();
-            DateTime? start = Time(c.Q("startTime")), end = Time(c.Q("endTime"));
-            string state = c.Query.ContainsKey("state") ? c.Q("state") : c.Q("emergencyState");
-            string status = c.Q("status") == "0" ? "" : c.Q("status");
+            DateTime? start = Time(c.QueryValue("startTime")), end = Time(c.QueryValue("endTime"));
+            string state = c.Query.ContainsKey("state") ? c.QueryValue("state") : c.QueryValue("emergencyState");
+            string status = c.QueryValue("status") == "0" ? "" : c.QueryValue("status");
             var rows = new List<JsonObject>();
             foreach (var patient in c.Store.Rows("T_Service_Patient").Where(p => Row.Str(p, "DeleteFlag") != "1"))
             {
@@ -36,13 +36,13 @@ namespace ApiServer
                     continue;
                 if (state == "0" && Row.Str(patient, "EmergencyState") == "2" || state == "1" && Row.Str(patient, "EmergencyState") != "2")
                     continue;
-                if (c.Q("keyWord") != "" && !Row.Str(patient, "Name").Contains(c.Q("keyWord"), StringComparison.OrdinalIgnoreCase))
+                if (c.QueryValue("keyWord") != "" && !Row.Str(patient, "Name").Contains(c.QueryValue("keyWord"), StringComparison.OrdinalIgnoreCase))
                     continue;
                 var row = ListRow(c.Store, patient);
-                if (!Is(row, "SystemModuleID", c.Q("systemModuleID")) || !Is(row, "CW_Coming_Way_Code", c.Q("coming_Way_Code"))
-                    || !Is(row, "Vehicleout_Unit", c.Q("ambulance_Department")) || !Is(row, "CP_Diagnosis_Code", c.Q("diagnosis_Code"))
-                    || !Is(row, "IsGreenWay", c.Q("GreenWay")) || !Is(row, "IllnessLevel", c.Q("IllnessLevel"))
-                    || !Is(row, "Status", status) || !Is(row, "CCPC_State", c.Q("ccpcState")))
+                if (!Is(row, "SystemModuleID", c.QueryValue("systemModuleID")) || !Is(row, "CW_Coming_Way_Code", c.QueryValue("coming_Way_Code"))
+                    || !Is(row, "Vehicleout_Unit", c.QueryValue("ambulance_Department")) || !Is(row, "CP_Diagnosis_Code", c.QueryValue("diagnosis_Code"))
+                    || !Is(row, "IsGreenWay", c.QueryValue("GreenWay")) || !Is(row, "IllnessLevel", c.QueryValue("IllnessLevel"))
+                    || !Is(row, "Status", status) || !Is(row, "CCPC_State", c.QueryValue("ccpcState")))
                     continue;
                 rows.Add(row);
             }
@@ -57,7 +57,7 @@ namespace ApiServer
         [Action("GET", "T_Service_Patient", "GetChestPainMianModel")]
         public static Answer GetChestPainMianModel(ActionContext c)
         {
-            var patient = c.Store.First("T_Service_Patient", "GUID", c.Q("guid"));
+            var patient = c.Store.First("T_Service_Patient", "GUID", c.QueryValue("guid"));
             if (patient == null || Row.Str(patient, "DeleteFlag") == "1")
                 return Answer.Ok(null);
             string guid = Row.Str(patient, "GUID");

@@ -17,7 +17,7 @@ namespace ApiServer
         [Action("GET", Table, "GetPatientTime")]
         public static Answer GetPatientTime(ActionContext c)
         {
-            var rows = NodeTimes(c.Store, c.Q("patientGuid"), node => true).Select(p => p.Row).ToList();
+            var rows = NodeTimes(c.Store, c.QueryValue("patientGuid"), node => true).Select(p => p.Row).ToList();
             return Answer.List(rows, rows.Count);
         }
 

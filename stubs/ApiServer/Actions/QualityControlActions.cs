@@ -41,7 +41,7 @@ namespace ApiServer
         [Action("GET", "T_Service_ChestPain_PatientsTimeAxis", "GetChestPainQualityControl")]
         public static Answer GetChestPainQualityControl(ActionContext c)
         {
-            string patientGuid = c.Q("patientGuid");
+            string patientGuid = c.QueryValue("patientGuid");
             var patient = c.Store.First("T_Service_Patient", "GUID", patientGuid);
             if (patient == null || Row.Str(patient, "DeleteFlag") == "1")
                 return Answer.Ok(null);

@@ -60,8 +60,8 @@ namespace ApiServer
         [Action("GET", Table, "GetPatientDiagnosis")]
         public static Answer GetPatientDiagnosis(ActionContext c)
         {
-            DateTime start = c.Q("startTime") == "" ? DateTime.MinValue : Time(c.Q("startTime"));
-            DateTime end = c.Q("endTime") == "" ? DateTime.MaxValue : Time(c.Q("endTime"));
+            DateTime start = c.QueryValue("startTime") == "" ? DateTime.MinValue : Time(c.QueryValue("startTime"));
+            DateTime end = c.QueryValue("endTime") == "" ? DateTime.MaxValue : Time(c.QueryValue("endTime"));
             var rows = new List<JsonObject>();
             foreach (var p in Patients(c))
             {
@@ -84,11 +84,11 @@ namespace ApiServer
         [Action("GET", "T_Service_IllnessLevel", "GetIllnessLevelStatistics")]
         public static Answer GetIllnessLevelStatistics(ActionContext c)
         {
-            DateTime end = c.Q("endTime") == "" ? DateTime.Today : Time(c.Q("endTime"));
-            DateTime start = c.Q("startTime") == "" || end == DateTime.MinValue ? end : Time(c.Q("startTime"));
+            DateTime end = c.QueryValue("endTime") == "" ? DateTime.Today : Time(c.QueryValue("endTime"));
+            DateTime start = c.QueryValue("startTime") == "" || end == DateTime.MinValue ? end : Time(c.QueryValue("startTime"));
             if (start == DateTime.MinValue || end == DateTime.MinValue)
                 return Answer.Fail("startTime 或 endTime 不是时间");
-            if (c.Q("startTime") == "")
+            if (c.QueryValue("startTime") == "")
                 start = end.AddMonths(-5);
             var patients = Patients(c).Select(p => (time: Time(Row.Str(p, "RegisterTime")), level: Row.Str(p, "IllnessLevel"))).ToList();
             var months = new List<object>();
@@ -112,7 +112,7 @@ namespace ApiServer
         /// <summary>未删除的患者，按查询参数 hospitalGuid、systemModuleID（给出且不为 -1 时）过滤</summary>
         private static List<JsonObject> Patients(ActionContext c)
         {
-            string hospitalGuid = c.Q("hospitalGuid"), module = c.Q("systemModuleID");
+            string hospitalGuid = c.QueryValue("hospitalGuid"), module = c.QueryValue("systemModuleID");
             return c.Store.Rows("T_Service_Patient").Where(p => Row.Str(p, "DeleteFlag") != "1"
                 && (hospitalGuid == "" || Row.Str(p, "HospitalGuid").Equals(hospitalGuid, StringComparison.OrdinalIgnoreCase))
                 && (module == "" || module == "-1" || Row.Str(p, "SystemModuleID") == module)).ToList();

@@ -17,7 +17,7 @@ namespace ApiServer
         [Action("GET", "T_Service_ChestPain_PatientsTimeAxis", "GetPatientDetailTime")]
         public static Answer GetPatientDetailTime(ActionContext c)
         {
-            string patientGuid = c.Q("patientGuid");
+            string patientGuid = c.QueryValue("patientGuid");
             var patient = c.Store.First("T_Service_Patient", "GUID", patientGuid);
             if (patient == null || Row.Str(patient, "DeleteFlag") == "1")
                 return Answer.List(new List<JsonObject>(), 0);
@@ -39,8 +39,8 @@ namespace ApiServer
         [Action("GET", "T_Base_HospitalMode", "GetListBySystemModuleIDAndValue")]
         public static Answer GetListBySystemModuleIDAndValue(ActionContext c)
         {
-            var rows = c.Store.Rows("T_Base_HospitalMode").Where(m => Row.Str(m, "DeleteFlag") != "1" && c.Q("value") != ""
-                && Row.Str(m, "SystemModuleID") == c.Q("systemModuleID") && Row.Str(m, "Value") == c.Q("value")).ToList();
+            var rows = c.Store.Rows("T_Base_HospitalMode").Where(m => Row.Str(m, "DeleteFlag") != "1" && c.QueryValue("value") != ""
+                && Row.Str(m, "SystemModuleID") == c.QueryValue("systemModuleID") && Row.Str(m, "Value") == c.QueryValue("value")).ToList();
             return Answer.List(rows, rows.Count);
         }
 
