@@ -20,7 +20,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             return form;
         }
 
-        static T F<T>(Form_ChestPain_Outcome form, string name) => Ui.Field<T>(form, name);
+        static T Field<T>(Form_ChestPain_Outcome form, string name) => Ui.Field<T>(form, name);
 
         static void AddOutcome(string patientGuid, object row) =>
             Server.Post("api/service/T_Service_ChestPain_OutComeInfo", new[] { JObject.FromObject(row) });
@@ -38,20 +38,20 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         /// <summary>Diagnosis STEMI and outcome 出院, with a diagnosis and a leave time in order.</summary>
         static void FillDischarge(Form_ChestPain_Outcome form)
         {
-            F<TimeControl>(form, "time_Diagnosis_Time").TimeValue = "2026-01-02 09:15:00";
-            F<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue = "1";
-            F<RadioGroup>(form, "radioGroup_OutCome_Code").EditValue = "1";
-            F<TimeControl>(form, "time_Leave_Time").TimeValue = "2026-01-09 10:00:00";
+            Field<TimeControl>(form, "time_Diagnosis_Time").TimeValue = "2026-01-02 09:15:00";
+            Field<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue = "1";
+            Field<RadioGroup>(form, "radioGroup_OutCome_Code").EditValue = "1";
+            Field<TimeControl>(form, "time_Leave_Time").TimeValue = "2026-01-09 10:00:00";
         }
 
         static void FillDrug(Form_ChestPain_Outcome form, string suffix, string name, string dose)
         {
-            F<LookUpEdit>(form, "lookUp_Out_Drug_" + suffix).EditValue = name;
+            Field<LookUpEdit>(form, "lookUp_Out_Drug_" + suffix).EditValue = name;
             string tail = suffix.Contains("_") ? suffix.Substring(suffix.IndexOf('_')) : "";
             string kind = suffix.Contains("_") ? suffix.Substring(0, suffix.IndexOf('_')) : suffix;
-            F<ComboBoxEdit>(form, "comboBox_Out_Drug_" + kind + "_Rete_Count" + tail).SelectedIndex = 1;
-            F<ComboBoxEdit>(form, "comboBox_Out_Drug_" + kind + "_Rete_Time" + tail).SelectedIndex = 1;
-            F<TextEdit>(form, "txt_Out_Drug_" + kind + "_Dose" + tail).Text = dose;
+            Field<ComboBoxEdit>(form, "comboBox_Out_Drug_" + kind + "_Rete_Count" + tail).SelectedIndex = 1;
+            Field<ComboBoxEdit>(form, "comboBox_Out_Drug_" + kind + "_Rete_Time" + tail).SelectedIndex = 1;
+            Field<TextEdit>(form, "txt_Out_Drug_" + kind + "_Dose" + tail).Text = dose;
         }
 
         [Fact]
@@ -67,20 +67,20 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             AddDrug(patient, "3", "3", "10");
             var form = Open(patient);
 
-            Assert.Equal(1, Ui.Run(() => F<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").SelectedIndex));
-            Assert.Equal("2026-01-09 10:00", Ui.Run(() => F<TimeControl>(form, "time_Leave_Time").TimeValue).Substring(0, 16));
-            Assert.Equal("7", Ui.Run(() => F<TextEdit>(form, "txt_HOD").Text));
+            Assert.Equal(1, Ui.Run(() => Field<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").SelectedIndex));
+            Assert.Equal("2026-01-09 10:00", Ui.Run(() => Field<TimeControl>(form, "time_Leave_Time").TimeValue).Substring(0, 16));
+            Assert.Equal("7", Ui.Run(() => Field<TextEdit>(form, "txt_HOD").Text));
             // NSTEMI shows the risk, disease and lab sections; 出院 shows the leave time and the drug plan
-            Assert.True(Ui.Run(() => F<GroupControl>(form, "groupControl_JCJG").Visible));
-            Assert.True(Ui.Run(() => F<Control>(form, "panel_CYXX_CYSJ").Visible));
-            Assert.False(Ui.Run(() => F<Control>(form, "panel_CYXX_SW").Visible));
-            Assert.True(Ui.Run(() => F<GroupControl>(form, "groupControl_CYDY").Visible));
-            Assert.Equal("1", Ui.Run(() => F<LookUpEdit>(form, "lookUp_Out_Drug_DAPT").EditValue?.ToString()));
-            Assert.Equal("100", Ui.Run(() => F<TextEdit>(form, "txt_Out_Drug_DAPT_Dose").Text));
-            Assert.Equal(2, Ui.Run(() => F<ComboBoxEdit>(form, "comboBox_Out_Drug_DAPT_Rete_Count").SelectedIndex));
-            Assert.True(Ui.Run(() => F<Control>(form, "panel_CYDY_TZYW_2").Visible));
-            Assert.Equal("3", Ui.Run(() => F<LookUpEdit>(form, "lookUp_Out_Drug_Statins_2").EditValue?.ToString()));
-            Assert.False(Ui.Run(() => F<Control>(form, "panel_CYDY_TZYW_3").Visible));
+            Assert.True(Ui.Run(() => Field<GroupControl>(form, "groupControl_JCJG").Visible));
+            Assert.True(Ui.Run(() => Field<Control>(form, "panel_CYXX_CYSJ").Visible));
+            Assert.False(Ui.Run(() => Field<Control>(form, "panel_CYXX_SW").Visible));
+            Assert.True(Ui.Run(() => Field<GroupControl>(form, "groupControl_CYDY").Visible));
+            Assert.Equal("1", Ui.Run(() => Field<LookUpEdit>(form, "lookUp_Out_Drug_DAPT").EditValue?.ToString()));
+            Assert.Equal("100", Ui.Run(() => Field<TextEdit>(form, "txt_Out_Drug_DAPT_Dose").Text));
+            Assert.Equal(2, Ui.Run(() => Field<ComboBoxEdit>(form, "comboBox_Out_Drug_DAPT_Rete_Count").SelectedIndex));
+            Assert.True(Ui.Run(() => Field<Control>(form, "panel_CYDY_TZYW_2").Visible));
+            Assert.Equal("3", Ui.Run(() => Field<LookUpEdit>(form, "lookUp_Out_Drug_Statins_2").EditValue?.ToString()));
+            Assert.False(Ui.Run(() => Field<Control>(form, "panel_CYDY_TZYW_3").Visible));
             Ui.Run(form.Close);
         }
 
@@ -93,17 +93,17 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var texts = Ui.Answering(DialogResult.OK, () =>
             {
                 // STEMI takes its diagnosis time from the treatment page
-                F<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue = "1";
-                F<RadioGroup>(form, "radioGroup_Is_Heart_Failure").EditValue = "1";
-                F<RadioGroup>(form, "radioGroup1").EditValue = "3";
+                Field<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_Is_Heart_Failure").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup1").EditValue = "3";
                 // HbA1c, as 脂蛋白 beside it: 是 shows its value box
-                F<RadioGroup>(form, "radioGroup_IS_HbA1C").EditValue = "1";
-                Assert.True(F<TextEdit>(form, "textEdit_HbA1C_VALUE").Visible);
-                F<TextEdit>(form, "textEdit_HbA1C_VALUE").Text = "6.5";
-                F<RadioGroup>(form, "radioGroup_OutCome_Code").EditValue = "4";
-                F<TimeControl>(form, "time_Death_Time").TimeValue = "2026-01-03 06:30:00";
-                F<RadioGroup>(form, "radioGroup_Death_Cause_Code").EditValue = "1";
-                F<SimpleButton>(form, "btn_Save").PerformClick();
+                Field<RadioGroup>(form, "radioGroup_IS_HbA1C").EditValue = "1";
+                Assert.True(Field<TextEdit>(form, "textEdit_HbA1C_VALUE").Visible);
+                Field<TextEdit>(form, "textEdit_HbA1C_VALUE").Text = "6.5";
+                Field<RadioGroup>(form, "radioGroup_OutCome_Code").EditValue = "4";
+                Field<TimeControl>(form, "time_Death_Time").TimeValue = "2026-01-03 06:30:00";
+                Field<RadioGroup>(form, "radioGroup_Death_Cause_Code").EditValue = "1";
+                Field<SimpleButton>(form, "btn_Save").PerformClick();
             });
             Assert.Contains(texts, t => t.Contains("保存胸痛患者转归信息成功"));
             Ui.Run(form.Close);
@@ -122,14 +122,14 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal("2026-01-03 06:30:00", (string)node["RecordingTime"]);
 
             form = Open(patient);
-            Assert.Equal(0, Ui.Run(() => F<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").SelectedIndex));
-            Assert.Equal("3", Ui.Run(() => F<RadioGroup>(form, "radioGroup1").EditValue?.ToString()));
-            Assert.True(Ui.Run(() => F<TextEdit>(form, "textEdit_HbA1C_VALUE").Visible));
-            Assert.Equal("6.5", Ui.Run(() => F<TextEdit>(form, "textEdit_HbA1C_VALUE").Text));
-            Assert.True(Ui.Run(() => F<Control>(form, "panel_CYXX_SW").Visible));
-            Assert.Equal("2026-01-03 06:30", Ui.Run(() => F<TimeControl>(form, "time_Death_Time").TimeValue).Substring(0, 16));
+            Assert.Equal(0, Ui.Run(() => Field<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").SelectedIndex));
+            Assert.Equal("3", Ui.Run(() => Field<RadioGroup>(form, "radioGroup1").EditValue?.ToString()));
+            Assert.True(Ui.Run(() => Field<TextEdit>(form, "textEdit_HbA1C_VALUE").Visible));
+            Assert.Equal("6.5", Ui.Run(() => Field<TextEdit>(form, "textEdit_HbA1C_VALUE").Text));
+            Assert.True(Ui.Run(() => Field<Control>(form, "panel_CYXX_SW").Visible));
+            Assert.Equal("2026-01-03 06:30", Ui.Run(() => Field<TimeControl>(form, "time_Death_Time").TimeValue).Substring(0, 16));
             // a second save updates the same record
-            Ui.Answering(DialogResult.OK, () => F<SimpleButton>(form, "btn_Save").PerformClick());
+            Ui.Answering(DialogResult.OK, () => Field<SimpleButton>(form, "btn_Save").PerformClick());
             Assert.Single(Server.Get("api/service/T_Service_ChestPain_OutComeInfo/GetByPatientGuid?patientGuid=" + patient));
             Ui.Run(form.Close);
         }
@@ -142,13 +142,13 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Ui.Answering(DialogResult.OK, () =>
             {
                 FillDischarge(form);
-                F<RadioGroup>(form, "radioGroup_Out_Drug_Is_DAPT").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_Out_Drug_Is_DAPT").EditValue = "1";
                 FillDrug(form, "DAPT", "1", "100");
-                F<RadioGroup>(form, "radioGroup_Out_Drug_Is_Statins").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_Out_Drug_Is_Statins").EditValue = "1";
                 FillDrug(form, "Statins", "1", "20");
-                F<SimpleButton>(form, "btn_Add_TZYW_1").PerformClick();
+                Field<SimpleButton>(form, "btn_Add_TZYW_1").PerformClick();
                 FillDrug(form, "Statins_2", "2", "10");
-                F<SimpleButton>(form, "btn_Save").PerformClick();
+                Field<SimpleButton>(form, "btn_Save").PerformClick();
             });
             var drugs = Drugs(patient);
             Assert.Equal(3, drugs.Length);
@@ -156,9 +156,9 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 drugs.Select(d => (string)d["Type"] + "|" + (string)d["Name"] + "|" + (string)d["Dose"]).OrderBy(s => s).ToArray());
 
             // the reloaded page deletes the saved second statin
-            Assert.True(Ui.Run(() => F<Control>(form, "panel_CYDY_TZYW_2").Visible));
-            Ui.Answering(DialogResult.Yes, () => F<SimpleButton>(form, "btn_Delete_TZYW_1").PerformClick());
-            Assert.False(Ui.Run(() => F<Control>(form, "panel_CYDY_TZYW_2").Visible));
+            Assert.True(Ui.Run(() => Field<Control>(form, "panel_CYDY_TZYW_2").Visible));
+            Ui.Answering(DialogResult.Yes, () => Field<SimpleButton>(form, "btn_Delete_TZYW_1").PerformClick());
+            Assert.False(Ui.Run(() => Field<Control>(form, "panel_CYDY_TZYW_2").Visible));
             Assert.Equal(new[] { "1", "3" }, Drugs(patient).Select(d => (string)d["Type"]).OrderBy(s => s).ToArray());
             Ui.Run(form.Close);
         }
@@ -170,26 +170,26 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open(patient);
             Ui.Run(() =>
             {
-                F<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue = "1";
-                F<RadioGroup>(form, "radioGroup_TC").EditValue = "1";
-                F<RadioGroup>(form, "radioGroup_LDL_C").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_TC").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_LDL_C").EditValue = "1";
             });
-            Assert.True(Ui.Run(() => F<TextEdit>(form, "txt_TC_Value").Visible));
-            Ui.Run(() => F<TextEdit>(form, "txt_TC_Value").Text = "7.5");
-            Ui.Run(() => F<TextEdit>(form, "txt_LDL_C_Value").Text = "2.1");
-            Assert.Equal(Color.Red, Ui.Run(() => F<TextEdit>(form, "txt_TC_Value").ForeColor));
-            Assert.Equal(Color.Black, Ui.Run(() => F<TextEdit>(form, "txt_LDL_C_Value").ForeColor));
-            Ui.Run(() => F<TextEdit>(form, "txt_TC_Value").Text = "4.0");
-            Assert.Equal(Color.Black, Ui.Run(() => F<TextEdit>(form, "txt_TC_Value").ForeColor));
+            Assert.True(Ui.Run(() => Field<TextEdit>(form, "txt_TC_Value").Visible));
+            Ui.Run(() => Field<TextEdit>(form, "txt_TC_Value").Text = "7.5");
+            Ui.Run(() => Field<TextEdit>(form, "txt_LDL_C_Value").Text = "2.1");
+            Assert.Equal(Color.Red, Ui.Run(() => Field<TextEdit>(form, "txt_TC_Value").ForeColor));
+            Assert.Equal(Color.Black, Ui.Run(() => Field<TextEdit>(form, "txt_LDL_C_Value").ForeColor));
+            Ui.Run(() => Field<TextEdit>(form, "txt_TC_Value").Text = "4.0");
+            Assert.Equal(Color.Black, Ui.Run(() => Field<TextEdit>(form, "txt_TC_Value").ForeColor));
             // troponin I against its reference value, here entered in ng/L
             Ui.Run(() =>
             {
-                F<RadioGroup>(form, "radioGroup_Troponin_72h").EditValue = "1";
-                F<RadioGroup>(form, "radioGroup_Troponin_72h_Type").EditValue = "2";
-                F<ComboBoxEdit>(form, "comboBox_CTNI_Max_Value_Unit").SelectedIndex = 3;
-                F<TextEdit>(form, "txt_CTNI_Max_Value").Text = "60";
+                Field<RadioGroup>(form, "radioGroup_Troponin_72h").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_Troponin_72h_Type").EditValue = "2";
+                Field<ComboBoxEdit>(form, "comboBox_CTNI_Max_Value_Unit").SelectedIndex = 3;
+                Field<TextEdit>(form, "txt_CTNI_Max_Value").Text = "60";
             });
-            Assert.Equal(Color.Red, Ui.Run(() => F<TextEdit>(form, "txt_CTNI_Max_Value").ForeColor));
+            Assert.Equal(Color.Red, Ui.Run(() => Field<TextEdit>(form, "txt_CTNI_Max_Value").ForeColor));
             Ui.Run(form.Close);
         }
 
@@ -200,12 +200,12 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open(patient);
             var texts = Ui.Answering(DialogResult.OK, () =>
             {
-                F<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue = "6";
-                F<RadioGroup>(form, "radioGroup_OutCome_Code").EditValue = "3";
-                F<SimpleButton>(form, "btn_Save").PerformClick();
-                F<TimeControl>(form, "time_Diagnosis_Time").TimeValue = "2026-01-05 09:00:00";
-                F<TimeControl>(form, "time_Transfer_Date").TimeValue = "2026-01-04 09:00:00";
-                F<SimpleButton>(form, "btn_Save").PerformClick();
+                Field<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue = "6";
+                Field<RadioGroup>(form, "radioGroup_OutCome_Code").EditValue = "3";
+                Field<SimpleButton>(form, "btn_Save").PerformClick();
+                Field<TimeControl>(form, "time_Diagnosis_Time").TimeValue = "2026-01-05 09:00:00";
+                Field<TimeControl>(form, "time_Transfer_Date").TimeValue = "2026-01-04 09:00:00";
+                Field<SimpleButton>(form, "btn_Save").PerformClick();
             });
             Assert.Equal(2, texts.Count);
             Assert.Contains("确诊时间不能为空", texts[0]);
@@ -215,8 +215,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             // once the times are in order the save goes through
             texts = Ui.Answering(DialogResult.OK, () =>
             {
-                F<TimeControl>(form, "time_Transfer_Date").TimeValue = "2026-01-06 09:00:00";
-                F<SimpleButton>(form, "btn_Save").PerformClick();
+                Field<TimeControl>(form, "time_Transfer_Date").TimeValue = "2026-01-06 09:00:00";
+                Field<SimpleButton>(form, "btn_Save").PerformClick();
             });
             Assert.Contains(texts, t => t.Contains("保存胸痛患者转归信息成功"));
             Assert.Equal("2026-01-06 09:00:00", (string)Outcome(patient)["Transfer_Date"]);
@@ -232,8 +232,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 Hand_Time = "2026-01-03 11:00:00", After_Thrombolysis_Radiography = "1", Start_Radiography_Time = "2026-01-03 12:00:00",
                 IS_JTYW = "1", JTYWNAME = "双胍类|DPP-4 抑制剂", IS_KNYW = "1", KNYWNAME = "2", IS_PCSK9 = "1", PCSK9_NAME = "1", PCSK9_DOSE = "140", DeleteFlag = 0 });
             var form = Open(patient);
-            Assert.True(Ui.Run(() => F<Control>(form, "checkedListBoxControl_JTYWNAME").Visible));
-            Ui.Answering(DialogResult.OK, () => F<SimpleButton>(form, "btn_Save").PerformClick());
+            Assert.True(Ui.Run(() => Field<Control>(form, "checkedListBoxControl_JTYWNAME").Visible));
+            Ui.Answering(DialogResult.OK, () => Field<SimpleButton>(form, "btn_Save").PerformClick());
             var stored = Outcome(patient);
             Assert.Equal("1", (string)stored["After_Thrombolysis_Radiography"]);
             Assert.Equal("2026-01-03 12:00:00", (string)stored["Start_Radiography_Time"]);
@@ -248,7 +248,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         {
             string patient = Server.NewPatient();
             var form = Open(patient);
-            var list = F<CheckedListBoxControl>(form, "checkedListBox_Complication");
+            var list = Field<CheckedListBoxControl>(form, "checkedListBox_Complication");
             var inner = Ui.Run(() => list.Controls.OfType<CheckedListBox>().Single());
             Ui.Run(() => inner.SetItemChecked(0, true));
             Ui.Run(() => inner.SetItemChecked(12, true));

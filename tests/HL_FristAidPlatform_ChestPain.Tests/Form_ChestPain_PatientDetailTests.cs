@@ -41,13 +41,13 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             return form;
         }
 
-        static T F<T>(Form form, string name) => Ui.Field<T>(form, name);
+        static T Field<T>(Form form, string name) => Ui.Field<T>(form, name);
 
         static void Call(Form form, string handler) =>
             typeof(Form_ChestPain_PatientDetail).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 
         static System.Collections.Generic.List<string> Save(Form form) =>
-            Ui.Answering(DialogResult.OK, () => F<SimpleButton>(form, "simpleButton_Save_Prehospital").PerformClick());
+            Ui.Answering(DialogResult.OK, () => Field<SimpleButton>(form, "simpleButton_Save_Prehospital").PerformClick());
 
         static Newtonsoft.Json.Linq.JToken FirstAid(string patient) =>
             Server.Get("api/service/T_Service_ChestPain_FirstAIDInfo/GetByPatientGuid?patientGuid=" + patient).Single();
@@ -66,12 +66,12 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                     var dialog = Application.OpenForms.OfType<Form_ChestPain_ThrombolysisScreening>().FirstOrDefault(f => f.Visible);
                     if (dialog == null) return;
                     timer.Stop();
-                    foreach (int i in indications) F<CheckedListBoxControl>(dialog, "checkedListBox_Indication").SetItemChecked(i, true);
-                    foreach (int i in contraindications) F<CheckedListBoxControl>(dialog, "checkedListBox_Contraindication").SetItemChecked(i, true);
-                    F<SimpleButton>(dialog, button).PerformClick();
+                    foreach (int i in indications) Field<CheckedListBoxControl>(dialog, "checkedListBox_Indication").SetItemChecked(i, true);
+                    foreach (int i in contraindications) Field<CheckedListBoxControl>(dialog, "checkedListBox_Contraindication").SetItemChecked(i, true);
+                    Field<SimpleButton>(dialog, button).PerformClick();
                 };
                 timer.Start();
-                try { F<SimpleButton>(form, "simpleButton1").PerformClick(); }
+                try { Field<SimpleButton>(form, "simpleButton1").PerformClick(); }
                 finally { timer.Dispose(); }
             });
         }
@@ -92,20 +92,20 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open(patient);
             Ui.Run(() =>
             {
-                Assert.Equal("张三", F<TextEdit>(form, "txt_Name").Text);
-                Assert.Equal("E12345678", F<TextEdit>(form, "txt_IdentityCard").Text);
+                Assert.Equal("张三", Field<TextEdit>(form, "txt_Name").Text);
+                Assert.Equal("E12345678", Field<TextEdit>(form, "txt_IdentityCard").Text);
                 Assert.Equal("2", form.illnessLevel);
-                Assert.Equal("1", F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue);
-                Assert.True(F<PanelControl>(form, "panel_LYFS_120").Visible);
-                Assert.False(F<PanelControl>(form, "panel_LYFS_ZY").Visible);
-                Assert.Equal("2026-03-01 07:00:00", F<TimeControl>(form, "time_Attack_Time").TimeValue);
-                Assert.Equal("2026-03-01 07:10:00", F<TimeControl>(form, "time_CW_120_Help_Time").TimeValue);
-                Assert.Equal("2026-03-01 08:05:00", F<TimeControl>(form, "time_CW_120_First_Doctor_Time").TimeValue);
-                Assert.Equal("0", F<RadioGroup>(form, "radioGroup_CW_120_IS_DIRECT_CONDUIT_ROOM").EditValue);
-                Assert.Equal("120", F<TextEdit>(form, "txt_Heart_Rate").Text);
-                Assert.Equal(System.Drawing.Color.Red, F<TextEdit>(form, "txt_Heart_Rate").ForeColor);
-                Assert.Equal("95", F<TextEdit>(form, "txt_Blood_Pressure2").Text);
-                Assert.Equal("1", F<RadioGroup>(form, "radioGroup_Throm_Contraindication").EditValue);
+                Assert.Equal("1", Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue);
+                Assert.True(Field<PanelControl>(form, "panel_LYFS_120").Visible);
+                Assert.False(Field<PanelControl>(form, "panel_LYFS_ZY").Visible);
+                Assert.Equal("2026-03-01 07:00:00", Field<TimeControl>(form, "time_Attack_Time").TimeValue);
+                Assert.Equal("2026-03-01 07:10:00", Field<TimeControl>(form, "time_CW_120_Help_Time").TimeValue);
+                Assert.Equal("2026-03-01 08:05:00", Field<TimeControl>(form, "time_CW_120_First_Doctor_Time").TimeValue);
+                Assert.Equal("0", Field<RadioGroup>(form, "radioGroup_CW_120_IS_DIRECT_CONDUIT_ROOM").EditValue);
+                Assert.Equal("120", Field<TextEdit>(form, "txt_Heart_Rate").Text);
+                Assert.Equal(System.Drawing.Color.Red, Field<TextEdit>(form, "txt_Heart_Rate").ForeColor);
+                Assert.Equal("95", Field<TextEdit>(form, "txt_Blood_Pressure2").Text);
+                Assert.Equal("1", Field<RadioGroup>(form, "radioGroup_Throm_Contraindication").EditValue);
                 form.Close();
             });
         }
@@ -117,15 +117,15 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open(patient);
             Ui.Run(() =>
             {
-                F<TextEdit>(form, "txt_Name").Text = "李四";
-                F<RadioGroup>(form, "radioGroup_Gender").EditValue = "2";
-                F<TextEdit>(form, "txt_Age").Text = "60";
-                F<TimeControl>(form, "time_Attack_Time").TimeValue = "2026-03-02 06:00:00";
-                F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "3";
-                F<TimeControl>(form, "time_CW_ZXLY_Arrived_Hospital_Time").TimeValue = "2026-03-02 07:00:00";
-                F<TimeControl>(form, "time_CW_ZXLY_First_MC_Time").TimeValue = "2026-03-02 07:05:00";
-                F<TextEdit>(form, "txt_Blood_Pressure1").Text = "130";
-                F<TextEdit>(form, "txt_Blood_Pressure2").Text = "85";
+                Field<TextEdit>(form, "txt_Name").Text = "李四";
+                Field<RadioGroup>(form, "radioGroup_Gender").EditValue = "2";
+                Field<TextEdit>(form, "txt_Age").Text = "60";
+                Field<TimeControl>(form, "time_Attack_Time").TimeValue = "2026-03-02 06:00:00";
+                Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "3";
+                Field<TimeControl>(form, "time_CW_ZXLY_Arrived_Hospital_Time").TimeValue = "2026-03-02 07:00:00";
+                Field<TimeControl>(form, "time_CW_ZXLY_First_MC_Time").TimeValue = "2026-03-02 07:05:00";
+                Field<TextEdit>(form, "txt_Blood_Pressure1").Text = "130";
+                Field<TextEdit>(form, "txt_Blood_Pressure2").Text = "85";
                 Call(form, "lbl_level3_Click");
             });
             Assert.Contains(Save(form), t => t.Contains("保存胸痛患者急救信息成功！"));
@@ -146,11 +146,11 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             form = Open(patient);
             Ui.Run(() =>
             {
-                Assert.Equal("李四", F<TextEdit>(form, "txt_Name").Text);
-                Assert.Equal("3", F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue);
-                Assert.True(F<PanelControl>(form, "panel_LYFS_ZXLY").Visible);
-                Assert.Equal("2026-03-02 07:05:00", F<TimeControl>(form, "time_CW_ZXLY_First_MC_Time").TimeValue);
-                Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#f6ab60"), F<LabelControl>(form, "lbl_level3").Appearance.BackColor);
+                Assert.Equal("李四", Field<TextEdit>(form, "txt_Name").Text);
+                Assert.Equal("3", Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue);
+                Assert.True(Field<PanelControl>(form, "panel_LYFS_ZXLY").Visible);
+                Assert.Equal("2026-03-02 07:05:00", Field<TimeControl>(form, "time_CW_ZXLY_First_MC_Time").TimeValue);
+                Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#f6ab60"), Field<LabelControl>(form, "lbl_level3").Appearance.BackColor);
                 form.Close();
             });
         }
@@ -161,22 +161,22 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open(NewPatient());
             Ui.Run(() =>
             {
-                var mode = F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code");
+                var mode = Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code");
                 mode.EditValue = "2";
-                Assert.True(F<PanelControl>(form, "panel_LYFS_ZY").Visible);
-                Assert.False(F<PanelControl>(form, "panel_LYFS_120").Visible);
-                Assert.True(F<GroupControl>(form, "groupControl_YQRSZL").Visible);
+                Assert.True(Field<PanelControl>(form, "panel_LYFS_ZY").Visible);
+                Assert.False(Field<PanelControl>(form, "panel_LYFS_120").Visible);
+                Assert.True(Field<GroupControl>(form, "groupControl_YQRSZL").Visible);
                 mode.EditValue = "4";
-                Assert.True(F<PanelControl>(form, "panel_LYFS_YNFB").Visible);
-                Assert.False(F<PanelControl>(form, "panel_LYFS_ZY").Visible);
-                Assert.False(F<GroupControl>(form, "groupControl_YQRSZL").Visible);
+                Assert.True(Field<PanelControl>(form, "panel_LYFS_YNFB").Visible);
+                Assert.False(Field<PanelControl>(form, "panel_LYFS_ZY").Visible);
+                Assert.False(Field<GroupControl>(form, "groupControl_YQRSZL").Visible);
 
                 Call(form, "lbl_level1_Click");
                 Assert.Equal("1", form.illnessLevel);
-                Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#ec5167"), F<LabelControl>(form, "lbl_level1").Appearance.BackColor);
+                Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#ec5167"), Field<LabelControl>(form, "lbl_level1").Appearance.BackColor);
                 Call(form, "lbl_level5_Click");
                 Assert.Equal("5", form.illnessLevel);
-                Assert.Equal(System.Drawing.Color.FromArgb(221, 221, 221), F<LabelControl>(form, "lbl_level1").Appearance.BackColor);
+                Assert.Equal(System.Drawing.Color.FromArgb(221, 221, 221), Field<LabelControl>(form, "lbl_level1").Appearance.BackColor);
                 form.Close();
             });
         }
@@ -186,12 +186,12 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         {
             string patient = NewPatient();
             var form = Open(patient);
-            Ui.Run(() => F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "1");
+            Ui.Run(() => Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "1");
             Screen(form, new[] { 0, 1, 2, 3 }, new[] { 6 }, "btn_OK");
             Ui.Run(() =>
             {
-                Assert.Equal("2", F<RadioGroup>(form, "radioGroup_Screening").EditValue);
-                Assert.Equal("1", F<RadioGroup>(form, "radioGroup_Throm_Contraindication").EditValue);
+                Assert.Equal("2", Field<RadioGroup>(form, "radioGroup_Screening").EditValue);
+                Assert.Equal("1", Field<RadioGroup>(form, "radioGroup_Throm_Contraindication").EditValue);
             });
             Save(form);
             Ui.Run(form.Close);
@@ -204,14 +204,14 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         public void Screening_is_suitable_only_with_every_indication_and_not_done_when_cancelled()
         {
             var form = Open(NewPatient());
-            Ui.Run(() => F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "1");
+            Ui.Run(() => Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "1");
             Screen(form, new[] { 0, 1, 2, 3 }, new int[0], "btn_OK");
-            Assert.Equal("1", Ui.Run(() => F<RadioGroup>(form, "radioGroup_Screening").EditValue));
-            Assert.Equal("0", Ui.Run(() => F<RadioGroup>(form, "radioGroup_Throm_Contraindication").EditValue));
+            Assert.Equal("1", Ui.Run(() => Field<RadioGroup>(form, "radioGroup_Screening").EditValue));
+            Assert.Equal("0", Ui.Run(() => Field<RadioGroup>(form, "radioGroup_Throm_Contraindication").EditValue));
             Screen(form, new[] { 0, 1 }, new int[0], "btn_OK");
-            Assert.Equal("2", Ui.Run(() => F<RadioGroup>(form, "radioGroup_Screening").EditValue));
+            Assert.Equal("2", Ui.Run(() => Field<RadioGroup>(form, "radioGroup_Screening").EditValue));
             Screen(form, new[] { 0, 1, 2, 3 }, new int[0], "btn_Cancel");
-            Assert.Equal("3", Ui.Run(() => F<RadioGroup>(form, "radioGroup_Screening").EditValue));
+            Assert.Equal("3", Ui.Run(() => Field<RadioGroup>(form, "radioGroup_Screening").EditValue));
             Ui.Run(form.Close);
         }
 
@@ -222,11 +222,11 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open(patient);
             Ui.Run(() =>
             {
-                F<TextEdit>(form, "txt_Name").Text = "";
-                F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "1";
-                F<TimeControl>(form, "time_Attack_Time").TimeValue = "2026-03-02 08:00:00";
-                F<TimeControl>(form, "time_CW_120_Help_Time").TimeValue = "2026-03-02 07:00:00";
-                Assert.Contains("发病时间应早于呼救时间", F<MemoEdit>(form, "txt_OperationRreminder").Text);
+                Field<TextEdit>(form, "txt_Name").Text = "";
+                Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "1";
+                Field<TimeControl>(form, "time_Attack_Time").TimeValue = "2026-03-02 08:00:00";
+                Field<TimeControl>(form, "time_CW_120_Help_Time").TimeValue = "2026-03-02 07:00:00";
+                Assert.Contains("发病时间应早于呼救时间", Field<MemoEdit>(form, "txt_OperationRreminder").Text);
             });
             var texts = Save(form);
             Assert.Contains(texts, t => t.Contains("请填写患者姓名！"));
@@ -243,9 +243,9 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open(patient);
             Ui.Run(() =>
             {
-                F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "1";
-                F<RadioGroup>(form, "radioGroup_CW_120_Is_Trans_Hospital").EditValue = "1";
-                F<RadioGroup>(form, "radioGroup_CW_120_IS_DIRECT_CONDUIT_ROOM").EditValue = "0";
+                Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_CW_120_Is_Trans_Hospital").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_CW_120_IS_DIRECT_CONDUIT_ROOM").EditValue = "0";
             });
             Save(form);
             Assert.Equal("0", (string)FirstAid(patient)["CW_120_IS_DIRECT_CONDUIT_ROOM"]);
@@ -255,9 +255,9 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             // a transfer (2) takes the green-channel flag from its own radio, not from the hidden 120 one
             Ui.Run(() =>
             {
-                F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "2";
-                F<RadioGroup>(form, "radioGroup_CW_120_Is_Trans_Hospital").EditValue = "1";
-                F<RadioGroup>(form, "radioGroup_CW_ZY_IS_TRANS_HOSPITAL").EditValue = "0";
+                Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "2";
+                Field<RadioGroup>(form, "radioGroup_CW_120_Is_Trans_Hospital").EditValue = "1";
+                Field<RadioGroup>(form, "radioGroup_CW_ZY_IS_TRANS_HOSPITAL").EditValue = "0";
             });
             Save(form);
             Ui.Run(form.Close);
@@ -270,10 +270,10 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open(NewPatient());
             Ui.Run(() =>
             {
-                F<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "2";
-                F<TimeControl>(form, "time_CW_ZY_Arrived_Hospital_Time").TimeValue = "2026-03-02 09:00:00";
-                F<TimeControl>(form, "time_CW_ZY_Admission_Time").TimeValue = "2026-03-02 08:50:00";
-                Assert.Contains("院内接诊时间应晚于到达本院大门时间", F<MemoEdit>(form, "txt_OperationRreminder").Text);
+                Field<RadioGroup>(form, "radioGroup_CW_Coming_Way_Code").EditValue = "2";
+                Field<TimeControl>(form, "time_CW_ZY_Arrived_Hospital_Time").TimeValue = "2026-03-02 09:00:00";
+                Field<TimeControl>(form, "time_CW_ZY_Admission_Time").TimeValue = "2026-03-02 08:50:00";
+                Assert.Contains("院内接诊时间应晚于到达本院大门时间", Field<MemoEdit>(form, "txt_OperationRreminder").Text);
                 form.Close();
             });
         }

@@ -29,13 +29,13 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             return form;
         }
 
-        static T F<T>(object form, string name) => Ui.Field<T>(form, name);
+        static T Field<T>(object form, string name) => Ui.Field<T>(form, name);
 
-        static void Set(Form_ChestPain_Treatment form, string radioGroup, string value) => Ui.Run(() => F<RadioGroup>(form, radioGroup).EditValue = value);
+        static void Set(Form_ChestPain_Treatment form, string radioGroup, string value) => Ui.Run(() => Field<RadioGroup>(form, radioGroup).EditValue = value);
 
-        static void SetTime(Form_ChestPain_Treatment form, string timeControl, string value) => Ui.Run(() => F<TimeControl>(form, timeControl).TimeValue = value);
+        static void SetTime(Form_ChestPain_Treatment form, string timeControl, string value) => Ui.Run(() => Field<TimeControl>(form, timeControl).TimeValue = value);
 
-        static bool Shown(Form_ChestPain_Treatment form, string control) => Ui.Run(() => F<Control>(form, control).Visible);
+        static bool Shown(Form_ChestPain_Treatment form, string control) => Ui.Run(() => Field<Control>(form, control).Visible);
 
         static void AddTreatment(string patientGuid, object row)
         {
@@ -52,7 +52,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             (string)Server.Get("api/service/T_Service_ChestPain_PatientsTimeAxis/GetPatientTime?patientGuid=" + patientGuid).Single(r => (int)r["ID"] == node)["RecordingTime"];
 
         static List<string> Save(Form_ChestPain_Treatment form) =>
-            Ui.Answering(DialogResult.OK, () => F<SimpleButton>(form, "btn_Save").PerformClick());
+            Ui.Answering(DialogResult.OK, () => Field<SimpleButton>(form, "btn_Save").PerformClick());
 
         /// <summary>Types of the modal forms the action opens (each closed at once).</summary>
         static List<string> ModalsOpenedBy(Action action)
@@ -82,8 +82,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             AddTreatment(patient, new { CP_Diagnosis_Code = "2", NSTEMI_Give_UP_Treatment = "0", NSTEMI_Doctor_Name = "李医生",
                 NSTEMI_Risk_Lamination_AG = "3", NSTEMI_Strategy = "2", NSTEMI_Invasive_Strategy = "1" });
             var form = Open(patient);
-            Assert.Equal("2", Ui.Run(() => F<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue));
-            Assert.Equal("李医生", Ui.Run(() => F<TextBox>(form, "txt_Doctor_Name").Text));
+            Assert.Equal("2", Ui.Run(() => Field<RadioGroup>(form, "radioGroup_CP_Diagnosis_Code").EditValue));
+            Assert.Equal("李医生", Ui.Run(() => Field<TextBox>(form, "txt_Doctor_Name").Text));
             Assert.True(Shown(form, "groupControl_GracePG"));
             Assert.True(Shown(form, "panel_CLCL_JDYS"));
             Assert.False(Shown(form, "groupControl_ZGZCS"));
@@ -130,8 +130,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
 
             form = Open(patient);
             Assert.True(Shown(form, "panel_ZGZCS_ZQJR"));
-            Assert.Equal("2026-12-01 08:40:00", Ui.Run(() => F<TimeControl>(form, "time_Decision_Operation_Time_ZQJR").TimeValue));
-            Assert.Equal("2026-12-01 09:10:00", Ui.Run(() => F<TimeControl>(form, "time_Start_Radiography_Time_ZQJR").TimeValue));
+            Assert.Equal("2026-12-01 08:40:00", Ui.Run(() => Field<TimeControl>(form, "time_Decision_Operation_Time_ZQJR").TimeValue));
+            Assert.Equal("2026-12-01 09:10:00", Ui.Run(() => Field<TimeControl>(form, "time_Start_Radiography_Time_ZQJR").TimeValue));
             Ui.Run(form.Close);
         }
 
@@ -147,14 +147,14 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Set(form, "radioGroup_Is_CR", "1");
             Ui.Run(() =>
             {
-                F<TextEdit>(form, "txt_CR_Value").Text = "100";
-                F<CheckedListBoxControl>(form, "checkedListBox_Grace_Estimate").SetItemChecked(1, true);
+                Field<TextEdit>(form, "txt_CR_Value").Text = "100";
+                Field<CheckedListBoxControl>(form, "checkedListBox_Grace_Estimate").SetItemChecked(1, true);
             });
-            var boxes = Ui.Answering(DialogResult.OK, () => F<SimpleButton>(form, "btn_CalculateGraceScore").PerformClick());
+            var boxes = Ui.Answering(DialogResult.OK, () => Field<SimpleButton>(form, "btn_CalculateGraceScore").PerformClick());
             Assert.Empty(boxes);
             // age 56 (41), heart rate 80 (9), systolic 130 (34), creatinine 100 (7), Killip II (20), ST change (28)
-            Assert.Equal("139", Ui.Run(() => F<TextEdit>(form, "txt_Grace_Value").Text));
-            Assert.True(Ui.Run(() => F<RadioButton>(form, "rdb_Risk_Lamination3").Checked));
+            Assert.Equal("139", Ui.Run(() => Field<TextEdit>(form, "txt_Grace_Value").Text));
+            Assert.True(Ui.Run(() => Field<RadioButton>(form, "rdb_Risk_Lamination3").Checked));
             Ui.Run(form.Close);
         }
 
@@ -169,14 +169,14 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 Blood_Time = "2026-12-01 08:10:00", Report_Time = "2026-12-01 08:40:00" } });
             AddTreatment(patient, new { Has_ECG_Image = "1", Is_CTNT = "1" });
             var form = Open(patient);
-            Assert.Equal("共上传【1】份心电图", Ui.Run(() => F<TextEdit>(form, "txt_ECGNumber").Text));
-            Assert.Equal("2026-12-01 08:12:00", Ui.Run(() => F<TimeControl>(form, "time_ECG_Diagnose_Time").TimeValue));
-            Assert.Equal("0.02", Ui.Run(() => F<TextEdit>(form, "txt_CTNT_Value").Text));
-            Assert.Equal("<", Ui.Run(() => F<ComboBoxEdit>(form, "comboBox_CTNT_Operational").Text));
-            Assert.Equal("2026-12-01 08:40:00", Ui.Run(() => F<TimeControl>(form, "time_CTNT_Report_Time").TimeValue));
+            Assert.Equal("共上传【1】份心电图", Ui.Run(() => Field<TextEdit>(form, "txt_ECGNumber").Text));
+            Assert.Equal("2026-12-01 08:12:00", Ui.Run(() => Field<TimeControl>(form, "time_ECG_Diagnose_Time").TimeValue));
+            Assert.Equal("0.02", Ui.Run(() => Field<TextEdit>(form, "txt_CTNT_Value").Text));
+            Assert.Equal("<", Ui.Run(() => Field<ComboBoxEdit>(form, "comboBox_CTNT_Operational").Text));
+            Assert.Equal("2026-12-01 08:40:00", Ui.Run(() => Field<TimeControl>(form, "time_CTNT_Report_Time").TimeValue));
 
-            Assert.Contains("Form_ChestPain_ECG", ModalsOpenedBy(() => F<SimpleButton>(form, "btn_Upload_MoreECG").PerformClick()));
-            Assert.Contains("Form_ChestPain_CTNT", ModalsOpenedBy(() => F<SimpleButton>(form, "btn_CTNT").PerformClick()));
+            Assert.Contains("Form_ChestPain_ECG", ModalsOpenedBy(() => Field<SimpleButton>(form, "btn_Upload_MoreECG").PerformClick()));
+            Assert.Contains("Form_ChestPain_CTNT", ModalsOpenedBy(() => Field<SimpleButton>(form, "btn_CTNT").PerformClick()));
             Ui.Run(form.Close);
         }
 
@@ -195,21 +195,21 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                     if (!(box is Form_ChestPain_CTNT)) { if (box != null) box.DialogResult = DialogResult.OK; return; }
                     if (box.Tag != null) { box.Close(); return; }
                     box.Tag = "added";
-                    F<SimpleButton>(box, "btn_Add").PerformClick();
-                    F<RadioGroup>(box, "radioGroup_CTNT").EditValue = "2";
-                    F<TextEdit>(box, "txt_CTNT_Value").Text = "0.5";
-                    F<ComboBoxEdit>(box, "comboBox_CTNT_Unit").SelectedIndex = 1;
-                    F<ComboBoxEdit>(box, "comboBox_CTNT_Status").SelectedIndex = 2;
-                    F<TimeControl>(box, "time_CTNT_Blood_Time").TimeValue = "2026-12-01 08:10:00";
-                    F<TimeControl>(box, "time_CTNT_Report_Time").TimeValue = "2026-12-01 08:40:00";
+                    Field<SimpleButton>(box, "btn_Add").PerformClick();
+                    Field<RadioGroup>(box, "radioGroup_CTNT").EditValue = "2";
+                    Field<TextEdit>(box, "txt_CTNT_Value").Text = "0.5";
+                    Field<ComboBoxEdit>(box, "comboBox_CTNT_Unit").SelectedIndex = 1;
+                    Field<ComboBoxEdit>(box, "comboBox_CTNT_Status").SelectedIndex = 2;
+                    Field<TimeControl>(box, "time_CTNT_Blood_Time").TimeValue = "2026-12-01 08:10:00";
+                    Field<TimeControl>(box, "time_CTNT_Report_Time").TimeValue = "2026-12-01 08:40:00";
                     // saved after this tick, so that the next tick answers the box the save shows
-                    box.BeginInvoke(new Action(F<SimpleButton>(box, "btn_Save").PerformClick));
+                    box.BeginInvoke(new Action(Field<SimpleButton>(box, "btn_Save").PerformClick));
                 };
                 timer.Start();
-                try { F<SimpleButton>(form, "btn_CTNT").PerformClick(); }
+                try { Field<SimpleButton>(form, "btn_CTNT").PerformClick(); }
                 finally { timer.Dispose(); }
             });
-            Assert.Equal("0.5", Ui.Run(() => F<TextEdit>(form, "txt_CTNT_Value").Text));
+            Assert.Equal("0.5", Ui.Run(() => Field<TextEdit>(form, "txt_CTNT_Value").Text));
             Save(form);
             var stored = Server.Get("api/service/T_Service_ChestPain_CTNT/GetByPatientGuid?patientGuid=" + patient).Single();
             Assert.Equal("0.5", (string)stored["Value"]);
@@ -224,13 +224,13 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             string patient = Server.NewPatient();
             var main = Ui.Run(() => { var f = new Form_ChestPain_PatientMain(0, patient, Hospital); f.Show(); return f; });
             Ui.Pump();
-            Ui.Run(() => F<SimpleButton>(main, "btn_Treatment").PerformClick());
+            Ui.Run(() => Field<SimpleButton>(main, "btn_Treatment").PerformClick());
             Ui.Pump();
             var bounds = Ui.Run(() =>
             {
-                var page = (Form_ChestPain_Treatment)F<PanelControl>(main, "panelControl3").Controls[0];
-                var yes = Ui.AllControls(F<RadioGroup>(page, "radioGroup_Is_CTNT")).First(c => c.Text == "是");
-                var button = F<SimpleButton>(page, "btn_CTNT");
+                var page = (Form_ChestPain_Treatment)Field<PanelControl>(main, "panelControl3").Controls[0];
+                var yes = Ui.AllControls(Field<RadioGroup>(page, "radioGroup_Is_CTNT")).First(c => c.Text == "是");
+                var button = Field<SimpleButton>(page, "btn_CTNT");
                 return new[] { yes.RectangleToScreen(yes.ClientRectangle), button.RectangleToScreen(button.ClientRectangle) };
             });
             Assert.False(bounds[0].IntersectsWith(bounds[1]), bounds[0] + " under " + bounds[1]);
@@ -244,10 +244,10 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var form = Open(patient);
             SetTime(form, "time_ECG_Time", "2026-12-01 09:00:00");
             SetTime(form, "time_ECG_Diagnose_Time", "2026-12-01 08:50:00");
-            Assert.Contains("心电图诊断时间应晚于首份心电图时间", Ui.Run(() => F<MemoEdit>(form, "txt_OperationRreminder").Text));
+            Assert.Contains("心电图诊断时间应晚于首份心电图时间", Ui.Run(() => Field<MemoEdit>(form, "txt_OperationRreminder").Text));
             SetTime(form, "time_ECG_Time", "");
             Assert.Empty(Save(form));
-            Assert.Contains("首份心电图时间不能为空", Ui.Run(() => F<MemoEdit>(form, "txt_OperationRreminder").Text));
+            Assert.Contains("首份心电图时间不能为空", Ui.Run(() => Field<MemoEdit>(form, "txt_OperationRreminder").Text));
             Assert.Null(Treatment(patient));
             Ui.Run(form.Close);
         }
@@ -264,7 +264,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal("1", (string)Treatment(patient)["PE_Throm_Contraindication"]);
             Ui.Run(form.Close);
             form = Open(patient);
-            Assert.Equal("1", Ui.Run(() => F<RadioGroup>(form, "radioGroup_Throm_Contraindication").EditValue));
+            Assert.Equal("1", Ui.Run(() => Field<RadioGroup>(form, "radioGroup_Throm_Contraindication").EditValue));
             Ui.Run(form.Close);
         }
 
@@ -291,8 +291,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             string patient = Server.NewPatient();
             AddTreatment(patient, new { Has_ECG_Image = "1" });
             var form = Open(patient);
-            Assert.Equal("当前还未上传心电图", Ui.Run(() => F<TextEdit>(form, "txt_ECGNumber").Text));
-            Assert.True(Ui.Run(() => F<SimpleButton>(form, "btn_Upload_ECG").Enabled));
+            Assert.Equal("当前还未上传心电图", Ui.Run(() => Field<TextEdit>(form, "txt_ECGNumber").Text));
+            Assert.True(Ui.Run(() => Field<SimpleButton>(form, "btn_Upload_ECG").Enabled));
             Ui.Run(form.Close);
         }
     }
