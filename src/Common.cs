@@ -433,8 +433,7 @@ namespace HL_FristAidPlatform_ChestPain
             string result = Util.GetECG(paramList[1], Util.ServiceCode.postMedicalForm.ToString(), paramList[0]);
             // If the service returns null or text that is not JSON, this either yields null or
             // throws. The exception is not caught here, so it reaches the caller.
-            DTO.ReturnMedicalForm returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DTO.ReturnMedicalForm>(result);
-            return returnResult;
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DTO.ReturnMedicalForm>(result);
         }
         /// <summary>
         /// 绑定时间到时间控件

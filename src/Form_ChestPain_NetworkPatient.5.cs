@@ -226,8 +226,7 @@ namespace HL_FristAidPlatform_ChestPain
 
                 ClientFactory<T_Service_ChestPain_TreatmentInfoDTO> clientFactory = new HttpClientFactory<T_Service_ChestPain_TreatmentInfoDTO>();
                 Client<T_Service_ChestPain_TreatmentInfoDTO> client = clientFactory.VisitFactory();
-                var resultValue = client.Post(apiStr, list).Success;
-                return resultValue;
+                return client.Post(apiStr, list).Success;
             }
             catch (Exception ex)
             {
@@ -359,8 +358,7 @@ namespace HL_FristAidPlatform_ChestPain
 
 				ClientFactory<T_Service_ChestPain_ECGDTO> clientFactory = new HttpClientFactory<T_Service_ChestPain_ECGDTO>();
 				Client<T_Service_ChestPain_ECGDTO> client = clientFactory.VisitFactory();
-				var resultValue = client.Post(apiStr, list).Success;
-				return resultValue;
+				return client.Post(apiStr, list).Success;
 			}
 			catch (Exception ex)
 			{

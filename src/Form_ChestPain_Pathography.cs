@@ -447,8 +447,7 @@ namespace HL_FristAidPlatform_ChestPain
                 DataList.Add(Data);
                 ClientFactory<T_Service_EnshrineDTO> Factory = new HttpClientFactory<T_Service_EnshrineDTO>();
                 Client<T_Service_EnshrineDTO> Visit = Factory.VisitFactory();
-                bool rtn = Visit.Post(_url, DataList).Success;
-                return rtn;
+                return Visit.Post(_url, DataList).Success;
             }
             catch (Exception ex)
             {

@@ -289,8 +289,7 @@ namespace HL_FristAidPlatform_ChestPain
                 Item.Is_Heart_Failure = 0;
                 Item.HOD = 0;
                 Item.Total_Cost = "0";
-                int OutCome_Code = 0;
-                Item.OutCome_Code = OutCome_Code;
+                Item.OutCome_Code = 0;
                 if (Item.OutCome_Code > 0)
                 {
                     Item.OutCome_Text = "";

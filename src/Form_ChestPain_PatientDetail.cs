@@ -432,8 +432,7 @@ namespace HL_FristAidPlatform_ChestPain
             #region 绑定时间表
             // The time-axis table is loaded as part of BindData, so it is filled before BindInfo
             // reads the patient's details.
-            string patientGuid = Cur_PatientGuid;
-            BindTimeAxisDT(patientGuid);
+            BindTimeAxisDT(Cur_PatientGuid);
             #endregion
 
 

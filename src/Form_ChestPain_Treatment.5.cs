@@ -66,8 +66,7 @@ namespace HL_FristAidPlatform_ChestPain
                 dTO_Service_ChestPain_ECGs.Add(dTO_Service_ChestPain_ECG);
                 ClientFactory<T_Service_ChestPain_ECGDTO> httpClientFactory = new HttpClientFactory<T_Service_ChestPain_ECGDTO>();
                 Client<T_Service_ChestPain_ECGDTO> client = httpClientFactory.VisitFactory();
-                bool flag = client.Post(url, dTO_Service_ChestPain_ECGs).Success;
-                return flag;
+                return client.Post(url, dTO_Service_ChestPain_ECGs).Success;
             }
             catch (Exception ex)
             {
@@ -117,8 +116,7 @@ namespace HL_FristAidPlatform_ChestPain
                 dTO_Service_ChestPain_ECGs.Add(dTO_Service_ChestPain_ECG);
                 ClientFactory<T_Service_ChestPain_ECGDTO> httpClientFactory = new HttpClientFactory<T_Service_ChestPain_ECGDTO>();
                 Client<T_Service_ChestPain_ECGDTO> client = httpClientFactory.VisitFactory();
-                bool flag = client.Post(url, dTO_Service_ChestPain_ECGs).Success;
-                return flag;
+                return client.Post(url, dTO_Service_ChestPain_ECGs).Success;
             }
             catch (Exception ex)
             {
