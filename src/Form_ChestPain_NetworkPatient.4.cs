@@ -83,7 +83,7 @@ namespace HL_FristAidPlatform_ChestPain
                     // CCPC_State, EmergencyState, thrombolysis and intervention set to 0.
                     patient.IsGreenChannel = 1;
                     patient.CCPC_State = 0;
-                    patient.Status = 1;
+                    patient.Status = (int)Enumerate.PatientStatus.未提交;
                     patient.EmergencyState = 0;
                     patient.Thrombolysis = "0";
                     patient.Interventional_Therapy = "0";

@@ -160,7 +160,7 @@ namespace HL_FristAidPlatform_MultiSystemPublic
                     patient.Category = 0;
                     patient.IsGreenChannel = 1;
                     patient.CCPC_State = 0;
-                    patient.Status = 1;
+                    patient.Status = (int)Enumerate.PatientStatus.未提交;
                     patient.EmergencyState = 0;
                     patient.Thrombolysis = "0";
                     patient.Interventional_Therapy = "0";
