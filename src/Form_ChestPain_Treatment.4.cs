@@ -266,16 +266,16 @@ namespace HL_FristAidPlatform_ChestPain
                         //是否介入治疗
                         if (CP_Diagnosis_Code == "1")
                         {
-                            string ivnasiveStrategy = PublicClass.ToString(radioGroup_Measures.EditValue, "");
-                            if (ivnasiveStrategy == "1")
+                            string measures = PublicClass.ToString(radioGroup_Measures.EditValue, "");
+                            if (measures == "1")
                             {
                                 pat.Interventional_Therapy = "1";
                             }
                         }
                         else if (CP_Diagnosis_Code == "2" || CP_Diagnosis_Code == "3")
                         {
-                            string measures = PublicClass.ToString(radioGroup_Invasive_Strategy.EditValue, "");
-                            if (measures == "1")
+                            string ivnasiveStrategy = PublicClass.ToString(radioGroup_Invasive_Strategy.EditValue, "");
+                            if (ivnasiveStrategy == "1")
                             {
                                 //侵入策略
                                 pat.Interventional_Therapy = "1";
