@@ -415,12 +415,9 @@ namespace HL_FristAidPlatform_ChestPain
                 Modal.EditTime = PublicClass.DateTimeNow();
                 Modal.EditorID = Information.User.ID;
                 Modal.Editor = Information.User.FullName;
-                // The log is rebuilt as two lines: creation (date and creator from the row) and
-                // this outcome update (now and the current user). For example: "<CreationDate> 由
-                // <Creator> 创建了患者病案" followed by "<now> 由 <user> 更新了患者转归". Any earlier log text is
-                // not included.
-                Modal.Operation_Log = string.Format("{0} 由 {1} 创建了患者病案\r\n{2} 由 {3} 更新了患者转归\r\n",
-                                                    Cur_PatientDT.Rows[0]["CreationDate"].ToString(), Cur_PatientDT.Rows[0]["Creator"].ToString(),
+                // The stored log is kept and this outcome update (now and the current user) is
+                // added as one more line: "<now> 由 <user> 更新了患者转归".
+                Modal.Operation_Log = Cur_PatientDT.Rows[0]["Operation_Log"].ToString() + string.Format("{0} 由 {1} 更新了患者转归\r\n",
                                                     DateTime.Now.ToString(PublicClass.TimeToString), Information.User.FullName);
                 Value.Add(Modal);
 

@@ -312,10 +312,8 @@ namespace HL_FristAidPlatform_ChestPain
                 pat.EditorID = Information.User.ID;
                 pat.Editor = Information.User.FullName;
 
-                // The log is rebuilt from the creation date and creator plus this edit's time and
-                // user, replacing whatever text was there.
-                pat.Operation_Log = string.Format("{0} 由 {1} 创建了患者病案\r\n{2} 由 {3} 更新了胸痛诊疗\r\n"
-                    , Cur_PatientDT.Rows[0]["CreationDate"].ToString(), Cur_PatientDT.Rows[0]["Creator"].ToString()
+                // The stored log is kept and this edit's time and user are added as one more line.
+                pat.Operation_Log = Cur_PatientDT.Rows[0]["Operation_Log"].ToString() + string.Format("{0} 由 {1} 更新了胸痛诊疗\r\n"
                     , DateTime.Now.ToString(PublicClass.TimeToString), Information.User.FullName);
                 patList.Add(pat);
                 var patFac = new HttpClientFactory<T_Service_PatientDTO>();

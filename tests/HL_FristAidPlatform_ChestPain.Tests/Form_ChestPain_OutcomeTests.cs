@@ -89,6 +89,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         {
             string patient = Server.NewPatient();
             Server.Post("api/service/T_Service_ChestPain_TreatmentInfo", new[] { new { PatientGuid = patient, STEMI_Diagnosis_Time = "2026-01-02 09:15:00" } });
+            const string earlierLog = "2026-01-01 08:00:00 由 甲 创建了患者病案\r\n2026-01-01 08:30:00 由 乙 更新了急救信息\r\n";
+            Server.Post("api/service/T_Service_Patient/UpdateNotNullColumns", new[] { new { GUID = patient, Operation_Log = earlierLog } });
             var form = Open(patient);
             var texts = Ui.Answering(DialogResult.OK, () =>
             {
@@ -116,6 +118,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal("3", (string)stored["HEART_FAILURE_KILLIP_LEVEL"]);
             Assert.Equal("6.5", (string)stored["HbA1C_VALUE"]);
             var patientRow = Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient);
+            Assert.StartsWith(earlierLog, (string)patientRow["Operation_Log"]);
             Assert.Contains("更新了患者转归", (string)patientRow["Operation_Log"]);
             var node = Server.Get("api/service/T_Service_ChestPain_PatientsTimeAxis/GetPatientTime?patientGuid=" + patient)
                 .Single(r => (string)r["ID"] == PublicClassForDataBase.Config1029);
