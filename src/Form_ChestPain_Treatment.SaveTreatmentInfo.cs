@@ -433,12 +433,10 @@ namespace HL_FristAidPlatform_ChestPain
                                     }
                                     var Measures_Thrombolysis = PublicClass.ToString(radioGroup_Measures_Thrombolysis.EditValue, "");
                                     model.STEMI_Measures_Thrombolysis = Measures_Thrombolysis;
-                                    // Here the decision time is copied onto the model without a
-                                    // timeline update. The NSTEMI and UA copies of this block also
-                                    // push it to the timeline.
                                     if (Measures_Thrombolysis == "1")
                                     {
                                         model.STEMI_Decision_Operation_Time = time_Decision_Operation_Time_ZQJR.TimeValue;
+                                        PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_Decision_Operation_Time_ZQJR.TimeValue, PublicClassForDataBase.Config1041);
                                     }
                                     break;
                                 default:

@@ -136,6 +136,28 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         [Fact]
+        public void STEMI_transfer_PCI_save_puts_the_decision_time_on_the_time_axis_and_keeps_the_operation_log()
+        {
+            string patient = Server.NewPatient();
+            const string earlierLog = "2026-12-01 08:00:00 由 甲 创建了患者病案\r\n2026-12-01 08:10:00 由 乙 更新了急救信息\r\n";
+            Server.Post("api/service/T_Service_Patient/UpdateNotNullColumns", new[] { new { GUID = patient, Operation_Log = earlierLog } });
+            var form = Open(patient);
+            Set(form, "radioGroup_CP_Diagnosis_Code", "1");
+            Set(form, "radioGroup_Give_UP_Treatment", "0");
+            Set(form, "radioGroup_Is_Reperfusion", "1");
+            Set(form, "radioGroup_Measures", "2");
+            Set(form, "radioGroup_Measures_Thrombolysis", "1");
+            Assert.True(Shown(form, "panel_ZGZCS_ZQJR"));
+            SetTime(form, "time_Decision_Operation_Time_ZQJR", "2026-12-01 08:40:00");
+            Assert.Contains("保存胸痛患者诊疗信息成功！", string.Join(" ", Save(form)));
+            Assert.Equal("2026-12-01 08:40:00", AxisTime(patient, 1041));
+            string log = (string)Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient)["Operation_Log"];
+            Assert.StartsWith(earlierLog, log);
+            Assert.Contains("更新了胸痛诊疗", log);
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
         public void Grace_button_computes_the_score_from_the_forms_values()
         {
             string patient = Server.NewPatient();
