@@ -261,7 +261,7 @@ namespace HL_FristAidPlatform_ChestPain
                             FristECG_FileStr = PublicClass.Jpeg2String(bitmap);
                         }
                         // On success, the list is reloaded. That reload disables the upload button
-                        // and clears FristECG_FileType. If Save_ECG returns false, no message is
+                        // and clears FristECG_FileType. If Save_ECG returns false, the failure is
                         // shown; the overlay is taken down either way.
                         if (Save_ECG())
                         {
@@ -273,6 +273,7 @@ namespace HL_FristAidPlatform_ChestPain
                         else
                         {
                             loading.HideMessage();
+                            XtraMessageBox.Show("上传首份心电图失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
                     else
