@@ -43,9 +43,8 @@ namespace HL_FristAidPlatform_ChestPain
                     patient.Auditor_ID = PublicClass.ToInt64(Cur_PatientDT.Rows[0]["Auditor_ID"], 0);
                     patient.Archiving_Person_ID = PublicClass.ToInt64(Cur_PatientDT.Rows[0]["Archiving_Person_ID"], 0);
                     patient.EmergencyState = PublicClass.ToInt32(Cur_PatientDT.Rows[0]["EmergencyState"], 0);
-                    // The update log is rebuilt from the stored creation entry plus one edit
-                    // entry, so only the creation and the latest edit are kept.
-                    patient.Operation_Log = string.Format("{0} 由 {1} 创建了患者病案\r\n{2} 由 {3} 修改了患者病案\r\n", Cur_PatientDT.Rows[0]["CreationDate"].ToString(), Cur_PatientDT.Rows[0]["Creator"].ToString(), DateTime.Now.ToString(PublicClass.TimeToString), Information.User.FullName);
+                    // The stored log is kept and one edit entry is added.
+                    patient.Operation_Log = Cur_PatientDT.Rows[0]["Operation_Log"].ToString() + string.Format("{0} 由 {1} 修改了患者病案\r\n", DateTime.Now.ToString(PublicClass.TimeToString), Information.User.FullName);
                 }
                 else
                 {

@@ -392,9 +392,8 @@ namespace HL_FristAidPlatform_ChestPain
                 _arg.EditorID = Information.User.ID;
                 _arg.Editor = Information.User.FullName;
 
-                // The log is rebuilt on every save from the creation row plus the current edit, so
-                // only the latest editor appears in it.
-                _arg.Operation_Log = $"{Cur_PatientDT.Rows[0]["CreationDate"].ToString()} 由 {Cur_PatientDT.Rows[0]["Creator"].ToString()} 创建了患者病案\r\n{System.DateTime.Now.ToString(PublicClass.TimeToString)} 由 {Information.User.FullName} 更新了急救信息\r\n";
+                // The stored log is kept and the current edit is added to it.
+                _arg.Operation_Log = $"{Cur_PatientDT.Rows[0]["Operation_Log"].ToString()}{System.DateTime.Now.ToString(PublicClass.TimeToString)} 由 {Information.User.FullName} 更新了急救信息\r\n";
 
                 // The endpoint takes a list, so the single patient is wrapped in one.
                 // UpdateNotNullColumns implies that fields left null here are not overwritten.

@@ -533,9 +533,8 @@ namespace HL_FristAidPlatform_ChestPain.Part
                 dto.EditTime = PublicClass.DateTimeNow();
                 dto.EditorID = Information.User.ID;
                 dto.Editor = Information.User.FullName;
-                // The log text combines the record's creation line with a line for this edit at
-                // the current time.
-                dto.Operation_Log = string.Format("{0} 由 {1} 创建了患者病案\r\n{2} 由 {3} 更新了急救信息\r\n", Cur_PatientDT.Rows[0]["CreationDate"].ToString(), Cur_PatientDT.Rows[0]["Creator"].ToString(), DateTime.Now.ToString(PublicClass.TimeToString), Information.User.FullName);
+                // The stored log is kept and a line for this edit at the current time is added.
+                dto.Operation_Log = Cur_PatientDT.Rows[0]["Operation_Log"].ToString() + string.Format("{0} 由 {1} 更新了急救信息\r\n", DateTime.Now.ToString(PublicClass.TimeToString), Information.User.FullName);
                 PatientList.Add(dto);
                 ClientFactory<T_Service_PatientDTO> cf = new HttpClientFactory<T_Service_PatientDTO>();
                 Client<T_Service_PatientDTO> client = cf.VisitFactory();

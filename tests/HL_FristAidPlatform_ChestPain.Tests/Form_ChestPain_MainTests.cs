@@ -127,6 +127,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         public void Save_and_CtrlS_save_the_section_shown_and_reopening_shows_it()
         {
             string patient = NewPatient();
+            const string earlierLog = "2026-01-01 08:00:00 由 甲 创建了患者病案\r\n";
+            Server.Post("api/service/T_Service_Patient/UpdateNotNullColumns", new[] { new { GUID = patient, Operation_Log = earlierLog } });
             var form = Open(patient);
             var basic = Ui.Run(() => Ui.Field<FlowLayoutPanel>(form, "Xsc_Control").Controls[0]);
             Ui.Run(() =>
@@ -139,6 +141,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Contains(texts, t => t.Contains("保存基本信息成功"));
             Assert.Equal("李四", PatientColumn(patient, "Name"));
             Assert.Equal("ZY002", PatientColumn(patient, "AdmissionNumber"));
+            Assert.StartsWith(earlierLog, PatientColumn(patient, "Operation_Log"));
             Assert.Equal("80", Stored("T_Service_ChestPain_FirstAIDInfo", patient, "Heart_Rate"));
 
             var triage = Section(form, "急诊分诊");

@@ -134,6 +134,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         public void A_stored_patient_loads_back_with_its_region_and_saving_updates_it()
         {
             string patient = StoredPatient("北京市", "北京市", "西城区");
+            const string earlierLog = "2026-01-01 08:00:00 由 甲 创建了患者病案\r\n";
+            Server.Post("api/service/T_Service_Patient/UpdateNotNullColumns", new[] { new { GUID = patient, Operation_Log = earlierLog } });
             var form = Open(patient);
             Assert.Equal("已存患者", Ui.Run(() => Ui.Field<TextEdit>(form, "txt_Name").Text));
             Assert.Equal(new[] { "北京市", "北京市", "西城区" }, Ui.Run(() => new[] { "lookUp_Province", "lookUp_City", "lookUp_Area" }.Select(n => Ui.Field<LookUpEdit>(form, n).Text).ToArray()));
@@ -144,7 +146,9 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Ui.Run(() => { Ui.Field<TextEdit>(form, "txt_Name").Text = "改名患者"; Ui.Field<TextBox>(form, "txt_Patient_Remark").Text = "心包炎复查"; });
             var texts = Save(form);
             Assert.Contains(texts, t => t.Contains("保存胸痛患者急救信息成功！"));
-            Assert.Equal("改名患者", (string)Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient)["Name"]);
+            var stored = Server.Get("api/service/T_Service_Patient/GetModelByIdOrGuid?guid=" + patient);
+            Assert.Equal("改名患者", (string)stored["Name"]);
+            Assert.StartsWith(earlierLog, (string)stored["Operation_Log"]);
             var firstAid = One("T_Service_ChestPain_FirstAIDInfo", patient);
             Assert.Equal("西城区", (string)firstAid["Area"]);
             Assert.Equal("2026-11-30 21:40:00", (string)firstAid["CW_ZY_First_MC_Time"]);

@@ -114,6 +114,8 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         public void Saving_stores_patient_first_aid_and_time_axis_and_reopening_shows_them()
         {
             string patient = NewPatient();
+            const string earlierLog = "2026-01-01 08:00:00 由 甲 创建了患者病案\r\n";
+            Server.Post("api/service/T_Service_Patient/UpdateNotNullColumns", new[] { new { GUID = patient, Operation_Log = earlierLog } });
             var form = Open(patient);
             Ui.Run(() =>
             {
@@ -135,6 +137,7 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.Equal("李四", (string)stored["Name"]);
             Assert.Equal(2, (int)stored["Gender"]);
             Assert.Equal("3", (string)stored["IllnessLevel"]);
+            Assert.StartsWith(earlierLog, (string)stored["Operation_Log"]);
             var firstAid = FirstAid(patient);
             Assert.Equal("3", (string)firstAid["CW_Coming_Way_Code"]);
             Assert.Equal("130/85", (string)firstAid["Blood_Pressure"]);
