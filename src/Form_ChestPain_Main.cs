@@ -25,7 +25,7 @@ namespace HL_FristAidPlatform_ChestPain
         private long Cur_WristStrapID = 0;
         private string Cur_WristStrapCode = string.Empty;
 
-        private string Cur_WardshipId = "1606020346";
+        private string Cur_WardshipId = string.Empty;
         //定义拒绝原因
         private string _Audit_Refuse_Note = "";
         public Form_ChestPain_Main(string _patientGuid = "", string _hospitalGuid = "")
@@ -71,8 +71,8 @@ namespace HL_FristAidPlatform_ChestPain
 
         #region   绑定数据
         /// <summary>
-        /// Loads the wristband ID and code from the patient row. A missing patient shows a warning
-        /// and closes the form. Other errors are only logged.
+        /// Loads the wristband ID and code and the ECG monitoring ID from the patient row. A missing
+        /// patient shows a warning and closes the form. Other errors are only logged.
         /// </summary>
         private void BindInfo(string _patientGuid)
         {
@@ -88,6 +88,7 @@ namespace HL_FristAidPlatform_ChestPain
                     // to the outcome section.
                     Cur_WristStrapID = HL_FristAidPlatform_Public.PublicClass.ToInt64(Cur_PatientDT.Rows[0]["WristStrapID"], 0);
                     Cur_WristStrapCode = Cur_PatientDT.Rows[0]["WristStrapCode"].ToString();
+                    Cur_WardshipId = Cur_PatientDT.Rows[0]["WardshipId"].ToString();
 
                 }
                 else

@@ -191,11 +191,13 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         [Fact]
-        public void Device_buttons_open_their_windows()
+        public void Device_buttons_open_their_windows_the_ECG_monitor_on_the_patients_own_monitoring_ID()
         {
             string patient = NewPatient();
+            Server.Post("api/service/T_Service_Patient/UpdateNotNullColumns", new[] { new { GUID = patient, WardshipId = "JH0417" } });
             var form = Open(patient);
             var opened = new List<string>();
+            string ecg = null;
             foreach (var item in new[] { "btn_ECGMonitoring", "btn_AmbulatoryMonitoring", "btn_ImageInformation", "btn_OneClickNotification", "btn_FirstAidTrack" })
             {
                 var before = Ui.Run(() => Application.OpenForms.Cast<Form>().ToList());
@@ -203,9 +205,11 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 Ui.Pump();
                 var window = Ui.Run(() => Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f)));
                 opened.Add(window.GetType().Name);
+                if (item == "btn_ECGMonitoring") ecg = Ui.Run(() => window.Controls[0].Text);
                 Ui.Run(window.Close);
             }
             Assert.Equal(new[] { "Form_DynamicElectrocardiogramDetailed", "Form_RealTimeVideo", "Form_ImageInformation", "Form_OneClickNotification", "Form_FirstAidTrack" }, opened);
+            Assert.EndsWith("监护号：JH0417", ecg);
             Ui.Run(form.Close);
         }
 
