@@ -1265,16 +1265,16 @@ namespace HL_FristAidPlatform_ChestPain
                                 // This value picks the ticked reperfusion measure: 1 is direct
                                 // PCI, 2 is thrombolysis, 3 is elective PCI, 4 is CABG and 5 is
                                 // transfer PCI.
-                                int stemiIs_Reperfusion = PublicClass.ToInt32(treatmentDT.Rows[0]["STEMI_Is_Reperfusion"], -1);
-                                switch (stemiIs_Reperfusion)
+                                int stemiMeasures = PublicClass.ToInt32(treatmentDT.Rows[0]["STEMI_Measures"], -1);
+                                switch (stemiMeasures)
                                 {
                                     case 1:
                                         dr["Measures"] = iscp + "直接PCI " + isnotcp + "溶栓(" + isnotcp + "补救PCI " + isnotcp + "溶栓后接入" + ") " + isnotcp + "择期PCI " + isnotcp + "CABG  " + isnotcp + "转运PCI(" + isnotcp + "转出患者 " + isnotcp + "接收患者" + ")";
                                         break;
                                     case 2:
                                         // The sub-type for the thrombolysis branch is read from
-                                        // the STEMI_Is_Reperfusion column.
-                                        int stemiPCIType = PublicClass.ToInt32(treatmentDT.Rows[0]["STEMI_Is_Reperfusion"], -1);
+                                        // the STEMI_Measures_Thrombolysis column.
+                                        int stemiPCIType = PublicClass.ToInt32(treatmentDT.Rows[0]["STEMI_Measures_Thrombolysis"], -1);
                                         string pciType = "";
                                         switch (stemiPCIType)
                                         {
@@ -2803,9 +2803,11 @@ namespace HL_FristAidPlatform_ChestPain
                             }
                             dr["STZZJ"] = dataBDrug;
                         }
-                        // The cath-lab complication list is built from the discharge record's
-                        // Complication column, with codes "01"–"09".
-                        string Complication_DGS = PublicClass.ToString(existCheckInfoDT.Rows[0]["Complication"], "");
+                        // The cath-lab complication list is built from the cath-lab record's
+                        // Complication column, with the codes the cath-lab page stores ("00" is 无
+                        // and "99" is 其他).
+                        DataTable complicationDT = DBHelpClass.Get(string.Format("api/service/T_Service_ChestPain_TreatmentPCIInfo/GetByPatientGuid?patientGuid={0}", patientGuid));
+                        string Complication_DGS = complicationDT.Rows.Count > 0 ? PublicClass.ToString(complicationDT.Rows[0]["Complication"], "") : "";
                         if (!string.IsNullOrEmpty(Complication_DGS))
                         {
                             string[] combineCom = Complication_DGS.Split('|');
@@ -2856,12 +2858,12 @@ namespace HL_FristAidPlatform_ChestPain
                                     iscombine07 = iscp;
                                     continue;
                                 }
-                                if (item == "08")
+                                if (item == "00")
                                 {
                                     iscombine08 = iscp;
                                     continue;
                                 }
-                                if (item == "09")
+                                if (item == "99")
                                 {
                                     iscombine09 = iscp;
                                     continue;

@@ -197,6 +197,36 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         [Fact]
+        public void Printing_ticks_the_stored_thrombolysis_sub_option_and_the_cath_lab_records_own_complications()
+        {
+            string key = NewKey();
+            string patient = AddPatient(key + "溶栓", 0);
+            // a STEMI thrombolysis record as the treatment page stores it, and complications as the cath-lab and outcome pages store them
+            Server.Post("api/service/T_Service_ChestPain_TreatmentInfo", new[] { new {
+                PatientGuid = patient, CP_Diagnosis_Code = "1", STEMI_Is_Reperfusion = "1", STEMI_Measures = "2", STEMI_Measures_Thrombolysis = "1" } });
+            Server.Post("api/service/T_Service_ChestPain_TreatmentPCIInfo", new[] { new { PatientGuid = patient, Complication = "02" } });
+            Server.Post("api/service/T_Service_ChestPain_OutComeInfo", new[] { new { PatientGuid = patient, Complication = "01" } });
+            var form = Open();
+            Search(form, key);
+            var pages = PrintWithPreview(form).Item2;
+            // the pages that change when one stored column changes
+            int[] Changed(string table, string column, string value)
+            {
+                string guid = (string)Server.Get("api/service/" + table + "/GetByPatientGuid?patientGuid=" + patient).Single()["GUID"];
+                var row = new Newtonsoft.Json.Linq.JObject { ["GUID"] = guid, [column] = value };
+                Server.Post("api/service/" + table + "/UpdateNotNullColumns", new[] { row });
+                var now = PrintWithPreview(form).Item2;
+                var changed = Enumerable.Range(0, now.Length).Where(i => now[i] != pages[i]).ToArray();
+                pages = now;
+                return changed;
+            }
+            Assert.Single(Changed("T_Service_ChestPain_TreatmentInfo", "STEMI_Measures_Thrombolysis", "2"));
+            int cathLab = Assert.Single(Changed("T_Service_ChestPain_TreatmentPCIInfo", "Complication", "99"));
+            Assert.DoesNotContain(cathLab, Changed("T_Service_ChestPain_OutComeInfo", "Complication", "03"));
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
         public void Printing_with_no_patient_in_the_chosen_row_ends_in_the_forms_message()
         {
             string key = NewKey();
