@@ -313,9 +313,9 @@ namespace HL_FristAidPlatform_ChestPain
                             #region 对比时间为空时
                             // The actual duration is measured from the comparison step named by
                             // ContrastTimeAxisID to this step. Measuring happens only when the
-                            // step has a reference interval and a recorded time. Otherwise
-                            // timeSpan stays zero.
-                            if (interval > 0 && !string.IsNullOrEmpty(recordingTime))
+                            // step has a recorded time, with or without a reference interval.
+                            // Otherwise timeSpan stays zero.
+                            if (!string.IsNullOrEmpty(recordingTime))
                             {
                                 // The first-aid record is fetched once per qualifying step; a
                                 // patient without one has no arrival way.
@@ -442,7 +442,7 @@ namespace HL_FristAidPlatform_ChestPain
                             _groupControl.Controls.Add(referenceTimeLabel);
 
                             // This overrides any "Nmin" or "警告" text from ShowImage whenever the
-                            // comparison time is missing or the step had no interval or time.
+                            // comparison time is missing or the step had no time.
                             if (isShowActualLength)
                             {
                                 actualLength = normalActualLength;

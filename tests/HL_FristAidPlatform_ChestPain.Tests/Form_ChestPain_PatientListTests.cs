@@ -194,9 +194,18 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             string patient = AddPatient(Tag(), DateTime.Now);
             Server.Post("api/service/T_Service_ChestPain_PatientsTimeAxis/UpdateRecordingTimeByPatientIDAndTimeAxisID", new[] {
                 new { PatientGuid = patient, TimeAxisID = 1003, RecordingTime = "2026-12-01 08:00:00" },
-                new { PatientGuid = patient, TimeAxisID = 1004, RecordingTime = "2026-12-01 08:25:00" } });
-            var main = Ui.Run(() => { var f = new Form_ChestPain_PatientMain(0, patient, ConfigurationManager.AppSettings["HospitalGuid"]); f.Show(); return f; });
-            Ui.Pump(500);
+                new { PatientGuid = patient, TimeAxisID = 1004, RecordingTime = "2026-12-01 08:25:00" },
+                new { PatientGuid = patient, TimeAxisID = 1002, RecordingTime = "2026-12-01 08:00:00" },
+                new { PatientGuid = patient, TimeAxisID = 40, RecordingTime = "2026-12-01 08:30:00" } });
+            // 到达现场时间 (no reference interval, measured from 呼救时间) is shown on the axis while the window opens
+            Server.Post("api/base/T_Base_TimeAxis/UpdateNotNullColumns", new[] { new { ID = 40, IsDisplayTimeAxis = 1 } });
+            Form_ChestPain_PatientMain main;
+            try
+            {
+                main = Ui.Run(() => { var f = new Form_ChestPain_PatientMain(0, patient, ConfigurationManager.AppSettings["HospitalGuid"]); f.Show(); return f; });
+                Ui.Pump(500);
+            }
+            finally { Server.Post("api/base/T_Base_TimeAxis/UpdateNotNullColumns", new[] { new { ID = 40, IsDisplayTimeAxis = 0 } }); }
             Form_ChestPain_TimeAxis axis() => (Form_ChestPain_TimeAxis)Ui.Field<PanelControl>(main, "panelControl3").Controls[0];
             Control Node(string prefix, string timeAxisID) => Ui.Run(() =>
             {
@@ -207,6 +216,10 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             var late = Node("actualTimeLabel", "1004");
             Assert.Equal("25min", Ui.Run(() => late.Text));
             Assert.Equal(System.Drawing.Color.Red, Ui.Run(() => late.ForeColor));
+            // 30 min is past the configured 10 min for a step without a reference interval
+            var scene = Node("actualTimeLabel", "40");
+            Assert.Equal("警告", Ui.Run(() => scene.Text));
+            Assert.Equal(System.Drawing.Color.Red, Ui.Run(() => scene.ForeColor));
 
             var onset = Node("Timebutton", "1001");
             Handling(box =>
