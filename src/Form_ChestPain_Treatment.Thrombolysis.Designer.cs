@@ -658,8 +658,8 @@ namespace HL_FristAidPlatform_ChestPain
             this.radioGroup_TPCI_Type.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
             this.radioGroup_TPCI_Type.Properties.Appearance.Options.UseFont = true;
             this.radioGroup_TPCI_Type.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("0", "接收患者"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("1", "转出患者")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("1", "接收患者"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("0", "转出患者")});
             this.radioGroup_TPCI_Type.Properties.ItemsLayout = DevExpress.XtraEditors.RadioGroupItemsLayout.Flow;
             this.radioGroup_TPCI_Type.Properties.Padding = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.radioGroup_TPCI_Type.Size = new System.Drawing.Size(197, 24);

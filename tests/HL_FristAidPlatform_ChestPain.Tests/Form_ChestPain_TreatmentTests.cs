@@ -132,11 +132,17 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Assert.True(Shown(form, "panel_ZGZCS_ZQJR"));
             Assert.Equal("2026-12-01 08:40:00", Ui.Run(() => Field<TimeControl>(form, "time_Decision_Operation_Time_ZQJR").TimeValue));
             Assert.Equal("2026-12-01 09:10:00", Ui.Run(() => Field<TimeControl>(form, "time_Start_Radiography_Time_ZQJR").TimeValue));
+
+            // 转运PCI: 转出患者 is stored as "0", the code the record editor's page and the print read.
+            Set(form, "radioGroup_Measures", "5");
+            Ui.Run(() => { var type = Field<RadioGroup>(form, "radioGroup_TPCI_Type"); type.EditValue = type.Properties.Items.Single(i => i.Description == "转出患者").Value; });
+            Assert.Contains("保存胸痛患者诊疗信息成功！", string.Join(" ", Save(form)));
+            Assert.Equal("0", (string)Treatment(patient)["STEMI_TPCI_Type"]);
             Ui.Run(form.Close);
         }
 
         [Fact]
-        public void STEMI_transfer_PCI_save_puts_the_decision_time_on_the_time_axis_and_keeps_the_operation_log()
+        public void STEMI_thrombolysis_with_rescue_PCI_save_puts_the_decision_time_on_the_time_axis_and_keeps_the_operation_log()
         {
             string patient = Server.NewPatient();
             const string earlierLog = "2026-12-01 08:00:00 由 甲 创建了患者病案\r\n2026-12-01 08:10:00 由 乙 更新了急救信息\r\n";
