@@ -337,7 +337,7 @@ namespace HL_FristAidPlatform_ChestPain
                 //患者姓名
                 if (!string.IsNullOrEmpty(txt_Key.Text.ToString().Trim()))
                 {
-                    whereStr += "&keyWord=" + txt_Key.Text.ToString().Trim();
+                    whereStr += "&keyWord=" + Uri.EscapeDataString(txt_Key.Text.ToString().Trim());
                 }
                 //档案状态
                 int status = 0;
@@ -356,9 +356,10 @@ namespace HL_FristAidPlatform_ChestPain
                 string startTime = dateEdit_Start.TimeValue;
                 string endTime = dateEdit_End.TimeValue;
                 // state carries emergencyState (-1 all, 0 ongoing, 1 ended). whereStr is inserted
-                // straight after it, and each piece already starts with '&'.
-                string url = string.Format("api/service/T_Service_ChestPain_PatientsTimeAxis/GetPatientsTime2?pageIndex={0}&pageSize={1}&hospitalGuid={2}&systemModuleID={3}&startTime={4}&endTime={5}&state={6}{7}&GreenWay={8}&IllnessLevel={9}&status={10}&ccpcState={11}",
-                    curPage, pageSize, Information.Hospital.GUID, PublicClassForDataBase.Config10001, startTime, endTime, emergencyState, whereStr, greenWay, illnessLevel, status, ccpcState);
+                // straight after it, and each piece already starts with '&'. hospitalGuid is sent
+                // only inside whereStr, for users without all-district rights.
+                string url = string.Format("api/service/T_Service_ChestPain_PatientsTimeAxis/GetPatientsTime2?pageIndex={0}&pageSize={1}&systemModuleID={2}&startTime={3}&endTime={4}&state={5}{6}&GreenWay={7}&IllnessLevel={8}&status={9}&ccpcState={10}",
+                    curPage, pageSize, PublicClassForDataBase.Config10001, startTime, endTime, emergencyState, whereStr, greenWay, illnessLevel, status, ccpcState);
                 patientDT = DBHelpClass.Get(url);
                 // Binding the new table replaces the rows. The column widths below are reset on
                 // every load because the table is reassigned each time.

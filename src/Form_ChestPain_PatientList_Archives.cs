@@ -215,17 +215,15 @@ namespace HL_FristAidPlatform_ChestPain
                 }
                 if (!string.IsNullOrEmpty(txt_Key.Text.ToString().Trim()))
                 {
-                    paramsString += "&keyWord=" + txt_Key.Text.ToString().Trim();
+                    paramsString += "&keyWord=" + Uri.EscapeDataString(txt_Key.Text.ToString().Trim());
                 }
                 string startTime = dateEdit_Start.TimeValue;
                 string endTime = dateEdit_End.TimeValue;
 
-                // The query string is built by plain concatenation, so a keyword or time text
-                // containing '&' or '=' would split into extra parameters. When the user lacks
-                // all-district rights, hospitalGuid appears twice: once here and once inside
-                // paramsString.
-                string api = string.Format("api/service/T_Service_ChestPain_PatientsTimeAxis/GetPatientsTime2?pageIndex={0}&pageSize={1}&hospitalGuid={2}&systemModuleID={3}&startTime={4}&endTime={5}&emergencyState={6}{7}",
-                    curPage, pageSize, Information.Hospital.GUID, PublicClassForDataBase.Config10001, startTime, endTime, emergencyState, paramsString);
+                // The keyword is escaped, so '&' or '=' in it stays part of the keyword. hospitalGuid
+                // is sent only inside paramsString, for users without all-district rights.
+                string api = string.Format("api/service/T_Service_ChestPain_PatientsTimeAxis/GetPatientsTime2?pageIndex={0}&pageSize={1}&systemModuleID={2}&startTime={3}&endTime={4}&emergencyState={5}{6}",
+                    curPage, pageSize, PublicClassForDataBase.Config10001, startTime, endTime, emergencyState, paramsString);
                 DataTable dt = DBHelpClass.Get(api);
                 // Column widths are fitted before the new source is bound, and then the fixed
                 // widths below override them for the named columns.

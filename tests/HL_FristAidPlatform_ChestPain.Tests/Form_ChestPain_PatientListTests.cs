@@ -24,12 +24,12 @@ namespace HL_FristAidPlatform_ChestPain.Tests
 
         static string Tag() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        static string AddPatient(string name, DateTime registered, int status = 1, long wristStrapID = 0)
+        static string AddPatient(string name, DateTime registered, int status = 1, long wristStrapID = 0, string hospital = null)
         {
             string guid = Guid.NewGuid().ToString();
             Server.Post("api/service/T_Service_Patient/AddNotNullColumns", new[] { new {
                 GUID = guid, Name = name, Gender = 2, Age = 61, Age_Unit = "岁", DeleteFlag = 0, Status = status, EmergencyState = 0,
-                HospitalGuid = ConfigurationManager.AppSettings["HospitalGuid"], SystemModuleID = 1, WristStrapID = wristStrapID,
+                HospitalGuid = hospital ?? ConfigurationManager.AppSettings["HospitalGuid"], SystemModuleID = 1, WristStrapID = wristStrapID,
                 RegisterTime = registered.ToString("yyyy-MM-dd HH:mm:ss") } });
             return guid;
         }
@@ -270,6 +270,29 @@ namespace HL_FristAidPlatform_ChestPain.Tests
                 Assert.Equal("1", (string)Patient(patient)["Status"]);
                 Assert.Equal("", (string)Patient(patient)["Audit_Refuse_Note"]);
                 Assert.Contains("拒绝原因。", (string)Patient(patient)["Operation_Log"]);
+                Ui.Run(form.Close);
+            }
+            finally
+            {
+                Server.Post("api/admin/T_SYS_UserRole/Delete", roles);
+            }
+        }
+
+        [Fact]
+        public void An_all_district_user_sees_every_hospital_and_a_name_with_an_ampersand_is_found_alone()
+        {
+            string tag = Tag();
+            AddPatient(tag + "甲&乙", DateTime.Now);
+            AddPatient(tag + "甲", DateTime.Now);
+            AddPatient(tag + "网络", DateTime.Now, hospital: "7C9E6679-7425-40DE-944B-E07FC1F90AE7");
+            var roles = Server.Post("api/admin/T_SYS_UserRole", new[] { new { UserID = 1, RoleID = 5, RoleName = "全区域管理员" } });
+            try
+            {
+                var form = Open();
+                Search(form, tag);
+                Assert.Equal(3, Names(form).Count);
+                Search(form, tag + "甲&乙");
+                Assert.Equal(new[] { tag + "甲&乙" }, Names(form));
                 Ui.Run(form.Close);
             }
             finally

@@ -20,11 +20,11 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         /// <summary>A name part no other test uses, so that the keyword finds only this test's patients.</summary>
         static string NewKey() => "档" + new Random().Next(100000, 999999);
 
-        static string AddPatient(string name, int daysAgo)
+        static string AddPatient(string name, int daysAgo, string hospital = null)
         {
             string guid = Guid.NewGuid().ToString();
             Server.Post("api/service/T_Service_Patient/AddNotNullColumns", new[] { new {
-                GUID = guid, Name = name, Gender = 1, Age = 60, HospitalGuid, SystemModuleID = 1, Status = 1, Give_UP_Treatment = "0",
+                GUID = guid, Name = name, Gender = 1, Age = 60, HospitalGuid = hospital ?? HospitalGuid, SystemModuleID = 1, Status = 1, Give_UP_Treatment = "0",
                 RegisterTime = DateTime.Now.AddDays(-daysAgo).ToString("yyyy-MM-dd HH:mm:ss") } });
             return guid;
         }
@@ -122,6 +122,29 @@ namespace HL_FristAidPlatform_ChestPain.Tests
             Click(form, "simpleButton_ToDay");
             Assert.Equal(new[] { key + "今天" }, Names(form));
             Ui.Run(form.Close);
+        }
+
+        [Fact]
+        public void An_all_district_user_sees_every_hospital_and_a_name_with_an_ampersand_is_found_alone()
+        {
+            string key = NewKey();
+            AddPatient(key + "甲&乙", 0);
+            AddPatient(key + "甲", 0);
+            AddPatient(key + "网络", 0, "7C9E6679-7425-40DE-944B-E07FC1F90AE7");
+            var roles = Server.Post("api/admin/T_SYS_UserRole", new[] { new { UserID = 1, RoleID = 5, RoleName = "全区域管理员" } });
+            try
+            {
+                var form = Open();
+                Search(form, key);
+                Assert.Equal(3, Names(form).Length);
+                Search(form, key + "甲&乙");
+                Assert.Equal(new[] { key + "甲&乙" }, Names(form));
+                Ui.Run(form.Close);
+            }
+            finally
+            {
+                Server.Post("api/admin/T_SYS_UserRole/Delete", roles);
+            }
         }
 
         [Fact]
