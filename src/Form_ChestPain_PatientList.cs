@@ -1443,7 +1443,8 @@ namespace HL_FristAidPlatform_ChestPain
                             model.Auditor_Time = PublicClass.DateTimeNow();
                             model.Auditor_ID = Information.User.ID;
                             model.Auditor = Information.User.FullName;
-                            model.Audit_Refuse_Note = _Audit_Refuse_Note;
+                            // Approval clears any earlier refusal note, as archiving does.
+                            model.Audit_Refuse_Note = "";
                             break;
                         }
                     case PatientStatus.已存档:
@@ -1682,9 +1683,12 @@ namespace HL_FristAidPlatform_ChestPain
                         }
                         break;
                     case "审核拒绝":
-                        form_InpuInfo.ShowDialog();
-                        // The note is read after the dialog closes and then used by UpdateStatus;
-                        // no check is made on how the dialog was closed.
+                        // Cancelling the dialog leaves the record as it is; the confirmed note is
+                        // then used by UpdateStatus.
+                        if (form_InpuInfo.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
                         _Audit_Refuse_Note = form_InpuInfo.noto;
                         if (UpdateStatus(guid, PatientStatus.未提交))
                         {
@@ -1707,7 +1711,10 @@ namespace HL_FristAidPlatform_ChestPain
                         }
                         break;
                     case "拒绝存档":
-                        form_InpuInfo.ShowDialog();
+                        if (form_InpuInfo.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
                         // Refusing to archive also sends the record back to status 1, the same
                         // path as an audit rejection.
                         _Audit_Refuse_Note = form_InpuInfo.noto;

@@ -256,20 +256,37 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         [Fact]
-        public void Refusing_with_an_empty_note_sends_the_record_back_with_the_note_empty()
+        public void Refusing_asks_a_reason_cancelling_keeps_the_record_and_the_reason_stays_with_its_patient()
         {
             string tag = Tag();
-            string patient = AddPatient(tag, DateTime.Now, status: 3);
-            var roles = Server.Post("api/admin/T_SYS_UserRole", new[] { new { UserID = 1, RoleID = 3, RoleName = "三级质控" } });
+            string patient = AddPatient(tag + "甲", DateTime.Now, status: 3);
+            string refused = AddPatient(tag + "乙", DateTime.Now, status: 2);
+            string approved = AddPatient(tag + "丙", DateTime.Now, status: 2);
+            var roles = Server.Post("api/admin/T_SYS_UserRole", new[] { new { UserID = 1, RoleID = 2, RoleName = "二级质控" }, new { UserID = 1, RoleID = 3, RoleName = "三级质控" } });
             try
             {
                 var form = Open();
-                Search(form, tag);
-                var texts = Ui.Answering(DialogResult.Cancel, () => Press(Cell(form, "P_Review"), "拒绝存档"));
+                Search(form, tag + "甲");
+                Ui.Answering(DialogResult.Cancel, () => Press(Cell(form, "P_Review"), "拒绝存档"));
+                Assert.Equal("3", (string)Patient(patient)["Status"]);
+                // an empty note confirmed sends the record back with the note empty
+                var texts = Ui.Answering(DialogResult.OK, () => Press(Cell(form, "P_Review"), "拒绝存档"));
                 Assert.Contains(texts, t => t.Contains("填报中"));
                 Assert.Equal("1", (string)Patient(patient)["Status"]);
                 Assert.Equal("", (string)Patient(patient)["Audit_Refuse_Note"]);
                 Assert.Contains("拒绝原因。", (string)Patient(patient)["Operation_Log"]);
+
+                Search(form, tag + "乙");
+                Handling(box =>
+                {
+                    if (box is Part.Form_InpuInfo) Ui.Field<Control>(box, "txt_Note").Text = "资料不全";
+                    box.DialogResult = DialogResult.OK;
+                }, () => Press(Cell(form, "P_Review"), "审核拒绝"));
+                Search(form, tag + "丙");
+                Ui.Answering(DialogResult.OK, () => Press(Cell(form, "P_Review"), "审核通过"));
+                Assert.Equal("资料不全", (string)Patient(refused)["Audit_Refuse_Note"]);
+                Assert.Equal("3", (string)Patient(approved)["Status"]);
+                Assert.Equal("", (string)Patient(approved)["Audit_Refuse_Note"]);
                 Ui.Run(form.Close);
             }
             finally
