@@ -174,7 +174,15 @@ namespace HL_FristAidPlatform_ChestPain
             // otherwise the call has no live connection to go through: ReceiveMessage awaits the
             // same task.
             connectionStart = connection.StartAsync();
-            await connectionStart;
+            try
+            {
+                await connectionStart;
+            }
+            catch (Exception ex)
+            {
+                // An unreachable server is only logged: the list works without live refresh.
+                PublicClass.WriteErrorLog(this.Text, "连接实时数据传输服务：\r\n" + ex);
+            }
             //检测到服务器出现网络中断后，进行重新连接
             connection.Closed += async (error) =>
             {
@@ -221,9 +229,16 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         public async void ReceiveMessage()
         {
-            await connectionStart;
-            //进入系统后开始用SignalR链接所在局部医院组
-            await connection.InvokeAsync("OnLine", Information.Hospital.GUID.ToString());
+            try
+            {
+                await connectionStart;
+                //进入系统后开始用SignalR链接所在局部医院组
+                await connection.InvokeAsync("OnLine", Information.Hospital.GUID.ToString());
+            }
+            catch (Exception ex)
+            {
+                PublicClass.WriteErrorLog(this.Text, "实时数据刷新：\r\n" + ex);
+            }
             // The handler runs on a connection thread, not the UI thread.
             connection.On<object>("ReceiveUpdate", message =>
             {
