@@ -174,7 +174,15 @@ namespace HL_FristAidPlatform_ChestPain
             // otherwise the call has no live connection to go through: ReceiveMessage awaits the
             // same task.
             connectionStart = connection.StartAsync();
-            await connectionStart;
+            try
+            {
+                await connectionStart;
+            }
+            catch (Exception ex)
+            {
+                // An unreachable server is only logged: the list works without live refresh.
+                PublicClass.WriteErrorLog(this.Text, "连接实时数据传输服务：\r\n" + ex);
+            }
             //检测到服务器出现网络中断后，进行重新连接
             connection.Closed += async (error) =>
             {
@@ -221,9 +229,16 @@ namespace HL_FristAidPlatform_ChestPain
         /// </summary>
         public async void ReceiveMessage()
         {
-            await connectionStart;
-            //进入系统后开始用SignalR链接所在局部医院组
-            await connection.InvokeAsync("OnLine", Information.Hospital.GUID.ToString());
+            try
+            {
+                await connectionStart;
+                //进入系统后开始用SignalR链接所在局部医院组
+                await connection.InvokeAsync("OnLine", Information.Hospital.GUID.ToString());
+            }
+            catch (Exception ex)
+            {
+                PublicClass.WriteErrorLog(this.Text, "实时数据刷新：\r\n" + ex);
+            }
             // The handler runs on a connection thread, not the UI thread.
             connection.On<object>("ReceiveUpdate", message =>
             {
@@ -337,7 +352,7 @@ namespace HL_FristAidPlatform_ChestPain
                 //患者姓名
                 if (!string.IsNullOrEmpty(txt_Key.Text.ToString().Trim()))
                 {
-                    whereStr += "&keyWord=" + txt_Key.Text.ToString().Trim();
+                    whereStr += "&keyWord=" + Uri.EscapeDataString(txt_Key.Text.ToString().Trim());
                 }
                 //档案状态
                 int status = 0;
@@ -356,9 +371,10 @@ namespace HL_FristAidPlatform_ChestPain
                 string startTime = dateEdit_Start.TimeValue;
                 string endTime = dateEdit_End.TimeValue;
                 // state carries emergencyState (-1 all, 0 ongoing, 1 ended). whereStr is inserted
-                // straight after it, and each piece already starts with '&'.
-                string url = string.Format("api/service/T_Service_ChestPain_PatientsTimeAxis/GetPatientsTime2?pageIndex={0}&pageSize={1}&hospitalGuid={2}&systemModuleID={3}&startTime={4}&endTime={5}&state={6}{7}&GreenWay={8}&IllnessLevel={9}&status={10}&ccpcState={11}",
-                    curPage, pageSize, Information.Hospital.GUID, PublicClassForDataBase.Config10001, startTime, endTime, emergencyState, whereStr, greenWay, illnessLevel, status, ccpcState);
+                // straight after it, and each piece already starts with '&'. hospitalGuid is sent
+                // only inside whereStr, for users without all-district rights.
+                string url = string.Format("api/service/T_Service_ChestPain_PatientsTimeAxis/GetPatientsTime2?pageIndex={0}&pageSize={1}&systemModuleID={2}&startTime={3}&endTime={4}&state={5}{6}&GreenWay={7}&IllnessLevel={8}&status={9}&ccpcState={10}",
+                    curPage, pageSize, PublicClassForDataBase.Config10001, startTime, endTime, emergencyState, whereStr, greenWay, illnessLevel, status, ccpcState);
                 patientDT = DBHelpClass.Get(url);
                 // Binding the new table replaces the rows. The column widths below are reset on
                 // every load because the table is reassigned each time.
@@ -1442,7 +1458,8 @@ namespace HL_FristAidPlatform_ChestPain
                             model.Auditor_Time = PublicClass.DateTimeNow();
                             model.Auditor_ID = Information.User.ID;
                             model.Auditor = Information.User.FullName;
-                            model.Audit_Refuse_Note = _Audit_Refuse_Note;
+                            // Approval clears any earlier refusal note, as archiving does.
+                            model.Audit_Refuse_Note = "";
                             break;
                         }
                     case PatientStatus.已存档:
@@ -1681,9 +1698,12 @@ namespace HL_FristAidPlatform_ChestPain
                         }
                         break;
                     case "审核拒绝":
-                        form_InpuInfo.ShowDialog();
-                        // The note is read after the dialog closes and then used by UpdateStatus;
-                        // no check is made on how the dialog was closed.
+                        // Cancelling the dialog leaves the record as it is; the confirmed note is
+                        // then used by UpdateStatus.
+                        if (form_InpuInfo.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
                         _Audit_Refuse_Note = form_InpuInfo.noto;
                         if (UpdateStatus(guid, PatientStatus.未提交))
                         {
@@ -1706,7 +1726,10 @@ namespace HL_FristAidPlatform_ChestPain
                         }
                         break;
                     case "拒绝存档":
-                        form_InpuInfo.ShowDialog();
+                        if (form_InpuInfo.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
                         // Refusing to archive also sends the record back to status 1, the same
                         // path as an audit rejection.
                         _Audit_Refuse_Note = form_InpuInfo.noto;

@@ -24,12 +24,12 @@ namespace HL_FristAidPlatform_ChestPain.Tests
 
         static string Tag() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        static string AddPatient(string name, DateTime registered, int status = 1, long wristStrapID = 0)
+        static string AddPatient(string name, DateTime registered, int status = 1, long wristStrapID = 0, string hospital = null)
         {
             string guid = Guid.NewGuid().ToString();
             Server.Post("api/service/T_Service_Patient/AddNotNullColumns", new[] { new {
                 GUID = guid, Name = name, Gender = 2, Age = 61, Age_Unit = "岁", DeleteFlag = 0, Status = status, EmergencyState = 0,
-                HospitalGuid = ConfigurationManager.AppSettings["HospitalGuid"], SystemModuleID = 1, WristStrapID = wristStrapID,
+                HospitalGuid = hospital ?? ConfigurationManager.AppSettings["HospitalGuid"], SystemModuleID = 1, WristStrapID = wristStrapID,
                 RegisterTime = registered.ToString("yyyy-MM-dd HH:mm:ss") } });
             return guid;
         }
@@ -269,20 +269,60 @@ namespace HL_FristAidPlatform_ChestPain.Tests
         }
 
         [Fact]
-        public void Refusing_with_an_empty_note_sends_the_record_back_with_the_note_empty()
+        public void Refusing_asks_a_reason_cancelling_keeps_the_record_and_the_reason_stays_with_its_patient()
         {
             string tag = Tag();
-            string patient = AddPatient(tag, DateTime.Now, status: 3);
-            var roles = Server.Post("api/admin/T_SYS_UserRole", new[] { new { UserID = 1, RoleID = 3, RoleName = "三级质控" } });
+            string patient = AddPatient(tag + "甲", DateTime.Now, status: 3);
+            string refused = AddPatient(tag + "乙", DateTime.Now, status: 2);
+            string approved = AddPatient(tag + "丙", DateTime.Now, status: 2);
+            var roles = Server.Post("api/admin/T_SYS_UserRole", new[] { new { UserID = 1, RoleID = 2, RoleName = "二级质控" }, new { UserID = 1, RoleID = 3, RoleName = "三级质控" } });
             try
             {
                 var form = Open();
-                Search(form, tag);
-                var texts = Ui.Answering(DialogResult.Cancel, () => Press(Cell(form, "P_Review"), "拒绝存档"));
+                Search(form, tag + "甲");
+                Ui.Answering(DialogResult.Cancel, () => Press(Cell(form, "P_Review"), "拒绝存档"));
+                Assert.Equal("3", (string)Patient(patient)["Status"]);
+                // an empty note confirmed sends the record back with the note empty
+                var texts = Ui.Answering(DialogResult.OK, () => Press(Cell(form, "P_Review"), "拒绝存档"));
                 Assert.Contains(texts, t => t.Contains("填报中"));
                 Assert.Equal("1", (string)Patient(patient)["Status"]);
                 Assert.Equal("", (string)Patient(patient)["Audit_Refuse_Note"]);
                 Assert.Contains("拒绝原因。", (string)Patient(patient)["Operation_Log"]);
+
+                Search(form, tag + "乙");
+                Handling(box =>
+                {
+                    if (box is Part.Form_InpuInfo) Ui.Field<Control>(box, "txt_Note").Text = "资料不全";
+                    box.DialogResult = DialogResult.OK;
+                }, () => Press(Cell(form, "P_Review"), "审核拒绝"));
+                Search(form, tag + "丙");
+                Ui.Answering(DialogResult.OK, () => Press(Cell(form, "P_Review"), "审核通过"));
+                Assert.Equal("资料不全", (string)Patient(refused)["Audit_Refuse_Note"]);
+                Assert.Equal("3", (string)Patient(approved)["Status"]);
+                Assert.Equal("", (string)Patient(approved)["Audit_Refuse_Note"]);
+                Ui.Run(form.Close);
+            }
+            finally
+            {
+                Server.Post("api/admin/T_SYS_UserRole/Delete", roles);
+            }
+        }
+
+        [Fact]
+        public void An_all_district_user_sees_every_hospital_and_a_name_with_an_ampersand_is_found_alone()
+        {
+            string tag = Tag();
+            AddPatient(tag + "甲&乙", DateTime.Now);
+            AddPatient(tag + "甲", DateTime.Now);
+            AddPatient(tag + "网络", DateTime.Now, hospital: "7C9E6679-7425-40DE-944B-E07FC1F90AE7");
+            var roles = Server.Post("api/admin/T_SYS_UserRole", new[] { new { UserID = 1, RoleID = 5, RoleName = "全区域管理员" } });
+            try
+            {
+                var form = Open();
+                Search(form, tag);
+                Assert.Equal(3, Names(form).Count);
+                Search(form, tag + "甲&乙");
+                Assert.Equal(new[] { tag + "甲&乙" }, Names(form));
                 Ui.Run(form.Close);
             }
             finally
