@@ -2179,6 +2179,9 @@ namespace HL_FristAidPlatform_ChestPain
                         }
                         #endregion
                     }
+                    // The cath-lab (PCI) record: the discharge section reads its complications
+                    // and the cath-lab section below prints the rest of it.
+                    DataTable coronaryAngiographieInfoDT = DBHelpClass.Get(string.Format("api/service/T_Service_ChestPain_TreatmentPCIInfo/GetByPatientGuid?patientGuid={0}", patientGuid));
                     #region 出院记录
                     // The discharge record fills all the _CY fields, the risk history and the
                     // discharge drugs. If it is missing, all of these keep their defaults.
@@ -2806,8 +2809,7 @@ namespace HL_FristAidPlatform_ChestPain
                         // The cath-lab complication list is built from the cath-lab record's
                         // Complication column, with the codes the cath-lab page stores ("00" is 无
                         // and "99" is 其他).
-                        DataTable complicationDT = DBHelpClass.Get(string.Format("api/service/T_Service_ChestPain_TreatmentPCIInfo/GetByPatientGuid?patientGuid={0}", patientGuid));
-                        string Complication_DGS = complicationDT.Rows.Count > 0 ? PublicClass.ToString(complicationDT.Rows[0]["Complication"], "") : "";
+                        string Complication_DGS = coronaryAngiographieInfoDT.Rows.Count > 0 ? PublicClass.ToString(coronaryAngiographieInfoDT.Rows[0]["Complication"], "") : "";
                         if (!string.IsNullOrEmpty(Complication_DGS))
                         {
                             string[] combineCom = Complication_DGS.Split('|');
@@ -2880,9 +2882,8 @@ namespace HL_FristAidPlatform_ChestPain
                     }
                     #endregion
                     #region 导管室
-                    // This PCI record gates the whole cath-lab section. The coronary lesion
-                    // details inside it also need coronaryDT to have rows.
-                    DataTable coronaryAngiographieInfoDT = DBHelpClass.Get(string.Format("api/service/T_Service_ChestPain_TreatmentPCIInfo/GetByPatientGuid?patientGuid={0}", patientGuid));
+                    // The PCI record fetched above gates the whole cath-lab section. The coronary
+                    // lesion details inside it also need coronaryDT to have rows.
                     if (coronaryAngiographieInfoDT != null && coronaryAngiographieInfoDT.Rows.Count > 0)
                     {
                         string isEmergency = isnotcp;
